@@ -1,0 +1,319 @@
+namespace SOLMEREN.CongNo
+{
+    partial class TraNo_CongNo_SoThuSot
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.gc_daluu = new DevExpress.XtraGrid.GridControl();
+            this.gv_daluu = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ctongtra = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cton = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cnocu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cnomoi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ctongno = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.gc_daluu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_daluu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gc_daluu
+            // 
+            this.gc_daluu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gc_daluu.Location = new System.Drawing.Point(2, 2);
+            this.gc_daluu.MainView = this.gv_daluu;
+            this.gc_daluu.Name = "gc_daluu";
+            this.gc_daluu.Size = new System.Drawing.Size(1043, 494);
+            this.gc_daluu.TabIndex = 7;
+            this.gc_daluu.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gv_daluu});
+            // 
+            // gv_daluu
+            // 
+            this.gv_daluu.Appearance.GroupRow.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gv_daluu.Appearance.GroupRow.Options.UseFont = true;
+            this.gv_daluu.ColumnPanelRowHeight = 45;
+            this.gv_daluu.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn1,
+            this.ctongtra,
+            this.cton,
+            this.cnocu,
+            this.cnomoi,
+            this.gridColumn5,
+            this.ctongno,
+            this.gridColumn3});
+            this.gv_daluu.GridControl = this.gc_daluu;
+            this.gv_daluu.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SL", null, "                                                              {0:N1} Kg"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ThanhTien", null, " {0:#,#} vnđ")});
+            this.gv_daluu.Name = "gv_daluu";
+            this.gv_daluu.OptionsCustomization.AllowFilter = false;
+            this.gv_daluu.OptionsView.EnableAppearanceEvenRow = true;
+            this.gv_daluu.OptionsView.ShowAutoFilterRow = true;
+            this.gv_daluu.OptionsView.ShowFooter = true;
+            this.gv_daluu.OptionsView.ShowGroupPanel = false;
+            this.gv_daluu.OptionsView.ShowIndicator = false;
+            this.gv_daluu.RowHeight = 25;
+            this.gv_daluu.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gridColumn1, DevExpress.Data.ColumnSortOrder.Ascending)});
+            this.gv_daluu.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gv_daluu_RowCellStyle);
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.AppearanceCell.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumn1.AppearanceCell.Options.UseFont = true;
+            this.gridColumn1.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn1.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.gridColumn1.AppearanceHeader.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumn1.AppearanceHeader.Options.UseFont = true;
+            this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn1.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.gridColumn1.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gridColumn1.Caption = "Khách Hàng";
+            this.gridColumn1.FieldName = "Tbl_KhachHang_Name";
+            this.gridColumn1.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.gridColumn1.MaxWidth = 300;
+            this.gridColumn1.MinWidth = 250;
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.OptionsColumn.ReadOnly = true;
+            this.gridColumn1.SortMode = DevExpress.XtraGrid.ColumnSortMode.DisplayText;
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            this.gridColumn1.Width = 281;
+            // 
+            // ctongtra
+            // 
+            this.ctongtra.AppearanceCell.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ctongtra.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
+            this.ctongtra.AppearanceCell.Options.UseFont = true;
+            this.ctongtra.AppearanceCell.Options.UseForeColor = true;
+            this.ctongtra.AppearanceCell.Options.UseTextOptions = true;
+            this.ctongtra.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ctongtra.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.ctongtra.AppearanceHeader.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ctongtra.AppearanceHeader.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
+            this.ctongtra.AppearanceHeader.Options.UseFont = true;
+            this.ctongtra.AppearanceHeader.Options.UseForeColor = true;
+            this.ctongtra.AppearanceHeader.Options.UseTextOptions = true;
+            this.ctongtra.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ctongtra.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.ctongtra.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.ctongtra.Caption = "Tổng Trả";
+            this.ctongtra.CustomizationCaption = "ID";
+            this.ctongtra.DisplayFormat.FormatString = "{0:#,##}";
+            this.ctongtra.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.ctongtra.FieldName = "MoiTra";
+            this.ctongtra.MaxWidth = 130;
+            this.ctongtra.MinWidth = 120;
+            this.ctongtra.Name = "ctongtra";
+            this.ctongtra.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.ctongtra.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MoiTra", "{0:#,#}")});
+            this.ctongtra.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.ctongtra.Visible = true;
+            this.ctongtra.VisibleIndex = 4;
+            this.ctongtra.Width = 130;
+            // 
+            // cton
+            // 
+            this.cton.AppearanceCell.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cton.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(0, 64, 0);
+            this.cton.AppearanceCell.Options.UseFont = true;
+            this.cton.AppearanceCell.Options.UseForeColor = true;
+            this.cton.AppearanceCell.Options.UseTextOptions = true;
+            this.cton.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.cton.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.cton.AppearanceHeader.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cton.AppearanceHeader.ForeColor = System.Drawing.Color.FromArgb(0, 64, 0);
+            this.cton.AppearanceHeader.Options.UseFont = true;
+            this.cton.AppearanceHeader.Options.UseForeColor = true;
+            this.cton.AppearanceHeader.Options.UseTextOptions = true;
+            this.cton.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.cton.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.cton.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.cton.Caption = "Còn Lại";
+            this.cton.DisplayFormat.FormatString = "{0:#,##}";
+            this.cton.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.cton.FieldName = "Ton";
+            this.cton.MaxWidth = 130;
+            this.cton.MinWidth = 120;
+            this.cton.Name = "cton";
+            this.cton.OptionsColumn.AllowEdit = false;
+            this.cton.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.cton.OptionsColumn.ReadOnly = true;
+            this.cton.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Ton", "{0:#,#}")});
+            this.cton.Visible = true;
+            this.cton.VisibleIndex = 5;
+            this.cton.Width = 130;
+            // 
+            // cnocu
+            // 
+            this.cnocu.AppearanceCell.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cnocu.AppearanceCell.Options.UseFont = true;
+            this.cnocu.AppearanceCell.Options.UseTextOptions = true;
+            this.cnocu.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.cnocu.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.cnocu.AppearanceHeader.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cnocu.AppearanceHeader.Options.UseFont = true;
+            this.cnocu.AppearanceHeader.Options.UseTextOptions = true;
+            this.cnocu.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.cnocu.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.cnocu.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.cnocu.Caption = "Nợ Cũ";
+            this.cnocu.DisplayFormat.FormatString = "{0:#,##}";
+            this.cnocu.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.cnocu.FieldName = "NoCu";
+            this.cnocu.MaxWidth = 130;
+            this.cnocu.MinWidth = 120;
+            this.cnocu.Name = "cnocu";
+            this.cnocu.OptionsColumn.AllowEdit = false;
+            this.cnocu.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.cnocu.OptionsColumn.ReadOnly = true;
+            this.cnocu.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "NoCu", "{0:#,#}")});
+            this.cnocu.Visible = true;
+            this.cnocu.VisibleIndex = 2;
+            this.cnocu.Width = 130;
+            // 
+            // cnomoi
+            // 
+            this.cnomoi.AppearanceCell.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cnomoi.AppearanceCell.ForeColor = System.Drawing.Color.Blue;
+            this.cnomoi.AppearanceCell.Options.UseFont = true;
+            this.cnomoi.AppearanceCell.Options.UseForeColor = true;
+            this.cnomoi.AppearanceCell.Options.UseTextOptions = true;
+            this.cnomoi.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.cnomoi.AppearanceHeader.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cnomoi.AppearanceHeader.ForeColor = System.Drawing.Color.Blue;
+            this.cnomoi.AppearanceHeader.Options.UseFont = true;
+            this.cnomoi.AppearanceHeader.Options.UseForeColor = true;
+            this.cnomoi.AppearanceHeader.Options.UseTextOptions = true;
+            this.cnomoi.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.cnomoi.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.cnomoi.Caption = "Nợ Mới";
+            this.cnomoi.DisplayFormat.FormatString = "{0:#,##}";
+            this.cnomoi.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.cnomoi.FieldName = "NoMoi";
+            this.cnomoi.MaxWidth = 130;
+            this.cnomoi.MinWidth = 120;
+            this.cnomoi.Name = "cnomoi";
+            this.cnomoi.OptionsColumn.AllowEdit = false;
+            this.cnomoi.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.cnomoi.OptionsColumn.ReadOnly = true;
+            this.cnomoi.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "NoMoi", "{0:#,#}")});
+            this.cnomoi.Visible = true;
+            this.cnomoi.VisibleIndex = 1;
+            this.cnomoi.Width = 130;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.AppearanceCell.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumn5.AppearanceCell.Options.UseFont = true;
+            this.gridColumn5.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn5.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn5.AppearanceHeader.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridColumn5.AppearanceHeader.Options.UseFont = true;
+            this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn5.Caption = "Ghi Chú";
+            this.gridColumn5.FieldName = "GhiChu";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.OptionsColumn.AllowEdit = false;
+            this.gridColumn5.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.gridColumn5.OptionsColumn.ReadOnly = true;
+            this.gridColumn5.SortMode = DevExpress.XtraGrid.ColumnSortMode.Value;
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 6;
+            this.gridColumn5.Width = 73;
+            // 
+            // ctongno
+            // 
+            this.ctongno.AppearanceCell.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ctongno.AppearanceCell.ForeColor = System.Drawing.Color.Red;
+            this.ctongno.AppearanceCell.Options.UseFont = true;
+            this.ctongno.AppearanceCell.Options.UseForeColor = true;
+            this.ctongno.AppearanceCell.Options.UseTextOptions = true;
+            this.ctongno.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ctongno.AppearanceHeader.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ctongno.AppearanceHeader.ForeColor = System.Drawing.Color.Red;
+            this.ctongno.AppearanceHeader.Options.UseFont = true;
+            this.ctongno.AppearanceHeader.Options.UseForeColor = true;
+            this.ctongno.AppearanceHeader.Options.UseTextOptions = true;
+            this.ctongno.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ctongno.Caption = "Tổng Nợ";
+            this.ctongno.DisplayFormat.FormatString = "{0:#,##}";
+            this.ctongno.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.ctongno.FieldName = "TongNo";
+            this.ctongno.MaxWidth = 130;
+            this.ctongno.MinWidth = 120;
+            this.ctongno.Name = "ctongno";
+            this.ctongno.OptionsColumn.AllowEdit = false;
+            this.ctongno.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.ctongno.OptionsColumn.ReadOnly = true;
+            this.ctongno.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TongNo", "{0:#,#}")});
+            this.ctongno.Visible = true;
+            this.ctongno.VisibleIndex = 3;
+            this.ctongno.Width = 130;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "Vuot Han muc";
+            this.gridColumn3.FieldName = "VuotHanMuc";
+            this.gridColumn3.Name = "gridColumn3";
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.gc_daluu);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControl1.Location = new System.Drawing.Point(0, 0);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(1047, 498);
+            this.panelControl1.TabIndex = 9;
+            // 
+            // TraNo_CongNo_SoThuSot
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1047, 498);
+            this.Controls.Add(this.panelControl1);
+            this.Name = "TraNo_CongNo_SoThuSot";
+            this.Text = "Trả nợ Sọt";
+            ((System.ComponentModel.ISupportInitialize)(this.gc_daluu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_daluu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private DevExpress.XtraGrid.GridControl gc_daluu;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_daluu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn ctongtra;
+        private DevExpress.XtraGrid.Columns.GridColumn cton;
+        private DevExpress.XtraGrid.Columns.GridColumn cnocu;
+        private DevExpress.XtraGrid.Columns.GridColumn cnomoi;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn ctongno;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+    }
+}
