@@ -100,10 +100,13 @@ public class Engine
         for (int i = 0; i < Parameters.FOOD_SOURCE_COUNT && FoodSources.Count > 0; i++)
         {
             var selected = wheel.Spin();
+            // A source replaced or sent to Scouts earlier in this phase is no longer in the list.
+            LinkedListNode<FoodSource>? node = FoodSources.Find(selected);
+            if (node is null) continue;
             FoodSource newFs = selected.ModifyFoodSource();
             if (OnlookerAcceptanceCriteria(selected, newFs))
             {
-                selected = newFs;
+                node.Value = newFs;
                 ImproveBestFoodSource(newFs);
             }
             else

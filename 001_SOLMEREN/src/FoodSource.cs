@@ -55,7 +55,7 @@ public class FoodSource
         return new FoodSource(new LinkedList<EncodedActivity>(
             predReordered.Select(x => new EncodedActivity(
                 x,
-                new LinkedList<SOLMEREN.Resources.Resource>(
+                new LinkedList<Resource>(
                     // Permutate resource list
                     project.Resources.OrderBy(item => rnd.Next()))))));
     }

@@ -55,8 +55,8 @@ public class ResourceUsage
 
     public IEnumerable<int> GetResourceSlice(int resource)
     {
-        // The range stops before MaxUsedTime, so the last used slot is left out of the slice.
-        return Enumerable.Range(0, this.MaxUsedTime).Select(x => this.Get(x, resource));
+        // MaxUsedTime is the last used slot, so the slice holds MaxUsedTime + 1 slots.
+        return Enumerable.Range(0, this.MaxUsedTime + 1).Select(x => this.Get(x, resource));
     }
 
     public bool IsRangeAvailable(int startTime, int duration, IEnumerable<int> resources)
