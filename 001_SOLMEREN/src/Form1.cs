@@ -221,7 +221,7 @@ namespace SOLMEREN
 			{
 				Form1.nom_series[i]=new string[2];
 				Form1.tab_series[i][0]=nb_fich;
-				Form1.nom_series[i][0]=Repertoires[i].Substring(Repertoires[i].LastIndexOf('\\')+1);
+				Form1.nom_series[i][0]=Path.GetFileName(Repertoires[i]);
 				for(int j=0;j<Directory.GetFiles(Repertoires[i]).Length;j++)
 				{
 					Form1.ListeFichiers[nb_fich] = string.Copy(Directory.GetFiles(Repertoires[i])[j]);	//le nom du fichier npth incluant l'extension

@@ -152,6 +152,7 @@ namespace SOLMEREN
 			this.comboBox1.Size = new System.Drawing.Size(127, 21);
 			this.comboBox1.TabIndex = 0;
 			this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.ComboBox1SelectedIndexChanged);
+			this.comboBox1.TextChanged += new System.EventHandler(this.comboBox1TextChanged);
 			// 
 			// label4
 			// 
@@ -694,6 +695,7 @@ namespace SOLMEREN
 			this.comboBox2.Size = new System.Drawing.Size(122, 21);
 			this.comboBox2.TabIndex = 5;
 			this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.ComboBox2SelectedIndexChanged);
+			this.comboBox2.TextChanged += new System.EventHandler(this.comboBox2TextChanged);
 			// 
 			// groupBox5
 			// 

@@ -2562,10 +2562,10 @@ namespace SOLMEREN
 				{
 					if(Out_tab[i] != -1)
 					{ // Si la serie respecte les conditions préalables en C
-						// The search is seeded with column 2 used as a file index. The >=
+						// The search is seeded with the series' first file. The >=
 						// comparison lets the last file with an equal distance win, for example
 						// distances 0.2 and 0.2 pick the second.
-						ind_min = (int)tab_series[Out_tab[i]][2]; // Valeur initiale en cas de série avec un seul file
+						ind_min = (int)tab_series[Out_tab[i]][0]; // Valeur initiale en cas de série avec un seul file
 						min = tab_dist[ind_min];
 						
 						for(j = (int)tab_series[Out_tab[i]][0];  j <= (int)tab_series[Out_tab[i]][1] ; j ++ )

@@ -19,6 +19,8 @@ namespace SOLMEREN
             Form1 loading = new Form1();
             MainForm main = new MainForm();
 
+            // The loader's first Invoke needs the window handle, so it is created before the thread starts.
+            IntPtr handle = loading.Handle;
             Thread threadLoading = new Thread(loading.InitializeAll);
             // A background thread won't keep the process alive after the last form closes.
             threadLoading.IsBackground = true;
