@@ -143,7 +143,7 @@ namespace SOLMEREN
             {
                 File.Delete(WAVPathFile);
             }
-            if (_SOLMERENMainWindow.GetProcessAndThreadStatus() == SOLMERENMainWindow.ProcessAndThreadStatus.startfinished)
+            if (_SOLMERENMainWindow.GetProcessAndThreadStatus() == SOLMERENMainWindow.SOLMERENProcessAndThreadStatus.run)
             {
                 _SOLMERENMainWindow.ProgressBarAddValue(ProgressbarStep);
                 _SOLMERENMainWindow.ReleaseAudioConverterProcess();
@@ -256,7 +256,7 @@ namespace SOLMEREN
         }
         private void ProcessSSAExited(object sender, EventArgs e)
         {
-            if (_SOLMERENMainWindow.GetProcessAndThreadStatus() != SOLMERENMainWindow.ProcessAndThreadStatus.startfinished)
+            if (_SOLMERENMainWindow.GetProcessAndThreadStatus() != SOLMERENMainWindow.SOLMERENProcessAndThreadStatus.run)
                 return;
             Status = true;
             _SOLMERENMainWindow.ProgressBarSetValue(ProgressbarMainPart);
@@ -359,7 +359,7 @@ namespace SOLMEREN
 
         private void ProcessMP4v2Exited(object sender, EventArgs e)
         {
-            if (_SOLMERENMainWindow.GetProcessAndThreadStatus() != SOLMERENMainWindow.ProcessAndThreadStatus.startfinished)
+            if (_SOLMERENMainWindow.GetProcessAndThreadStatus() != SOLMERENMainWindow.SOLMERENProcessAndThreadStatus.run)
                 return;
             Status = true;
             _SOLMERENMainWindow.CreationFinished();

@@ -91,7 +91,7 @@ namespace SOLMEREN
             }
         }
 
-        public enum AACencProfiles { auto = 0, lc = 1, he = 2, he2 = 3 };
+        public enum AACencProfiles { auto = 0, automode = auto, lc = 1, he = 2, he2 = 3 };
         private string _aacenc_profile;
         public AACencProfiles AACencProfile { get; private set; }
 
@@ -176,7 +176,7 @@ namespace SOLMEREN
             }
         }
 
-        public enum AACencSampleRateQualifyers { auto = 0, force = 1, prefer = 2  };
+        public enum AACencSampleRateQualifyers { auto = 0, automode = auto, force = 1, prefer = 2  };
         private string _aacenc_sample_rate_qualifyer;
         public AACencSampleRateQualifyers AACencSampleRateQualifyer { get; private set; }
 
