@@ -10,7 +10,7 @@ using Xunit;
 
 public class SchedulerTests
 {
-    static readonly string Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+    static readonly string Data = Path.Combine(Path.GetDirectoryName(typeof(SchedulerTests).Assembly.Location)!, "data");
 
     public SchedulerTests()
     {
