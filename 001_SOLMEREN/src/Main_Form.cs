@@ -1776,6 +1776,8 @@ namespace SOLMEREN
             // navbarImageList
             // 
             this.navbarImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("navbarImageList.ImageStream")));
+            // The images are not in the sources: blank placeholders take their places.
+            for (int i = this.navbarImageList.Images.Count; i < 9; i++) this.navbarImageList.Images.Add(new System.Drawing.Bitmap(16, 16));
             this.navbarImageList.TransparentColor = System.Drawing.Color.Transparent;
             this.navbarImageList.Images.SetKeyName(0, "Inbox_16x16.png");
             this.navbarImageList.Images.SetKeyName(1, "Outbox_16x16.png");
@@ -1847,6 +1849,7 @@ namespace SOLMEREN
             // navbarImageListLarge
             // 
             this.navbarImageListLarge.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("navbarImageListLarge.ImageStream")));
+            for (int i = this.navbarImageListLarge.Images.Count; i < 4; i++) this.navbarImageListLarge.Images.Add(new System.Drawing.Bitmap(32, 32));
             this.navbarImageListLarge.TransparentColor = System.Drawing.Color.Transparent;
             this.navbarImageListLarge.Images.SetKeyName(0, "Mail_32x32.png");
             this.navbarImageListLarge.Images.SetKeyName(1, "Organizer_32x32.png");

@@ -26,9 +26,9 @@ namespace SOLMEREN
             // values, read in order: server, user, password, database.
             string filePath = Application.StartupPath + "/Data.dat";
             
-                if (File.Exists(filePath))
+                if (System.IO.File.Exists(filePath))
                 {
-                    using (BinaryReader b = new BinaryReader(File.Open(filePath, FileMode.Open)))
+                    using (BinaryReader b = new BinaryReader(System.IO.File.Open(filePath, FileMode.Open)))
                     {
                         string b_Server = b.ReadString();
                         string b_User = b.ReadString();

@@ -1091,7 +1091,7 @@ namespace SOLMEREN.BanLe
 
         private global::DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
 
-        private global::SOLMEREN.BanLe.Xml_control _Xml_control = new global::SOLMEREN.BanLe.Xml_control();
+        private global::SOLMEREN.Xml_control _Xml_control = new global::SOLMEREN.Xml_control();
 
         private global::SOLMEREN.BanLe.NhapLe_Class _NhapLe_Class = new global::SOLMEREN.BanLe.NhapLe_Class();
 

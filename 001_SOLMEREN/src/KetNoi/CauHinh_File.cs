@@ -191,4 +191,6 @@ namespace SOLMEREN.KetNoi
 
         }
     }
+    /// <summary>The menu's name for this screen (menuCauHinhFile).</summary>
+    public class ucCauHinhFile : CauHinh_File { }
 }

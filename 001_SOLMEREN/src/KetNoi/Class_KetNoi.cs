@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using SOLMEREN;
 using System.Data;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
 using System.IO;
 using System.Configuration;
 using DevExpress.XtraEditors;
@@ -31,7 +29,7 @@ namespace SOLMEREN.KetNoi
             string filePath = Application.StartupPath + "/Data.dat";
             if (System.IO.File.Exists(filePath))
             {
-                using (BinaryReader br = new BinaryReader(File.Open(filePath, FileMode.Open)))
+                using (BinaryReader br = new BinaryReader(System.IO.File.Open(filePath, FileMode.Open)))
                 {
                     string encryptedServer = br.ReadString();
                     string encryptedUser = br.ReadString();

@@ -44,9 +44,9 @@ namespace SOLMEREN.KetNoi
 		{
 			//data string
 			string file = Application.StartupPath + "/" + "Data.dat";
-			if (File.Exists(file))
+			if (System.IO.File.Exists(file))
 			{
-				using (BinaryReader bw = new BinaryReader(File.Open(file, FileMode.Open)))
+				using (BinaryReader bw = new BinaryReader(System.IO.File.Open(file, FileMode.Open)))
 				{
 					string s = bw.ReadString();
 					string u = bw.ReadString();

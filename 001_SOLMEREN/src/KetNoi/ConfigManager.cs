@@ -145,7 +145,7 @@ namespace SOLMEREN.KetNoi
             ConfigData config = new ConfigData(); // Sử dụng constructor mặc định
             // A missing file returns defaults silently, with no message, unlike the read failures
             // below.
-            if (!File.Exists(ConfigFilePath))
+            if (!System.IO.File.Exists(ConfigFilePath))
             {
                 return config; // Trả về cấu hình mặc định
             }
@@ -153,7 +153,7 @@ namespace SOLMEREN.KetNoi
             try
             {
                 // Sử dụng FileShare.ReadWrite để đảm bảo có thể mở file ngay cả khi ứng dụng khác (hoặc chính nó) đang giữ handle
-                using (BinaryReader reader = new BinaryReader(File.Open(ConfigFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (BinaryReader reader = new BinaryReader(System.IO.File.Open(ConfigFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // Đọc theo đúng thứ tự đã ghi
                     config.Server = DecodeString(reader.ReadString());
@@ -214,7 +214,7 @@ namespace SOLMEREN.KetNoi
             try
             {
                 // Sử dụng FileShare.Read để cho phép các tiến trình khác đọc file cùng lúc
-                using (BinaryWriter writer = new BinaryWriter(File.Open(ConfigFilePath, FileMode.Create, FileAccess.Write, FileShare.Read)))
+                using (BinaryWriter writer = new BinaryWriter(System.IO.File.Open(ConfigFilePath, FileMode.Create, FileAccess.Write, FileShare.Read)))
                 {
                     // Ghi theo đúng thứ tự đã định nghĩa chuỗi EncodeString trả về chuỗi rỗng "" nếu đầu vào null hoặc empty
                     writer.Write(EncodeString(config.Server));

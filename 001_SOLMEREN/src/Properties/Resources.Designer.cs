@@ -46,5 +46,23 @@ namespace SOLMEREN.Properties {
                 resourceCulture = value;
             }
         }
+        
+        // The art itself is not in the sources: each image is a blank placeholder of its size.
+        static global::System.Drawing.Bitmap trong(int w, int h) { return new global::System.Drawing.Bitmap(w, h); }
+        internal static global::System.Drawing.Bitmap menu_editor_481 { get { return trong(48, 48); } }
+        internal static global::System.Drawing.Bitmap bg_vua_copy { get { return trong(64, 64); } }
+        internal static global::System.Drawing.Bitmap Aha_Soft_Large_Business_Zoom { get { return trong(48, 48); } }
+        internal static global::System.Drawing.Bitmap delete { get { return trong(16, 16); } }
+        internal static global::System.Drawing.Bitmap pri { get { return trong(16, 16); } }
+        internal static global::System.Drawing.Bitmap close { get { return trong(16, 16); } }
+        internal static global::System.Drawing.Bitmap save_32x32 { get { return trong(32, 32); } }
+        internal static global::System.Drawing.Bitmap Delete_32x32 { get { return trong(32, 32); } }
+        internal static global::System.Drawing.Bitmap Apply_32x32 { get { return trong(32, 32); } }
+        internal static global::System.Drawing.Bitmap SelectAll_32x32 { get { return trong(32, 32); } }
+        internal static global::System.Drawing.Bitmap refresh { get { return trong(16, 16); } }
+        internal static global::System.Drawing.Bitmap close_32x321 { get { return trong(32, 32); } }
+        internal static global::System.Drawing.Bitmap ico_pdf_export { get { return trong(16, 16); } }
+        internal static global::System.Drawing.Bitmap print_32x32 { get { return trong(32, 32); } }
+        internal static global::System.Drawing.Bitmap refresh1 { get { return trong(16, 16); } }
     }
 }

@@ -39,9 +39,9 @@ namespace SOLMEREN.Toa
             // the same file.
             _xmlfile = Path.GetDirectoryName(Application.ExecutablePath).ToString() + @"\Toa\DataToa\" + Ngay_chon_toa.ToString() + ".xml";
 
-            if (!File.Exists(_xmlfile))
+            if (!System.IO.File.Exists(_xmlfile))
             {
-                File.Copy(file1, _xmlfile);
+                System.IO.File.Copy(file1, _xmlfile);
 
                 DuLieu.DS_Toa_XML = _Xml_control.read_xml(_xmlfile);
                 // A row with ID "Null" at index 0 is removed from both the file and the table, so

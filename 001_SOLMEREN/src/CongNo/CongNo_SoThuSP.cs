@@ -1,0 +1,35 @@
+using DevExpress.XtraEditors;
+using System.Data;
+using System.Windows.Forms;
+
+namespace SOLMEREN.CongNo
+{
+    /// <summary>Frame of the five container-debt screens (Quản lý Sọt / Két / Lu / Cắt / Bơm): a day
+    /// picker above the matching TraNo_CongNo_SoThu* form, hosted in the tab (TopLevel off) and rebuilt
+    /// for the chosen day with the day's XemNo_1Ngay_* call as its query.</summary>
+    public class CongNo_SoThuSP : uc_DanhSach
+    {
+        PanelControl host = new PanelControl();
+        string proc;
+        public CongNo_SoThuSP(string quyen, string xemno) : base(quyen)
+        {
+            proc = xemno;
+            Controls.Remove(gc);
+            host.Dock = DockStyle.Fill;
+            Controls.Add(host); host.BringToFront();
+            hai_ngay(false);
+            nut("Xem", (s, e) => tailai());
+        }
+        /// <summary>Builds the TraNo form for the day text and query.</summary>
+        public virtual Form tao(string ngay, string sql) { return null; }
+        public override void tailai()
+        {
+            foreach (Control c in host.Controls) c.Dispose();
+            host.Controls.Clear();
+            Form f = tao(txtngay.Value.ToShortDateString(), proc + " " + ngay1.ToString() + ",NULL,NULL,NULL");
+            f.TopLevel = false; f.FormBorderStyle = FormBorderStyle.None; f.Dock = DockStyle.Fill;
+            host.Controls.Add(f);
+            f.Show();
+        }
+    }
+}

@@ -1,0 +1,498 @@
+// Stand-in for DevExpress (written here from the ERP's calls; not the vendor's code): GridControl shows
+// its views in WinForms DataGridViews (virtual mode): group rows, a footer row with the column
+// summaries, editing that writes back to the rows, and the view events raised on the user's action.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : UserControl, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        readonly ViewHost mainHost, detailHost;
+        readonly Splitter splitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
+        object dataSource; string dataMember = "";
+        BaseView mainView, focusedView;
+        ColumnView detailView;
+
+        public GridControl()
+        {
+            mainHost = new ViewHost(); detailHost = new ViewHost();
+            detailHost.Panel.Dock = DockStyle.Bottom; detailHost.Panel.Height = 180; detailHost.Panel.Visible = false;
+            mainHost.Panel.Dock = DockStyle.Fill;
+            Controls.Add(mainHost.Panel); Controls.Add(splitter); Controls.Add(detailHost.Panel);
+            mainHost.Dgv.Enter += (s, e) => focusedView = mainView;
+            detailHost.Dgv.Enter += (s, e) => focusedView = detailView ?? mainView;
+            mainHost.Dgv.Click += (s, e) => OnClick(e);
+            Size = new Size(400, 200);
+        }
+        public object DataSource
+        {
+            get => dataSource;
+            set { dataSource = value; Rebind(); }
+        }
+        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Rebind(); } }
+        void Rebind()
+        {
+            if (mainView is ColumnView cv) { cv.Source = ColumnView.Resolve(dataSource, dataMember); if (cv is GridView g) g.ExpandedMaster = InvalidRowHandle; cv.RefreshData(); }
+            HideDetail();
+        }
+        public BaseView MainView
+        {
+            get => mainView;
+            set
+            {
+                if (mainView is GridView old) old.FocusedRowChanged -= Master_FocusedRowChanged;
+                mainView = value; focusedView = value;
+                if (value == null) return;
+                value.GridControl = this;
+                if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                if (value is ColumnView cv) { mainHost.Attach(cv); cv.Source = ColumnView.Resolve(dataSource, dataMember); }
+                if (value is GridView g) g.FocusedRowChanged += Master_FocusedRowChanged;
+            }
+        }
+        public BaseView DefaultView => mainView;
+        /// <summary>The view the user worked in last: the main view or the detail view shown under it.</summary>
+        public BaseView FocusedView { get => focusedView ?? mainView; set => focusedView = value; }
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public GridLevelNode LevelTree { get; } = new GridLevelNode();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new XtraEditors.ControlNavigator();
+        public bool UseEmbeddedNavigator { get; set; }
+        public DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { mainHost.Flush(); }
+        public void ForceInitialize() { mainHost.Flush(); }
+        public void RefreshDataSource() { (mainView as ColumnView)?.RefreshData(); }
+        public void BeginUpdate() { }
+        public void EndUpdate() { mainHost.Flush(); }
+
+        void Master_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            if (sender is GridView g && g.ExpandedMaster != InvalidRowHandle && e.FocusedRowHandle >= 0) { g.ExpandedMaster = e.FocusedRowHandle; ShowDetail(g); }
+        }
+        void HideDetail() { detailHost.Panel.Visible = splitter.Visible = false; if (focusedView == detailView) focusedView = mainView; }
+        /// <summary>Shows (or hides) the detail rows of the master row the view has expanded.</summary>
+        internal void ShowDetail(GridView master)
+        {
+            var table = master.Table;
+            var node = LevelTree.Nodes.FirstOrDefault(n => string.IsNullOrEmpty(master.ChildGridLevelName) || n.RelationName == master.ChildGridLevelName) ?? LevelTree.Nodes.FirstOrDefault();
+            var rel = node == null || table == null || table.DataSet == null ? null : table.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => r.RelationName == node.RelationName);
+            var parent = master.GetDataRow(master.ExpandedMaster);
+            if (rel == null || parent == null || !(node.LevelTemplate is ColumnView dv)) { HideDetail(); return; }
+            var filter = string.Join(" AND ", rel.ChildColumns.Select((c, i) => "[" + c.ColumnName + "] " + Literal(parent[rel.ParentColumns[i]])));
+            detailView = dv; dv.ParentView = master; dv.GridControl = this;
+            dv.Source = new DataView(rel.ChildTable, filter, "", DataViewRowState.CurrentRows);
+            detailHost.Attach(dv); dv.RefreshData();
+            detailHost.Panel.Height = Math.Max(120, Math.Min(Height / 2, master.DetailHeight));
+            detailHost.Panel.Visible = splitter.Visible = true;
+        }
+        static string Literal(object v)
+        {
+            if (v == null || v == DBNull.Value) return "IS NULL";
+            if (v is DateTime d) return "= #" + d.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#";
+            if (v is bool b) return "= " + (b ? "true" : "false");
+            if (v is string || v is Guid || v is char) return "= '" + v.ToString().Replace("'", "''") + "'";
+            return "= " + Convert.ToString(v, CultureInfo.InvariantCulture);
+        }
+
+        public void ExportToXls(string filePath) => GridExport.ToXlsx((ColumnView)mainView, filePath, null);
+        public void ExportToXlsx(string filePath) => GridExport.ToXlsx((ColumnView)mainView, filePath, null);
+        public void ExportToPdf(string filePath) => GridExport.ToPdf((ColumnView)mainView, filePath);
+        public void ShowPrintPreview() => GridExport.Preview((ColumnView)mainView);
+        public void ShowRibbonPrintPreview() => GridExport.Preview((ColumnView)mainView);
+    }
+
+    /// <summary>Writes a view's visible columns and rows to .xlsx (ClosedXML) or to a simple PDF.</summary>
+    internal static class GridExport
+    {
+        public static void ToXlsx(ColumnView view, string path, XtraPrinting.XlsxExportOptionsEx options)
+        {
+            var cols = view.VisibleColumns.ToList();
+            using (var wb = new ClosedXML.Excel.XLWorkbook())
+            {
+                var ws = wb.Worksheets.Add(string.IsNullOrEmpty(options?.SheetName) ? "Sheet" : options.SheetName);
+                if (options != null) ws.ShowGridLines = options.ShowGridLines;
+                int r = 1;
+                if (options == null || options.ShowColumnHeaders != DefaultBoolean.False)
+                {
+                    for (int c = 0; c < cols.Count; c++) { ws.Cell(r, c + 1).Value = cols[c].GetCaption(); ws.Cell(r, c + 1).Style.Font.Bold = true; }
+                    r++;
+                }
+                bool values = options == null || options.TextExportMode == XtraPrinting.TextExportMode.Value || options.ExportType == Export.ExportType.DataAware;
+                for (int h = 0; h < view.DataRowCount; h++, r++)
+                    for (int c = 0; c < cols.Count; c++)
+                    {
+                        var cell = ws.Cell(r, c + 1);
+                        object v = view.GetRowCellValue(h, cols[c]);
+                        if (values && !(cols[c].ColumnEdit is RepositoryItemLookUpEditBase))
+                        {
+                            if (v == null || v == DBNull.Value) continue;
+                            if (v is DateTime d) cell.Value = d;
+                            else if (v is bool b) cell.Value = b;
+                            else if (!(v is string) && GridSummaryItem.TryNumber(v, out var n)) cell.Value = (double)n;
+                            else cell.Value = Convert.ToString(v);
+                        }
+                        else cell.Value = view.DisplayText(h, cols[c], v);
+                    }
+                if (cols.Any(c => c.Summary.Count > 0))
+                    for (int c = 0; c < cols.Count; c++) if (cols[c].Summary.Count > 0) { ws.Cell(r, c + 1).Value = cols[c].SummaryText; ws.Cell(r, c + 1).Style.Font.Bold = true; }
+                ws.Columns().AdjustToContents();
+                using (var ms = new MemoryStream()) { wb.SaveAs(ms); File.WriteAllBytes(path, ms.ToArray()); }
+            }
+        }
+        internal static List<string> Lines(ColumnView view)
+        {
+            var cols = view.VisibleColumns.ToList();
+            var rows = new List<string[]> { cols.Select(c => c.GetCaption()).ToArray() };
+            foreach (var h in view.DisplayOrder())
+                rows.Add(view.IsGroupRow(h) ? new[] { view.GroupRowText(h, (view as GridView)?.GroupSummary ?? new GridGroupSummaryItemCollection()) } : cols.Select(c => view.GetRowCellDisplayText(h, c)).ToArray());
+            if (cols.Any(c => c.Summary.Count > 0)) rows.Add(cols.Select(c => c.SummaryText).ToArray());
+            var width = cols.Select((c, i) => Math.Min(30, rows.Where(r => r.Length == cols.Count).Max(r => (r[i] ?? "").Length))).ToArray();
+            return rows.Select(r => r.Length != cols.Count ? r[0] : string.Join(" | ", r.Select((t, i) => (t ?? "").Length > width[i] ? t.Substring(0, width[i]) : (t ?? "").PadRight(width[i])))).ToList();
+        }
+        public static void ToPdf(ColumnView view, string path)
+        {
+            using (var fs = File.Create(path)) XtraPrinting.SimplePdf.Write(fs, view.Name ?? "", Lines(view), true);
+        }
+        public static void Preview(ColumnView view) => XtraPrinting.SimplePdf.ShowText(view.Name ?? "", string.Join(Environment.NewLine, Lines(view)));
+    }
+
+    /// <summary>A DataGridView whose Enter key goes to the view first.</summary>
+    internal class GridDataView : DataGridView
+    {
+        internal ViewHost Host;
+        public GridDataView() { DoubleBuffered = true; }
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) == Keys.Enter && Host != null && Host.HandleEnter()) return true;
+            return base.ProcessDialogKey(keyData);
+        }
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && Host != null && Host.HandleEnter()) return true;
+            return base.ProcessDataGridViewKey(e);
+        }
+    }
+
+    /// <summary>Draws one ColumnView in a DataGridView and turns the user's actions into the view's events.</summary>
+    internal class ViewHost
+    {
+        public readonly Panel Panel = new Panel();
+        public readonly GridDataView Dgv = new GridDataView();
+        readonly DataGridView footer = new DataGridView();
+        ColumnView view;
+        GridView Gv => view as GridView;
+        List<int> display = new List<int>();
+        List<GridColumn> cols = new List<GridColumn>();
+        bool columnsDirty = true, rowsDirty = true, pending, syncing;
+        Control editor;
+
+        public ViewHost()
+        {
+            Dgv.Host = this;
+            Dgv.Dock = DockStyle.Fill; Dgv.VirtualMode = true;
+            Dgv.AllowUserToAddRows = false; Dgv.AllowUserToDeleteRows = false; Dgv.AllowUserToResizeRows = false;
+            Dgv.SelectionMode = DataGridViewSelectionMode.CellSelect; Dgv.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            Dgv.BackgroundColor = SystemColors.Window; Dgv.RowHeadersWidth = 24;
+            footer.Dock = DockStyle.Bottom; footer.Height = 24; footer.ColumnHeadersVisible = false; footer.RowHeadersWidth = 24;
+            footer.AllowUserToAddRows = false; footer.ReadOnly = true; footer.ScrollBars = ScrollBars.None; footer.Enabled = false;
+            footer.BackgroundColor = SystemColors.Control; footer.Visible = false;
+            footer.DefaultCellStyle.Font = new Font(Control.DefaultFont, FontStyle.Bold);
+            Panel.Controls.Add(Dgv); Panel.Controls.Add(footer);
+            Dgv.HandleCreated += (s, e) => Flush();
+            Dgv.CellValueNeeded += CellValueNeeded;
+            Dgv.CellValuePushed += CellValuePushed;
+            Dgv.CellFormatting += CellFormatting;
+            Dgv.CurrentCellChanged += CurrentCellChanged;
+            Dgv.CellMouseClick += CellMouseClick;
+            Dgv.ColumnHeaderMouseClick += HeaderClick;
+            Dgv.CellBeginEdit += CellBeginEdit;
+            Dgv.CellEndEdit += (s, e) => { if (editor != null) editor.TextChanged -= EditorTextChanged; editor = null; };
+            Dgv.EditingControlShowing += (s, e) => { editor = e.Control; editor.TextChanged += EditorTextChanged; };
+            Dgv.DoubleClick += (s, e) => view?.RaiseDoubleClick(e);
+            Dgv.KeyPress += (s, e) => view?.RaiseKeyPress(e);
+            Dgv.KeyDown += (s, e) => view?.RaiseKeyDown(e);
+            Dgv.KeyUp += (s, e) => view?.RaiseKeyUp(e);
+            Dgv.MouseDown += (s, e) => view?.RaiseMouseDown(e);
+            Dgv.Click += (s, e) => view?.RaiseClick(e);
+            Dgv.DataError += (s, e) => { e.ThrowException = false; };
+            Dgv.ColumnWidthChanged += (s, e) =>
+            {
+                if (e.Column.Index < footer.Columns.Count) footer.Columns[e.Column.Index].Width = e.Column.Width;
+                if (!syncing && e.Column.Index < cols.Count && Dgv.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None) cols[e.Column.Index].OwnWidth(e.Column.Width);
+            };
+            Dgv.Scroll += (s, e) => { if (footer.Columns.Count > 0) try { footer.HorizontalScrollingOffset = Dgv.HorizontalScrollingOffset; } catch (Exception) { } };
+        }
+
+        public void Attach(ColumnView v)
+        {
+            if (view == v) return;
+            if (view != null && view.Host == this) view.Host = null;
+            view = v; v.Host = this; columnsDirty = rowsDirty = true; Schedule();
+        }
+        public void ColumnsChanged() { columnsDirty = true; Schedule(); }
+        public void DataChanged() { rowsDirty = true; Schedule(); }
+        void Schedule()
+        {
+            if (pending || !Dgv.IsHandleCreated) return;
+            pending = true;
+            try { Dgv.BeginInvoke((MethodInvoker)Flush); } catch (Exception) { pending = false; }
+        }
+        public void Flush()
+        {
+            pending = false;
+            if (view == null) return;
+            if (columnsDirty) RebuildColumns();
+            if (rowsDirty) RebuildRows();
+        }
+
+        void RebuildColumns()
+        {
+            columnsDirty = false; rowsDirty = true;
+            syncing = true;
+            try
+            {
+                if (Dgv.IsCurrentCellInEditMode) Dgv.CancelEdit();
+                Dgv.RowCount = 0; Dgv.Columns.Clear(); footer.Rows.Clear(); footer.Columns.Clear();
+                cols = view.VisibleColumns.ToList();
+                var table = view.Table;
+                foreach (var col in cols)
+                {
+                    bool check = col.ColumnEdit is RepositoryItemCheckEdit || (col.ColumnEdit == null && table != null && table.Columns.Contains(col.FieldName) && table.Columns[col.FieldName].DataType == typeof(bool));
+                    DataGridViewColumn c = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    c.HeaderText = col.GetCaption(); c.Name = col.Name; c.Tag = col;
+                    c.Width = Math.Max(col.MinWidth, col.Width > 0 ? col.Width : 75);
+                    c.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    c.ReadOnly = !CanEdit(col);
+                    var a = col.AppearanceCell.TextOptions.HAlignment;
+                    if (a == HorzAlignment.Center) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                    else if (a == HorzAlignment.Far) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    Dgv.Columns.Add(c);
+                    footer.Columns.Add(new DataGridViewTextBoxColumn { Width = c.Width, DefaultCellStyle = { Alignment = c.DefaultCellStyle.Alignment } });
+                }
+                var ov = Gv?.OptionsView;
+                Dgv.AutoSizeColumnsMode = ov != null && ov.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                footer.AutoSizeColumnsMode = Dgv.AutoSizeColumnsMode;
+                Dgv.RowHeadersVisible = footer.RowHeadersVisible = ov?.ShowIndicator ?? true;
+                Dgv.ColumnHeadersVisible = ov?.ShowColumnHeaders ?? true;
+                footer.Visible = (ov?.ShowFooter ?? false) && cols.Count > 0;
+                if (footer.Columns.Count > 0) footer.Rows.Add();
+                if (Gv != null && Gv.RowHeight > 0) Dgv.RowTemplate.Height = Gv.RowHeight;
+                Dgv.ReadOnly = Gv != null && !Gv.OptionsBehavior.Editable;
+            }
+            finally { syncing = false; }
+        }
+        bool CanEdit(GridColumn col) => (Gv == null || (Gv.OptionsBehavior.Editable && !Gv.OptionsBehavior.ReadOnly)) && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly;
+
+        void RebuildRows()
+        {
+            rowsDirty = false;
+            syncing = true;
+            try
+            {
+                if (Dgv.IsCurrentCellInEditMode) Dgv.EndEdit();
+                display = view.DisplayOrder();
+                if (Dgv.Columns.Count > 0)
+                {
+                    if (Dgv.RowCount != display.Count) { Dgv.RowCount = 0; Dgv.RowCount = display.Count; }
+                    Dgv.Invalidate();
+                }
+                if (footer.Rows.Count > 0)
+                    for (int i = 0; i < cols.Count; i++) footer.Rows[0].Cells[i].Value = cols[i].Summary.Count > 0 ? cols[i].SummaryText : "";
+            }
+            finally { syncing = false; }
+            SyncFocus();
+        }
+
+        int Handle(int displayRow) => displayRow >= 0 && displayRow < display.Count ? display[displayRow] : GridControl.InvalidRowHandle;
+
+        void CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            if (rowsDirty || e.ColumnIndex >= cols.Count) { e.Value = null; return; }
+            int h = Handle(e.RowIndex); var col = cols[e.ColumnIndex];
+            if (view.IsGroupRow(h))
+            {
+                if (Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) e.Value = false;
+                else e.Value = e.ColumnIndex == 0 ? new string(' ', 2 * view.GetRowLevel(h)) + view.GroupRowText(h, Gv?.GroupSummary ?? new GridGroupSummaryItemCollection()) : "";
+                return;
+            }
+            object v = view.GetRowCellValue(h, col);
+            if (Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { e.Value = v is bool b ? b : v != null && v != DBNull.Value && Convert.ToString(v) == "1"; return; }
+            e.Value = view.DisplayText(h, col, v);
+        }
+
+        void CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            int h = Handle(e.RowIndex); if (!view.IsDataRow(h) || e.ColumnIndex >= cols.Count) return;
+            var col = cols[e.ColumnIndex];
+            object value = Parse(col, e.Value);
+            object old = view.GetRowCellValue(h, col);
+            if (Equals(old, value) || (old == DBNull.Value && value == DBNull.Value)) return;
+            try { view.SetRowCellValue(h, col, value); }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
+        }
+
+        /// <summary>Text typed in a cell back to a value of the column's type (lookup text back to its key).</summary>
+        object Parse(GridColumn col, object input)
+        {
+            if (input is bool b) return b;
+            string text = Convert.ToString(input) ?? "";
+            if (col.ColumnEdit is RepositoryItemLookUpEditBase lk)
+            {
+                foreach (var row in lk.Rows()) if (string.Equals(Convert.ToString(lk.DisplayOf(row)), text, StringComparison.CurrentCultureIgnoreCase)) return lk.ValueOf(row);
+            }
+            var table = view.Table;
+            Type t = table != null && table.Columns.Contains(col.FieldName) ? table.Columns[col.FieldName].DataType : typeof(string);
+            if (t == typeof(string)) return text;
+            if (text.Trim().Length == 0) return DBNull.Value;
+            try
+            {
+                if (t == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.CurrentCulture);
+                if (t == typeof(Guid)) return new Guid(text);
+                if (t == typeof(bool)) return bool.Parse(text);
+                if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) || decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out d))
+                    return Convert.ChangeType(d, t, CultureInfo.InvariantCulture);
+                return Convert.ChangeType(text, t, CultureInfo.CurrentCulture);
+            }
+            catch (Exception) { return text; }
+        }
+
+        void EditorTextChanged(object sender, EventArgs e)
+        {
+            var cell = Dgv.CurrentCell; if (cell == null || cell.ColumnIndex >= cols.Count) return;
+            view.RaiseCellValueChanging(Handle(cell.RowIndex), cols[cell.ColumnIndex], Parse(cols[cell.ColumnIndex], ((Control)sender).Text));
+        }
+
+        void CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            int h = Handle(e.RowIndex);
+            if (!view.IsDataRow(h) || !view.RaiseShowingEditor()) { e.Cancel = true; return; }
+            Gv?.RaiseCustomRowCellEdit(h, cols[e.ColumnIndex], true);
+        }
+
+        void CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (rowsDirty || e.ColumnIndex >= cols.Count) return;
+            int h = Handle(e.RowIndex); var col = cols[e.ColumnIndex]; var g = Gv;
+            if (view.IsGroupRow(h))
+            {
+                e.CellStyle.BackColor = Color.Gainsboro;
+                e.CellStyle.Font = (g?.Appearance.GroupRow.GetFont(Dgv.Font)) ?? Dgv.Font;
+                if (e.CellStyle.Font == Dgv.Font) e.CellStyle.Font = new Font(Dgv.Font, FontStyle.Bold);
+                e.CellStyle.WrapMode = DataGridViewTriState.False;
+                return;
+            }
+            if (g == null) return;
+            Apply(e.CellStyle, g.Appearance.Row);
+            if (g.OptionsView.EnableAppearanceEvenRow && h % 2 == 1) Apply(e.CellStyle, g.Appearance.EvenRow);
+            Apply(e.CellStyle, col.AppearanceCell);
+            foreach (var fc in g.FormatConditions)
+                if ((fc.Column == col || (fc.ApplyToRow && fc.Column != null)) && fc.Matches(g.GetRowCellValue(h, fc.Column))) Apply(e.CellStyle, fc.Appearance);
+            var rs = new RowStyleEventArgs(h, new AppearanceObject());
+            g.RaiseRowStyle(rs); Apply(e.CellStyle, rs.Appearance);
+            if (g.HasRowCellStyle)
+            {
+                var cs = new RowCellStyleEventArgs(h, col, g.GetRowCellValue(h, col), new AppearanceObject());
+                g.RaiseRowCellStyle(cs); Apply(e.CellStyle, cs.Appearance);
+            }
+        }
+        void Apply(DataGridViewCellStyle style, AppearanceObject a)
+        {
+            if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
+            var f = a.GetFont(null); if (f != null) style.Font = f;
+            if (a.TextOptions.HAlignment == HorzAlignment.Center) style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            else if (a.TextOptions.HAlignment == HorzAlignment.Far) style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            else if (a.TextOptions.HAlignment == HorzAlignment.Near) style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        void CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (syncing || rowsDirty) return;
+            var cell = Dgv.CurrentCell; if (cell == null || cell.ColumnIndex >= cols.Count) return;
+            view.SetFocusFromUser(Handle(cell.RowIndex), cols[cell.ColumnIndex]);
+        }
+
+        void CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= cols.Count) return;
+            int h = Handle(e.RowIndex); var col = cols[e.ColumnIndex];
+            Gv?.RaiseRowCellClick(new RowCellClickEventArgs(h, col, view.GetRowCellValue(h, col), e.Button, e.Clicks, e.X, e.Y));
+            if (!view.IsDataRow(h) || e.Button != MouseButtons.Left) return;
+            var item = Gv?.RaiseCustomRowCellEdit(h, col, false) ?? col.ColumnEdit;
+            if (item is RepositoryItemHyperLinkEdit) item.RaiseClick(Dgv);
+            else if (item is RepositoryItemButtonEdit be && item.GetType() == typeof(RepositoryItemButtonEdit)) be.RaiseButtonClick(Dgv, be.Buttons.FirstOrDefault() ?? new EditorButton());
+        }
+
+        void HeaderClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || e.ColumnIndex < 0 || e.ColumnIndex >= cols.Count) return;
+            var col = cols[e.ColumnIndex];
+            if (col.OptionsColumn.AllowSort == DefaultBoolean.False || (Gv != null && !Gv.OptionsCustomization.AllowSort)) return;
+            view.SortByUser(col);
+        }
+
+        /// <summary>Enter: closes the editor, then goes to the view's KeyPress; moves to the next column when the view asks for it.</summary>
+        public bool HandleEnter()
+        {
+            if (view == null) return false;
+            if (Dgv.IsCurrentCellInEditMode) Dgv.EndEdit();
+            var kp = new KeyPressEventArgs('\r');
+            view.RaiseKeyPress(kp);
+            if (!kp.Handled && Gv != null && Gv.OptionsNavigation.EnterMoveNextColumn && Dgv.CurrentCell != null)
+            {
+                int c = Dgv.CurrentCell.ColumnIndex + 1, r = Dgv.CurrentCell.RowIndex;
+                if (c >= Dgv.ColumnCount) { c = 0; r++; }
+                if (r < Dgv.RowCount) try { Dgv.CurrentCell = Dgv[c, r]; } catch (Exception) { }
+            }
+            return true;
+        }
+
+        public void SyncFocus()
+        {
+            if (view == null) return;
+            if (columnsDirty || rowsDirty) { if (!syncing) Flush(); return; }
+            int r = display.IndexOf(view.FocusedRowHandle);
+            int c = cols.IndexOf(view.FocusedColumn);
+            if (r < 0 || Dgv.Columns.Count == 0) return;
+            if (c < 0) c = 0;
+            var cur = Dgv.CurrentCell;
+            if (cur != null && cur.RowIndex == r && cur.ColumnIndex == c) return;
+            syncing = true;
+            try { Dgv.CurrentCell = Dgv[c, r]; } catch (Exception) { } finally { syncing = false; }
+        }
+        public void EndEdit() { if (Dgv.IsCurrentCellInEditMode) Dgv.EndEdit(); }
+        public void CancelEdit() { if (Dgv.IsCurrentCellInEditMode) { Dgv.CancelEdit(); Dgv.EndEdit(); } }
+        public bool IsEditing => Dgv.IsCurrentCellInEditMode;
+        public void ShowEditor() { SyncFocus(); if (Dgv.CurrentCell != null && !Dgv.CurrentCell.ReadOnly) { Dgv.Focus(); Dgv.BeginEdit(true); } }
+        public int[] SelectedHandles()
+        {
+            var rows = Dgv.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().Select(Handle).Where(h => h >= 0).OrderBy(h => h).ToArray();
+            return rows.Length > 0 ? rows : view.IsDataRow(view.FocusedRowHandle) ? new[] { view.FocusedRowHandle } : new int[0];
+        }
+        public void SelectRow(int h, bool on) { int r = display.IndexOf(h); if (r >= 0) foreach (DataGridViewCell c in Dgv.Rows[r].Cells) c.Selected = on; }
+        public void ClearSelection() => Dgv.ClearSelection();
+        public int TopRow { get => Math.Max(0, Dgv.FirstDisplayedScrollingRowIndex); set { try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (Exception) { } } }
+        public void MakeVisible(int h) { Flush(); int r = display.IndexOf(h); if (r >= 0 && !Dgv.Rows[r].Displayed) TopRow = r; }
+        public void BestFit() { Flush(); Dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for DevExpress (not the vendor's code): namespaces that the ERP's files import but use nothing from.
+namespace DevExpress.Charts.Native { internal static class NamespaceMarker { } }
+namespace DevExpress.Data.Filtering { internal static class NamespaceMarker { } }
+namespace DevExpress.Data.Linq { internal static class NamespaceMarker { } }
+namespace DevExpress.Utils.Drawing { internal static class NamespaceMarker { } }
+namespace DevExpress.Utils.Extensions { internal static class NamespaceMarker { } }
+namespace DevExpress.Utils.Internal { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Docking { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Localization { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraCharts { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraCharts.Native { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.Columns { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.DXErrorProvider { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraExport { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Registrator { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraLayout.Customization { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraLayout.Helpers { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraReports.Parameters { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraReports.UserDesigner { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraSpreadsheet { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraSpreadsheet.Services { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraPrinting.Native { internal static class NamespaceMarker { } }
