@@ -70,6 +70,15 @@ namespace SOLMEREN
             return c;
         }
         public void nhan(string text) { LabelControl l = new LabelControl(); l.Text = " " + text + " "; l.AutoSize = false; them_bar(l, 8 * text.Length + 12); }
+        /// <summary>A labelled lookup in the bar: the key (value) of the row picked by name; nothing picked = all.</summary>
+        public LookUpEdit loc(string text, DataTable nguon, string value = "ID", string display = "Name", string nulltext = "(tất cả)")
+        {
+            nhan(text);
+            LookUpEdit k = new LookUpEdit();
+            k.Properties.DataSource = nguon; k.Properties.ValueMember = value; k.Properties.DisplayMember = display; k.Properties.NullText = nulltext;
+            them_bar(k, 170);
+            return k;
+        }
         /// <summary>Date boxes of the bar, both starting at the login day.</summary>
         public void hai_ngay(bool hai)
         {

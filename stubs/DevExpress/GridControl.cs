@@ -199,12 +199,14 @@ namespace DevExpress.XtraGrid
         public readonly Panel Panel = new Panel();
         public readonly GridDataView Dgv = new GridDataView();
         readonly DataGridView footer = new DataGridView();
+        readonly DataGridView filter = new DataGridView();
         ColumnView view;
         GridView Gv => view as GridView;
         List<int> display = new List<int>();
         List<GridColumn> cols = new List<GridColumn>();
         bool columnsDirty = true, rowsDirty = true, pending, syncing;
         Control editor;
+        readonly HashSet<RepositoryItem> watched = new HashSet<RepositoryItem>();
 
         public ViewHost()
         {
@@ -217,7 +219,10 @@ namespace DevExpress.XtraGrid
             footer.AllowUserToAddRows = false; footer.ReadOnly = true; footer.ScrollBars = ScrollBars.None; footer.Enabled = false;
             footer.BackgroundColor = SystemColors.Control; footer.Visible = false;
             footer.DefaultCellStyle.Font = new Font(Control.DefaultFont, FontStyle.Bold);
-            Panel.Controls.Add(Dgv); Panel.Controls.Add(footer);
+            filter.Dock = DockStyle.Top; filter.Height = 24; filter.ColumnHeadersVisible = false; filter.RowHeadersWidth = 24;
+            filter.AllowUserToAddRows = false; filter.ScrollBars = ScrollBars.None; filter.Visible = false; filter.BackgroundColor = SystemColors.Control;
+            filter.CellValueChanged += (s, e) => { if (!syncing && e.RowIndex == 0 && e.ColumnIndex < cols.Count) view.SetAutoFilter(cols[e.ColumnIndex], Convert.ToString(filter[e.ColumnIndex, 0].Value)); };
+            Panel.Controls.Add(Dgv); Panel.Controls.Add(footer); Panel.Controls.Add(filter);
             Dgv.HandleCreated += (s, e) => Flush();
             Dgv.CellValueNeeded += CellValueNeeded;
             Dgv.CellValuePushed += CellValuePushed;
@@ -235,12 +240,24 @@ namespace DevExpress.XtraGrid
             Dgv.MouseDown += (s, e) => view?.RaiseMouseDown(e);
             Dgv.Click += (s, e) => view?.RaiseClick(e);
             Dgv.DataError += (s, e) => { e.ThrowException = false; };
+            Dgv.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                // a check box takes its new value at once, as the vendor's check editor does
+                var cell = Dgv.CurrentCell;
+                if (!(cell is DataGridViewCheckBoxCell) || !Dgv.IsCurrentCellDirty || cell.ColumnIndex >= cols.Count) return;
+                view.RaiseCellValueChanging(Handle(cell.RowIndex), cols[cell.ColumnIndex], cell.EditedFormattedValue is bool v && v);
+                Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
             Dgv.ColumnWidthChanged += (s, e) =>
             {
                 if (e.Column.Index < footer.Columns.Count) footer.Columns[e.Column.Index].Width = e.Column.Width;
+                if (e.Column.Index < filter.Columns.Count) filter.Columns[e.Column.Index].Width = e.Column.Width;
                 if (!syncing && e.Column.Index < cols.Count && Dgv.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None) cols[e.Column.Index].OwnWidth(e.Column.Width);
             };
-            Dgv.Scroll += (s, e) => { if (footer.Columns.Count > 0) try { footer.HorizontalScrollingOffset = Dgv.HorizontalScrollingOffset; } catch (Exception) { } };
+            Dgv.Scroll += (s, e) =>
+            {
+                try { if (footer.Columns.Count > 0) footer.HorizontalScrollingOffset = Dgv.HorizontalScrollingOffset; if (filter.Columns.Count > 0) filter.HorizontalScrollingOffset = Dgv.HorizontalScrollingOffset; } catch (Exception) { }
+            };
         }
 
         public void Attach(ColumnView v)
@@ -272,13 +289,23 @@ namespace DevExpress.XtraGrid
             try
             {
                 if (Dgv.IsCurrentCellInEditMode) Dgv.CancelEdit();
-                Dgv.RowCount = 0; Dgv.Columns.Clear(); footer.Rows.Clear(); footer.Columns.Clear();
+                Dgv.RowCount = 0; Dgv.Columns.Clear(); footer.Rows.Clear(); footer.Columns.Clear(); filter.Rows.Clear(); filter.Columns.Clear();
                 cols = view.VisibleColumns.ToList();
                 var table = view.Table;
                 foreach (var col in cols)
                 {
                     bool check = col.ColumnEdit is RepositoryItemCheckEdit || (col.ColumnEdit == null && table != null && table.Columns.Contains(col.FieldName) && table.Columns[col.FieldName].DataType == typeof(bool));
-                    DataGridViewColumn c = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    DataGridViewColumn c;
+                    if (check) c = new DataGridViewCheckBoxColumn();
+                    else if (col.ColumnEdit is RepositoryItemLookUpEditBase lk && CanEdit(col))
+                    {
+                        // an editable lookup column offers the lookup's display texts in a drop-down
+                        var combo = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                        foreach (var row in lk.Rows()) { var t = Convert.ToString(lk.DisplayOf(row)); if (!combo.Items.Contains(t)) combo.Items.Add(t); }
+                        if (watched.Add(lk)) lk.Changed += (s2, e2) => ColumnsChanged();
+                        c = combo;
+                    }
+                    else c = new DataGridViewTextBoxColumn();
                     c.HeaderText = col.GetCaption(); c.Name = col.Name; c.Tag = col;
                     c.Width = Math.Max(col.MinWidth, col.Width > 0 ? col.Width : 75);
                     c.SortMode = DataGridViewColumnSortMode.Programmatic;
@@ -288,10 +315,14 @@ namespace DevExpress.XtraGrid
                     else if (a == HorzAlignment.Far) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     Dgv.Columns.Add(c);
                     footer.Columns.Add(new DataGridViewTextBoxColumn { Width = c.Width, DefaultCellStyle = { Alignment = c.DefaultCellStyle.Alignment } });
+                    filter.Columns.Add(new DataGridViewTextBoxColumn { Width = c.Width, ReadOnly = !col.OptionsFilter.AllowAutoFilter || !col.OptionsFilter.AllowFilter });
                 }
                 var ov = Gv?.OptionsView;
                 Dgv.AutoSizeColumnsMode = ov != null && ov.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-                footer.AutoSizeColumnsMode = Dgv.AutoSizeColumnsMode;
+                footer.AutoSizeColumnsMode = filter.AutoSizeColumnsMode = Dgv.AutoSizeColumnsMode;
+                filter.RowHeadersVisible = ov?.ShowIndicator ?? true;
+                filter.Visible = (ov?.ShowAutoFilterRow ?? false) && cols.Count > 0 && (Gv?.OptionsCustomization.AllowFilter ?? true);
+                if (filter.Columns.Count > 0) { filter.Rows.Add(); for (int i = 0; i < cols.Count; i++) filter[i, 0].Value = view.AutoFilterText(cols[i]); }
                 Dgv.RowHeadersVisible = footer.RowHeadersVisible = ov?.ShowIndicator ?? true;
                 Dgv.ColumnHeadersVisible = ov?.ShowColumnHeaders ?? true;
                 footer.Visible = (ov?.ShowFooter ?? false) && cols.Count > 0;
@@ -318,6 +349,8 @@ namespace DevExpress.XtraGrid
                 }
                 if (footer.Rows.Count > 0)
                     for (int i = 0; i < cols.Count; i++) footer.Rows[0].Cells[i].Value = cols[i].Summary.Count > 0 ? cols[i].SummaryText : "";
+                if (filter.Rows.Count > 0 && !filter.IsCurrentCellInEditMode)
+                    for (int i = 0; i < cols.Count; i++) if (Convert.ToString(filter[i, 0].Value) != view.AutoFilterText(cols[i])) filter[i, 0].Value = view.AutoFilterText(cols[i]);
             }
             finally { syncing = false; }
             SyncFocus();
@@ -338,6 +371,7 @@ namespace DevExpress.XtraGrid
             object v = view.GetRowCellValue(h, col);
             if (Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { e.Value = v is bool b ? b : v != null && v != DBNull.Value && Convert.ToString(v) == "1"; return; }
             e.Value = view.DisplayText(h, col, v);
+            if (Dgv.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn cb && e.Value is string text && !cb.Items.Contains(text)) cb.Items.Add(text);
         }
 
         void CellValuePushed(object sender, DataGridViewCellValueEventArgs e)

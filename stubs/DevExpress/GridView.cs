@@ -126,6 +126,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 table = t;
                 if (Columns.Count == 0 && !Initializing) PopulateColumns();
                 string f = ToRowFilter(activeFilter);
+                string af = AutoFilterExpression();
+                if (af.Length > 0) f = f.Length > 0 ? "(" + f + ") AND " + af : af;
                 string filter = string.IsNullOrEmpty(baseFilter) ? f : string.IsNullOrEmpty(f) ? baseFilter : "(" + baseFilter + ") AND (" + f + ")";
                 try { dv.RowFilter = filter; } catch (Exception) { dv.RowFilter = baseFilter ?? ""; }
                 string sort = BuildSort();
@@ -424,7 +426,42 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- filter and sort ----
         /// <summary>Filter in the vendor's criteria syntax ("[Col] = 'x'").</summary>
-        public string ActiveFilterString { get => activeFilter; set { activeFilter = value ?? ""; dirty = true; Host?.DataChanged(); } }
+        public string ActiveFilterString { get => activeFilter; set { activeFilter = value ?? ""; autoFilters.Clear(); dirty = true; Host?.DataChanged(); } }
+
+        // the auto filter row: text typed under a column keeps the rows whose value contains it
+        readonly Dictionary<GridColumn, string> autoFilters = new Dictionary<GridColumn, string>();
+        internal string AutoFilterText(GridColumn column) => autoFilters.TryGetValue(column, out var t) ? t : "";
+        internal void SetAutoFilter(GridColumn column, string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) autoFilters.Remove(column); else autoFilters[column] = text.Trim();
+            dirty = true; Host?.DataChanged();
+        }
+        string AutoFilterExpression()
+        {
+            var parts = new List<string>();
+            foreach (var kv in autoFilters)
+            {
+                var col = kv.Key; string text = kv.Value;
+                if (table == null || !table.Columns.Contains(col.FieldName)) continue;
+                string field = "[" + col.FieldName.Replace("]", "\\]") + "]";
+                var type = table.Columns[col.FieldName].DataType;
+                if (col.ColumnEdit is RepositoryItemLookUpEditBase lk)
+                {
+                    var keys = lk.Rows().Where(r => Convert.ToString(lk.DisplayOf(r)).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0).Select(r => lk.ValueOf(r)).Where(v => v != null && v != DBNull.Value).ToList();
+                    parts.Add(keys.Count == 0 ? "1 = 0" : field + " IN (" + string.Join(", ", keys.Select(k => k is string || k is Guid ? "'" + k.ToString().Replace("'", "''") + "'" : Convert.ToString(k, System.Globalization.CultureInfo.InvariantCulture))) + ")");
+                }
+                else if (type == typeof(string)) parts.Add(field + " LIKE '%" + LikeEscape(text) + "%'");
+                else if (type != typeof(DateTime) && type != typeof(bool) && type != typeof(Guid) && decimal.TryParse(text, out var n)) parts.Add(field + " = " + n.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                else parts.Add("Convert(" + field + ", 'System.String') LIKE '%" + LikeEscape(text) + "%'");
+            }
+            return string.Join(" AND ", parts);
+        }
+        static string LikeEscape(string s)
+        {
+            var sb = new System.Text.StringBuilder();
+            foreach (char c in s) { if (c == '*' || c == '%' || c == '[' || c == ']') sb.Append('[').Append(c).Append(']'); else if (c == '\'') sb.Append("''"); else sb.Append(c); }
+            return sb.ToString();
+        }
         public bool ActiveFilterEnabled { get; set; } = true;
         public void ClearColumnsFilter() { ActiveFilterString = ""; }
         public void ClearSorting() { SortInfo.Clear(); foreach (var c in Columns) c.SortOrder = ColumnSortOrder.None; OnSortChanged(); }

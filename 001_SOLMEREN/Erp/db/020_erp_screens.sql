@@ -1,7 +1,9 @@
--- Tables and procedures of the ERP's menu screens (001_SOLMEREN/src: uc_DanhSach and the screens built on it,
--- LamToa, the Toa lists, Phân Quyền, Đổi mật khẩu, Telegram, Kết chuyển), loaded after 001_*.sql and 010_erp_core.sql.
--- The screens call these through Class_KetNoi.T_opendataset_store with named parameters, sent in the order declared here.
--- Day numbers are days since 1900-01-01, IDs upper-case GUID text.
+-- Tables and procedures of the ERP's menu screens (001_SOLMEREN/src: uc_DanhSach and the screens built on it, LamToa,
+-- the Toa lists, the five container-debt screens and the TraNo forms they host, Phân Quyền, Đổi mật khẩu, Telegram,
+-- Kết chuyển), loaded after 001_*.sql and 010_erp_core.sql, on the tables of 010.
+-- The screens call them through Class_KetNoi.T_opendataset_store with named parameters (@X matched to p_X); the
+-- TraNo forms and the debt book call XemNo_1Ngay_*, sp_CongNoSP_*, Tbl_Tra*_insert and Xoa_toa as bare text.
+-- Day numbers are days since 1900-01-01, IDs upper-case GUID text. A delete that is refused answers ThongBao.
 
 DELIMITER //
 
@@ -191,37 +193,51 @@ BEGIN
 END//
 
 -- ---------------------------------------------------------------- BÁO CÁO
+-- Wholesale ('Sĩ') and retail ('Lẽ') lines of a period, as the sales books name their source.
 CREATE OR REPLACE PROCEDURE sp_BaoCao_Si_Le(IN p_ng INT, IN p_ng2 INT, IN p_NHOM_NCC_ID VARCHAR(50))
 BEGIN
-  SELECT t.Ngay, t.Tbl_NCC_Name, t.NguonDL, t.Tbl_Hang_Name, t.SL, t.Gia, t.ThanhTien
-  FROM DuLieu_SI_LE_Extend_TL t LEFT JOIN Tbl_NCC n ON n.ID = t.ID_NCC
-  WHERE t.Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2 AND (p_NHOM_NCC_ID IS NULL OR n._ID1 = p_NHOM_NCC_ID)
-  ORDER BY t.Tbl_NCC_Name, t.Date_Num_Final_UpDate, t.NguonDL, t.Tbl_Hang_Name;
+  SELECT CAST(DATE_ADD(DATE '1900-01-01', INTERVAL d.Date_Num_Final_UpDate DAY) AS DATETIME) AS Ngay, n.Name AS Tbl_NCC_Name, d.NguonDL,
+    h.Name AS Tbl_Hang_Name, d.SL, d.Gia_1 AS Gia, d.ThanhTien
+  FROM (SELECT 'Sĩ' AS NguonDL, Date_Num_Final_UpDate, ID_NCC, ID_KhachHang, ID_Hang, SL, Gia_1, SL * Gia_1 AS ThanhTien FROM Tbl_GIAODICH
+        WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2
+        UNION ALL SELECT 'Lẽ', Date_Num_Final_UpDate, ID_NCC, ID_KhachHang, ID_Hang, SL, Gia_1, SL * Gia_1 FROM Tbl_GIAODICH_LE
+        WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2) d
+    LEFT JOIN Tbl_NCC n ON n.ID = d.ID_NCC LEFT JOIN Tbl_Hang h ON h.ID = d.ID_Hang
+  WHERE p_NHOM_NCC_ID IS NULL OR n._ID1 = p_NHOM_NCC_ID
+  ORDER BY n.Name, d.Date_Num_Final_UpDate, d.NguonDL, h.Name;
 END//
 CREATE OR REPLACE PROCEDURE sp_BaoCao_DoanhSo(IN p_ng INT, IN p_ng2 INT)
 BEGIN
-  SELECT MIN(Ngay) AS Ngay,
-    SUM(CASE WHEN NguonDL = 'Sĩ' THEN SL ELSE 0 END) AS SL_Si, SUM(CASE WHEN NguonDL = 'Sĩ' THEN ThanhTien ELSE 0 END) AS DoanhSo_Si,
-    SUM(CASE WHEN NguonDL <> 'Sĩ' THEN SL ELSE 0 END) AS SL_Le, SUM(CASE WHEN NguonDL <> 'Sĩ' THEN ThanhTien ELSE 0 END) AS DoanhSo_Le,
-    SUM(ThanhTien) AS DoanhSo
-  FROM DuLieu_SI_LE_Extend_TL WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2
-  GROUP BY Date_Num_Final_UpDate ORDER BY Date_Num_Final_UpDate;
+  SELECT CAST(DATE_ADD(DATE '1900-01-01', INTERVAL d.Date_Num_Final_UpDate DAY) AS DATETIME) AS Ngay,
+    SUM(IF(d.NguonDL = 'Sĩ', d.SL, 0)) AS SL_Si, SUM(IF(d.NguonDL = 'Sĩ', d.ThanhTien, 0)) AS DoanhSo_Si,
+    SUM(IF(d.NguonDL = 'Lẽ', d.SL, 0)) AS SL_Le, SUM(IF(d.NguonDL = 'Lẽ', d.ThanhTien, 0)) AS DoanhSo_Le, SUM(d.ThanhTien) AS DoanhSo
+  FROM (SELECT 'Sĩ' AS NguonDL, Date_Num_Final_UpDate, ID_NCC, ID_KhachHang, ID_Hang, SL, Gia_1, SL * Gia_1 AS ThanhTien FROM Tbl_GIAODICH
+        WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2
+        UNION ALL SELECT 'Lẽ', Date_Num_Final_UpDate, ID_NCC, ID_KhachHang, ID_Hang, SL, Gia_1, SL * Gia_1 FROM Tbl_GIAODICH_LE
+        WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2) d
+  GROUP BY d.Date_Num_Final_UpDate ORDER BY d.Date_Num_Final_UpDate;
 END//
 CREATE OR REPLACE PROCEDURE sp_ThongKe_HangHoa(IN p_ng INT, IN p_ng2 INT)
 BEGIN
-  SELECT Tbl_Hang_Name,
-    SUM(CASE WHEN NguonDL = 'Sĩ' THEN SL ELSE 0 END) AS SL_Si, SUM(CASE WHEN NguonDL = 'Sĩ' THEN ThanhTien ELSE 0 END) AS ThanhTien_Si,
-    SUM(CASE WHEN NguonDL <> 'Sĩ' THEN SL ELSE 0 END) AS SL_Le, SUM(CASE WHEN NguonDL <> 'Sĩ' THEN ThanhTien ELSE 0 END) AS ThanhTien_Le,
-    SUM(SL) AS SL, SUM(ThanhTien) AS ThanhTien
-  FROM DuLieu_SI_LE_Extend_TL WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2
-  GROUP BY Tbl_Hang_Name ORDER BY ThanhTien DESC;
+  SELECT IFNULL(h.Name, '') AS Tbl_Hang_Name,
+    SUM(IF(d.NguonDL = 'Sĩ', d.SL, 0)) AS SL_Si, SUM(IF(d.NguonDL = 'Sĩ', d.ThanhTien, 0)) AS ThanhTien_Si,
+    SUM(IF(d.NguonDL = 'Lẽ', d.SL, 0)) AS SL_Le, SUM(IF(d.NguonDL = 'Lẽ', d.ThanhTien, 0)) AS ThanhTien_Le,
+    SUM(d.SL) AS SL, SUM(d.ThanhTien) AS ThanhTien
+  FROM (SELECT 'Sĩ' AS NguonDL, Date_Num_Final_UpDate, ID_NCC, ID_KhachHang, ID_Hang, SL, Gia_1, SL * Gia_1 AS ThanhTien FROM Tbl_GIAODICH
+        WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2
+        UNION ALL SELECT 'Lẽ', Date_Num_Final_UpDate, ID_NCC, ID_KhachHang, ID_Hang, SL, Gia_1, SL * Gia_1 FROM Tbl_GIAODICH_LE
+        WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2) d LEFT JOIN Tbl_Hang h ON h.ID = d.ID_Hang
+  GROUP BY d.ID_Hang, h.Name ORDER BY ThanhTien DESC;
 END//
 CREATE OR REPLACE PROCEDURE sp_ThongKe_KhachHang(IN p_ng INT, IN p_ng2 INT)
 BEGIN
-  SELECT k.Tbl_KhachHang_Name, MAX(g.Name) AS NhomKH, COUNT(DISTINCT k.Date_Num_Final_UpDate) AS SoLan, SUM(k.SL) AS SL, SUM(k.ThanhTien) AS ThanhTien
-  FROM DuLieu_SI_LE_Extend_KH k LEFT JOIN Tbl_KhachHang c ON c.ID = k.ID_KhachHang LEFT JOIN Tbl_NhomKhachHang g ON g.ID = c._ID1
-  WHERE k.Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2
-  GROUP BY k.ID_KhachHang, k.Tbl_KhachHang_Name ORDER BY ThanhTien DESC;
+  SELECT IFNULL(k.Name, 'Vãng lai') AS Tbl_KhachHang_Name, MAX(g.Name) AS NhomKH, COUNT(DISTINCT d.Date_Num_Final_UpDate) AS SoLan,
+    SUM(d.SL) AS SL, SUM(d.ThanhTien) AS ThanhTien
+  FROM (SELECT 'Sĩ' AS NguonDL, Date_Num_Final_UpDate, ID_NCC, ID_KhachHang, ID_Hang, SL, Gia_1, SL * Gia_1 AS ThanhTien FROM Tbl_GIAODICH
+        WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2
+        UNION ALL SELECT 'Lẽ', Date_Num_Final_UpDate, ID_NCC, ID_KhachHang, ID_Hang, SL, Gia_1, SL * Gia_1 FROM Tbl_GIAODICH_LE
+        WHERE Date_Num_Final_UpDate BETWEEN p_ng AND p_ng2) d LEFT JOIN Tbl_KhachHang k ON k.ID = d.ID_KhachHang LEFT JOIN Tbl_NhomKhachHang g ON g.ID = k._ID1
+  GROUP BY d.ID_KhachHang, k.Name ORDER BY ThanhTien DESC;
 END//
 
 -- ---------------------------------------------------------------- TOA: lists, payments, data, statistics
@@ -513,8 +529,10 @@ BEGIN
 END//
 CREATE OR REPLACE PROCEDURE sp_DoiMatKhau(IN p_TaiKhoan VARCHAR(50), IN p_MatKhauCu VARCHAR(100), IN p_MatKhauMoi VARCHAR(100))
 BEGIN
-  UPDATE Tbl_NhanVien SET MatKhau = p_MatKhauMoi WHERE ID = p_TaiKhoan AND MatKhau = p_MatKhauCu;
-  SELECT ROW_COUNT() AS KetQua;
+  DECLARE v_dung INT;
+  SELECT COUNT(*) INTO v_dung FROM Tbl_NhanVien WHERE ID = UPPER(p_TaiKhoan) AND BINARY MatKhau = BINARY IFNULL(p_MatKhauCu, '');
+  IF v_dung > 0 THEN UPDATE Tbl_NhanVien SET MatKhau = p_MatKhauMoi WHERE ID = UPPER(p_TaiKhoan); END IF;
+  SELECT v_dung AS KetQua;
 END//
 CREATE OR REPLACE PROCEDURE sp_Telegram_Load()
 BEGIN

@@ -6,14 +6,11 @@ namespace SOLMEREN.BaoCao
     /// (view DuLieu_SI_LE_Extend_TL), optionally of one trader group, with weight and amount totals.</summary>
     public class BaoCao_SoBaoCao_Si_Le : uc_DanhSach
     {
-        LookUpEdit lool_nhomLai = new LookUpEdit();
+        LookUpEdit lool_nhomLai;
         public BaoCao_SoBaoCao_Si_Le() : base("BaoCao_SoBaoCao_Si_Le")
         {
             hai_ngay(true);
-            nhan("Nhóm lái");
-            lool_nhomLai.Properties.DataSource = DuLieu.List_Nhom_NCC.Tables[0];
-            lool_nhomLai.Properties.ValueMember = "ID"; lool_nhomLai.Properties.DisplayMember = "Name"; lool_nhomLai.Properties.NullText = "(tất cả)";
-            them_bar(lool_nhomLai, 150);
+            lool_nhomLai = loc("Nhóm lái", DuLieu.List_Nhom_NCC.Tables[0]);
             nut("Xem", (s, e) => tailai());
             nut("Tất cả", (s, e) => { lool_nhomLai.EditValue = null; tailai(); });
             cot("Ngay", "Ngày", 90, "d");

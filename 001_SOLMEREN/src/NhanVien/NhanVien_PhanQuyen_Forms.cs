@@ -9,14 +9,11 @@ namespace SOLMEREN.NhanVien
     /// every screen key (Tbl_ChucNang), the data Pow.kiemtra reads; "Lưu" writes all rows.</summary>
     public class NhanVien_PhanQuyen_Forms : uc_DanhSach
     {
-        LookUpEdit look_nv = new LookUpEdit();
+        LookUpEdit look_nv;
         static readonly string[] quyens = { "Xem", "Them", "Sua", "Xoa", "Inan" };
         public NhanVien_PhanQuyen_Forms() : base("NhanVien_PhanQuyen_Forms")
         {
-            nhan("Tài khoản");
-            look_nv.Properties.DataSource = Main_Form._dtNhanVien;
-            look_nv.Properties.ValueMember = "ID"; look_nv.Properties.DisplayMember = "Name"; look_nv.Properties.NullText = "";
-            them_bar(look_nv, 180);
+            look_nv = loc("Tài khoản", Main_Form._dtNhanVien, "ID", "Name", "");
             nut("Xem", (s, e) => tailai());
             nut("Chọn tất cả", (s, e) => dat(true));
             nut("Bỏ chọn", (s, e) => dat(false));

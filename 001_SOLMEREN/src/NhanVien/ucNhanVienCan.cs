@@ -8,14 +8,11 @@ namespace SOLMEREN.NhanVien
     /// with the weight and amount totals per weigher.</summary>
     public class ucNhanVienCan : uc_DanhSach
     {
-        LookUpEdit look_can = new LookUpEdit();
+        LookUpEdit look_can;
         public ucNhanVienCan() : base("ucNhanVienCan")
         {
             hai_ngay(true);
-            nhan("Nhân viên cân");
-            look_can.Properties.DataSource = doc("sp_NguoiCan_Load");
-            look_can.Properties.ValueMember = "MaCan"; look_can.Properties.DisplayMember = "HoTen"; look_can.Properties.NullText = "(tất cả)";
-            them_bar(look_can, 160);
+            look_can = loc("Nhân viên cân", doc("sp_NguoiCan_Load"), "MaCan", "HoTen");
             nut("Xem", (s, e) => tailai());
             nut("Tất cả", (s, e) => { look_can.EditValue = null; tailai(); });
             cot("HoTen", "Nhân viên cân", 150);

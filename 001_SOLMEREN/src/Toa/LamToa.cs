@@ -15,7 +15,7 @@ namespace SOLMEREN.Toa
     public class LamToa : uc_DanhSach
     {
         Toa_Class _Toa_Class = new Toa_Class();
-        LookUpEdit Look_tenlai = new LookUpEdit();
+        LookUpEdit Look_tenlai;
         PanelControl pn_phi = new PanelControl();
         Dictionary<string, TextEdit> phi = new Dictionary<string, TextEdit>();
         LabelControl lbtong = new LabelControl();
@@ -27,10 +27,7 @@ namespace SOLMEREN.Toa
         public LamToa() : base("LamToa")
         {
             hai_ngay(false);
-            nhan("Thương lái");
-            Look_tenlai.Properties.DataSource = DuLieu.List_NCC.Tables[0];
-            Look_tenlai.Properties.ValueMember = "ID"; Look_tenlai.Properties.DisplayMember = "Name"; Look_tenlai.Properties.NullText = "";
-            them_bar(Look_tenlai, 180);
+            Look_tenlai = loc("Thương lái", DuLieu.List_NCC.Tables[0], "ID", "Name", "");
             nut("Tải", (s, e) => tailai());
             nut("Kiểm tra", (s, e) => kiemtra_dulieu());
             nut("Tính lại", (s, e) => tinh());

@@ -9,13 +9,10 @@ namespace SOLMEREN.Toa
     /// ticked bills are paid with the amount typed in "Trả lần này" (the whole remainder by default).</summary>
     public class Toa_ChuyenTienToa : Toa_NhungToaChuaTra
     {
-        LookUpEdit look_nhomtoa = new LookUpEdit();
+        LookUpEdit look_nhomtoa;
         public Toa_ChuyenTienToa() : base("Toa_ChuyenTienToa", 1, false)
         {
-            nhan("Nhóm toa");
-            look_nhomtoa.Properties.DataSource = Main_Form._dtNhomTOA;
-            look_nhomtoa.Properties.ValueMember = "ID"; look_nhomtoa.Properties.DisplayMember = "Name"; look_nhomtoa.Properties.NullText = "(tất cả)";
-            them_bar(look_nhomtoa, 160);
+            look_nhomtoa = loc("Nhóm toa", Main_Form._dtNhomTOA);
             nut("Chuyển tiền", (s, e) => chuyentien());
             GridColumn chon = cot("Select", "Chọn", 50);
             GridColumn tra = cot("TraLan", "Trả lần này", 120, "#,0", true);

@@ -8,17 +8,14 @@ namespace SOLMEREN.Toa
     public class Toa_NhungToaChuaTra : uc_DanhSach
     {
         internal int tinhtrang;
-        internal LookUpEdit Look_tenlai = new LookUpEdit();
+        internal LookUpEdit Look_tenlai;
         internal object nhomtoa;
         public Toa_NhungToaChuaTra() : this("Toa_NhungToaChuaTra", 1, false) { }
         public Toa_NhungToaChuaTra(string quyen, int tt, bool hai) : base(quyen)
         {
             tinhtrang = tt;
             hai_ngay(hai);
-            nhan("Thương lái");
-            Look_tenlai.Properties.DataSource = DuLieu.List_NCC.Tables[0];
-            Look_tenlai.Properties.ValueMember = "ID"; Look_tenlai.Properties.DisplayMember = "Name"; Look_tenlai.Properties.NullText = "(tất cả)";
-            them_bar(Look_tenlai, 160);
+            Look_tenlai = loc("Thương lái", DuLieu.List_NCC.Tables[0]);
             nut("Xem", (s, e) => tailai());
             nut("Tất cả", (s, e) => { Look_tenlai.EditValue = null; tailai(); });
             cot("TOA1", "Số toa", 90);

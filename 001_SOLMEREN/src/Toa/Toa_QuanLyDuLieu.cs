@@ -10,15 +10,12 @@ namespace SOLMEREN.Toa
     /// goods total follows (sp_Toa_SuaDong).</summary>
     public class Toa_QuanLyDuLieu : uc_DanhSach
     {
-        LookUpEdit Look_tenlai = new LookUpEdit();
+        LookUpEdit Look_tenlai;
         CheckEdit check_chuatoa = new CheckEdit();
         public Toa_QuanLyDuLieu() : base("Toa_QuanLyDuLieu")
         {
             hai_ngay(true);
-            nhan("Thương lái");
-            Look_tenlai.Properties.DataSource = DuLieu.List_NCC.Tables[0];
-            Look_tenlai.Properties.ValueMember = "ID"; Look_tenlai.Properties.DisplayMember = "Name"; Look_tenlai.Properties.NullText = "(tất cả)";
-            them_bar(Look_tenlai, 160);
+            Look_tenlai = loc("Thương lái", DuLieu.List_NCC.Tables[0]);
             check_chuatoa.Text = "Chưa vào toa";
             them_bar(check_chuatoa, 110);
             nut("Xem", (s, e) => tailai());

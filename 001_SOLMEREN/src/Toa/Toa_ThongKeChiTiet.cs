@@ -7,14 +7,11 @@ namespace SOLMEREN.Toa
     /// counterpart of Toa_ThongTongHop (which sums per bill).</summary>
     public class Toa_ThongKeChiTiet : uc_DanhSach
     {
-        LookUpEdit Look_tenlai = new LookUpEdit();
+        LookUpEdit Look_tenlai;
         public Toa_ThongKeChiTiet() : base("Toa_ThongKeChiTiet")
         {
             hai_ngay(true);
-            nhan("Thương lái");
-            Look_tenlai.Properties.DataSource = DuLieu.List_NCC.Tables[0];
-            Look_tenlai.Properties.ValueMember = "ID"; Look_tenlai.Properties.DisplayMember = "Name"; Look_tenlai.Properties.NullText = "(tất cả)";
-            them_bar(Look_tenlai, 160);
+            Look_tenlai = loc("Thương lái", DuLieu.List_NCC.Tables[0]);
             nut("Xem", (s, e) => tailai());
             cot("TOA1", "Số toa", 80);
             cot("Ngay", "Ngày", 90, "d");
