@@ -146,13 +146,19 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         {
             readonly FluentDesignFormControl owner;
             internal TitleLinks(FluentDesignFormControl owner) { this.owner = owner; }
-            public new void Add(BarItem item)
-            {
-                base.Add(item);
-                ToolStripItem t = item is BarStaticItem ? new ToolStripLabel(item.Caption) : (ToolStripItem)new ToolStripButton(item.Caption, item.ImageOptions.Image, (s, e) => item.PerformClick());
-                if (item.Alignment == BarItemLinkAlignment.Right) t.Alignment = ToolStripItemAlignment.Right;
-                ((ToolStrip)owner).Items.Add(t);
-            }
+            public new void Add(BarItem item) { base.Add(item); if (owner.IsHandleCreated) owner.Show(item); }
+        }
+        void Show(BarItem item)
+        {
+            ToolStripItem t = item is BarStaticItem ? new ToolStripLabel(item.Caption) : (ToolStripItem)new ToolStripButton(item.Caption, item.ImageOptions.Image, (s, e) => item.PerformClick());
+            if (item.Alignment == BarItemLinkAlignment.Right) t.Alignment = ToolStripItemAlignment.Right;
+            ((ToolStrip)this).Items.Add(t);
+        }
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            ((ToolStrip)this).Items.Clear();
+            foreach (var item in TitleItemLinks) Show(item);
         }
         public void BeginInit() { }
         public void EndInit() { }
@@ -339,7 +345,7 @@ namespace DevExpress.XtraNavBar
         readonly NavBarControl owner;
         public NavBarGroupCollection(NavBarControl owner) { this.owner = owner; }
         public void AddRange(NavBarGroup[] groups) { foreach (var g in groups) g.Owner = owner; base.AddRange(groups); owner.Build(); }
-        public NavBarGroup Add(NavBarGroup group) { group.Owner = owner; base.Add(group); owner.Build(); return group; }
+        public new NavBarGroup Add(NavBarGroup group) { group.Owner = owner; base.Add(group); owner.Build(); return group; }
     }
     public class NavBarItemCollection : List<NavBarItem> { public void AddRange(NavBarItem[] items) => base.AddRange(items); }
     public class OptionsNavPane { public int ExpandedWidth { get; set; } public bool ShowOverflowPanel { get; set; } public bool ShowExpandButton { get; set; } public DevExpress.XtraNavBar.NavPaneState NavPaneState { get; set; } }
@@ -371,6 +377,12 @@ namespace DevExpress.XtraNavBar
         public void BeginInit() { init = true; }
         public void EndInit() { init = false; Build(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Build(); }
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            int width = Math.Max(120, ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 8);
+            foreach (Control c in Controls) c.Width = width;
+        }
         internal void Build()
         {
             if (building || init) return;
@@ -543,10 +555,10 @@ namespace DevExpress.XtraWaitForm
     public class ProgressPanel : Label
     {
         string caption = "Please Wait", description = "Loading ...";
-        public ProgressPanel() { TextAlign = ContentAlignment.MiddleCenter; Show(); }
-        void Show() { Text = caption + Environment.NewLine + description; }
-        public string Caption { get => caption; set { caption = value; Show(); } }
-        public string Description { get => description; set { description = value; Show(); } }
+        public ProgressPanel() { TextAlign = ContentAlignment.MiddleCenter; ShowTexts(); }
+        void ShowTexts() { Text = caption + Environment.NewLine + description; }
+        public string Caption { get => caption; set { caption = value; ShowTexts(); } }
+        public string Description { get => description; set { description = value; ShowTexts(); } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();

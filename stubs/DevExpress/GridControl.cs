@@ -219,7 +219,11 @@ namespace DevExpress.XtraGrid
             footer.AllowUserToAddRows = false; footer.ReadOnly = true; footer.ScrollBars = ScrollBars.None; footer.Enabled = false;
             footer.BackgroundColor = SystemColors.Control; footer.Visible = false;
             footer.DefaultCellStyle.Font = new Font(Control.DefaultFont, FontStyle.Bold);
+            footer.DefaultCellStyle.SelectionBackColor = footer.DefaultCellStyle.BackColor = SystemColors.Control;
+            footer.DefaultCellStyle.SelectionForeColor = SystemColors.ControlText;
+            footer.SelectionChanged += (s, e) => footer.ClearSelection();
             filter.Dock = DockStyle.Top; filter.Height = 24; filter.ColumnHeadersVisible = false; filter.RowHeadersWidth = 24;
+            filter.DefaultCellStyle.SelectionBackColor = SystemColors.Window; filter.DefaultCellStyle.SelectionForeColor = SystemColors.WindowText;
             filter.AllowUserToAddRows = false; filter.ScrollBars = ScrollBars.None; filter.Visible = false; filter.BackgroundColor = SystemColors.Control;
             filter.CellValueChanged += (s, e) => { if (!syncing && e.RowIndex == 0 && e.ColumnIndex < cols.Count) view.SetAutoFilter(cols[e.ColumnIndex], Convert.ToString(filter[e.ColumnIndex, 0].Value)); };
             Panel.Controls.Add(Dgv); Panel.Controls.Add(footer); Panel.Controls.Add(filter);
@@ -307,15 +311,23 @@ namespace DevExpress.XtraGrid
                     }
                     else c = new DataGridViewTextBoxColumn();
                     c.HeaderText = col.GetCaption(); c.Name = col.Name; c.Tag = col;
+                    if (col is Views.BandedGrid.BandedGridColumn bcol && bcol.OwnerBand != null && !string.IsNullOrEmpty(bcol.OwnerBand.Caption) && bcol.OwnerBand.Caption != c.HeaderText)
+                    {
+                        // a banded column shows its band's caption above its own
+                        c.HeaderText = bcol.OwnerBand.Caption + Environment.NewLine + c.HeaderText;
+                        Dgv.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
+                        Dgv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+                    }
                     c.Width = Math.Max(col.MinWidth, col.Width > 0 ? col.Width : 75);
+                    c.FillWeight = Math.Min(1000, Math.Max(1, c.Width));
                     c.SortMode = DataGridViewColumnSortMode.Programmatic;
                     c.ReadOnly = !CanEdit(col);
                     var a = col.AppearanceCell.TextOptions.HAlignment;
                     if (a == HorzAlignment.Center) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     else if (a == HorzAlignment.Far) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     Dgv.Columns.Add(c);
-                    footer.Columns.Add(new DataGridViewTextBoxColumn { Width = c.Width, DefaultCellStyle = { Alignment = c.DefaultCellStyle.Alignment } });
-                    filter.Columns.Add(new DataGridViewTextBoxColumn { Width = c.Width, ReadOnly = !col.OptionsFilter.AllowAutoFilter || !col.OptionsFilter.AllowFilter });
+                    footer.Columns.Add(new DataGridViewTextBoxColumn { Width = c.Width, FillWeight = c.FillWeight, DefaultCellStyle = { Alignment = c.DefaultCellStyle.Alignment } });
+                    filter.Columns.Add(new DataGridViewTextBoxColumn { Width = c.Width, FillWeight = c.FillWeight, ReadOnly = !col.OptionsFilter.AllowAutoFilter || !col.OptionsFilter.AllowFilter });
                 }
                 var ov = Gv?.OptionsView;
                 Dgv.AutoSizeColumnsMode = ov != null && ov.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -327,7 +339,20 @@ namespace DevExpress.XtraGrid
                 Dgv.ColumnHeadersVisible = ov?.ShowColumnHeaders ?? true;
                 footer.Visible = (ov?.ShowFooter ?? false) && cols.Count > 0;
                 if (footer.Columns.Count > 0) footer.Rows.Add();
-                if (Gv != null && Gv.RowHeight > 0) Dgv.RowTemplate.Height = Gv.RowHeight;
+                if (Gv != null)
+                {
+                    var ap = Gv.Appearance;
+                    var rowFont = ap.Row.GetFont(null); if (rowFont != null) Dgv.DefaultCellStyle.Font = rowFont;
+                    if (!ap.Row.ForeColor.IsEmpty) Dgv.DefaultCellStyle.ForeColor = ap.Row.ForeColor;
+                    var headFont = ap.HeaderPanel.GetFont(null); if (headFont != null) Dgv.ColumnHeadersDefaultCellStyle.Font = headFont;
+                    if (!ap.HeaderPanel.ForeColor.IsEmpty) Dgv.ColumnHeadersDefaultCellStyle.ForeColor = ap.HeaderPanel.ForeColor;
+                    var footFont = ap.FooterPanel.GetFont(new Font(Dgv.Font, FontStyle.Bold));
+                    footer.DefaultCellStyle.Font = footFont;
+                    if (!ap.FooterPanel.ForeColor.IsEmpty) footer.DefaultCellStyle.ForeColor = footer.DefaultCellStyle.SelectionForeColor = ap.FooterPanel.ForeColor;
+                    footer.RowTemplate.Height = footFont.Height + 8; footer.Height = footFont.Height + 12;
+                    if (Gv.RowHeight > 0) Dgv.RowTemplate.Height = Gv.RowHeight;
+                    else if (rowFont != null) Dgv.RowTemplate.Height = rowFont.Height + 8;
+                }
                 Dgv.ReadOnly = Gv != null && !Gv.OptionsBehavior.Editable;
             }
             finally { syncing = false; }
@@ -463,6 +488,12 @@ namespace DevExpress.XtraGrid
         {
             if (syncing || rowsDirty) return;
             var cell = Dgv.CurrentCell; if (cell == null || cell.ColumnIndex >= cols.Count) return;
+            if (!Dgv.ContainsFocus)
+            {
+                // the grid moved its current cell by itself (on showing): put the view's focus back
+                if (Dgv.IsHandleCreated) try { Dgv.BeginInvoke((MethodInvoker)SyncFocus); } catch (Exception) { }
+                return;
+            }
             view.SetFocusFromUser(Handle(cell.RowIndex), cols[cell.ColumnIndex]);
         }
 

@@ -393,8 +393,11 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 Ensure();
                 int prev = focused;
-                focused = IsValidRowHandle(value) ? value : DataRowCount > 0 && value >= DataRowCount ? DataRowCount - 1 : value < 0 && !IsGroupRow(value) && DataRowCount > 0 ? 0 : IsValidRowHandle(value) ? value : focused;
-                if (DataRowCount == 0) focused = GridControl.InvalidRowHandle;
+                // a handle past the last row focuses the last row, another invalid one the first
+                int n = DataRowCount;
+                if (n == 0) focused = GridControl.InvalidRowHandle;
+                else if (IsValidRowHandle(value)) focused = value;
+                else focused = value >= n ? n - 1 : 0;
                 Host?.SyncFocus();
                 if (prev != focused) { edits.Clear(); FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused)); }
             }

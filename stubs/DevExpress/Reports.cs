@@ -82,7 +82,7 @@ namespace DevExpress.XtraReports.UI
     public class MultiColumn { public MultiColumnMode Mode { get; set; } public float ColumnWidth { get; set; } public int ColumnCount { get; set; } }
 
     /// <summary>A report element: position, look, data bindings, summary and children.</summary>
-    public class XRControl : Component
+    public class XRControl : Component, ISupportInitialize
     {
         public XRControl() { Controls = new XRControlCollection(this); }
         public string Name { get; set; }
@@ -147,12 +147,10 @@ namespace DevExpress.XtraReports.UI
         public XRTableRowCollection(XRTable table) { this.table = table; }
         public void AddRange(XRTableRow[] rows) { foreach (var r in rows) { r.Parent = table; Add(r); } }
     }
-    public class XRTable : XRControl, ISupportInitialize
+    public class XRTable : XRControl
     {
         public XRTable() { Rows = new XRTableRowCollection(this); }
         public XRTableRowCollection Rows { get; }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
     public class XRPageInfo : XRLabel
     {
@@ -271,6 +269,11 @@ namespace DevExpress.XtraReports.UI
             if (src is IEnumerable e && !(src is string)) return e.Cast<object>().ToList();
             return new List<object>();
         }
+        static IEnumerable<XRControl> All(XRControl c)
+        {
+            var children = c is XtraReport r ? r.Bands.Cast<XRControl>() : c is XRTable t ? t.Rows.Cast<XRControl>() : c is XRTableRow tr ? tr.Cells.Cast<XRControl>() : c.Controls;
+            foreach (var x in children) { yield return x; foreach (var y in All(x)) yield return y; }
+        }
         static object Field(object row, string field)
         {
             if (row == null || string.IsNullOrEmpty(field)) return null;
@@ -288,7 +291,14 @@ namespace DevExpress.XtraReports.UI
 
         public List<List<string>> Render()
         {
-            allRows = RowsOf(report.DataSource, report.DataMember);
+            string member = report.DataMember;
+            if (string.IsNullOrEmpty(member) && report.DataSource is DataSet set)
+            {
+                // no DataMember: a table of the set named like the bindings' prefix, else the first table
+                var prefix = All(report).SelectMany(c => c.DataBindings).Select(x => x.DataMember ?? "").Where(m => m.Contains(".")).Select(m => m.Substring(0, m.LastIndexOf('.'))).FirstOrDefault();
+                if (prefix != null && set.Tables.Contains(prefix)) member = prefix;
+            }
+            allRows = RowsOf(report.DataSource, member);
             var bands = report.Bands;
             pageHeader = bands.OfType<PageHeaderBand>().FirstOrDefault();
             pageFooter = bands.OfType<PageFooterBand>().FirstOrDefault();
@@ -303,8 +313,9 @@ namespace DevExpress.XtraReports.UI
                     return x.i.CompareTo(y.i);
                 })).Select(x => x.r).ToList();
 
-            NewPage();
+            NewPage(false);
             foreach (var b in bands.OfType<ReportHeaderBand>()) Emit(b, allRows.FirstOrDefault(), allRows, allRows);
+            if (pageHeader != null) page.AddRange(Lines(pageHeader, allRows.FirstOrDefault(), allRows, allRows));
             var groupRows = new List<object>[groups.Count];
             for (int i = 0; i < allRows.Count; i++)
             {
@@ -322,7 +333,7 @@ namespace DevExpress.XtraReports.UI
                     break;
                 }
                 pageRows.Add(row); pageRecord++;
-                if (detail != null && detail.HeightF > 0) Emit(detail, row, groups.Count > 0 ? groupRows[groups.Count - 1] : allRows, allRows.Take(i + 1).ToList());
+                if (detail != null) Emit(detail, row, groups.Count > 0 ? groupRows[groups.Count - 1] : allRows, allRows.Take(i + 1).ToList());
                 bool last = i == allRows.Count - 1;
                 for (int l = groups.Count - 1; l >= 0; l--)
                 {
@@ -339,10 +350,10 @@ namespace DevExpress.XtraReports.UI
             return pages;
         }
 
-        void NewPage()
+        void NewPage(bool withHeader = true)
         {
             page = new List<string>(); pageRows = new List<object>(); pageRecord = 0;
-            if (pageHeader != null) page.AddRange(Lines(pageHeader, allRows.FirstOrDefault(), allRows, allRows));
+            if (withHeader && pageHeader != null) page.AddRange(Lines(pageHeader, allRows.FirstOrDefault(), allRows, allRows));
         }
         void EndPage()
         {
