@@ -553,6 +553,7 @@ namespace SOLMEREN
 			this.CoatingBox.TabIndex = 0;
 			this.CoatingBox.Text = "Varnish";
 			this.CoatingBox.UseVisualStyleBackColor = true;
+			this.CoatingBox.CheckedChanged += new System.EventHandler(this.CheckMarkBoxCheckedChanged);
 			// 
 			// label9
 			// 

@@ -137,6 +137,7 @@ namespace SOLMEREN
 			if(!onlyC)
 			{
 			CoatingBox.Visible=false;
+			CoatingBox.Checked=false;
 			groupBox7.Visible=false;
 			PackH.Visible=false;
 			PackV.Visible=false;
@@ -165,6 +166,7 @@ namespace SOLMEREN
 				label10.Visible=true;
 			}
 			checkMarkBox.Visible=false;
+			checkMarkBox.Checked=false;
 			groupBox5.Visible=false;
 			if(tab_series[comboBox1.SelectedIndex][13]==1)
 			{

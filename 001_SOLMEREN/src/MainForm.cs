@@ -3063,9 +3063,10 @@ namespace SOLMEREN
 				if(is_degC)
 				{
 					unite_temp_label.Text = "°C";
+					decimal degC = (InputExtTemp.Value - 32)*5/9; // converted before the °C limits clamp the °F value
 					InputExtTemp.Minimum = -125;
 					InputExtTemp.Maximum = 125;
-					InputExtTemp.Value = (InputExtTemp.Value - 32)*5/9;
+					InputExtTemp.Value = degC;
 				}
 				else
 				{

@@ -139,8 +139,9 @@ namespace Capacitor.Tests
 				Clic("degF");
 				Assert.Equal(77m, Champ<NumericUpDown>(m, "InputExtTemp").Value);
 				Assert.Equal("°F", Texte(m, "unite_temp_label"));
+				Champ<NumericUpDown>(m, "InputExtTemp").Value = 212;
 				Clic("degC");
-				Assert.Equal(25m, Champ<NumericUpDown>(m, "InputExtTemp").Value);
+				Assert.Equal(100m, Champ<NumericUpDown>(m, "InputExtTemp").Value);
 				Assert.Equal("°C", Texte(m, "unite_temp_label"));
 				Clic("x_log");
 				Assert.Equal(AxisType.Log, MainForm.Pane.XAxis.Type);
@@ -254,6 +255,11 @@ namespace Capacitor.Tests
 					Assert.Equal(0, config.SelectedIndex);
 					Champ<RadioButton>(f2, "TolA").Checked = true;
 					vu.Add(PN());
+					Champ<CheckBox>(f2, "CoatingBox").Checked = true;
+					vu.Add(PN());
+					// Options the new series lacks are hidden and leave the part number.
+					serie.SelectedIndex = serie.Items.IndexOf("DEF");
+					vu.Add(PN());
 					Champ<Button>(f2, "button2").PerformClick();	// Return to Graph
 				};
 				Champ<Button>(Main, "Gen_PN").PerformClick();
@@ -263,7 +269,9 @@ namespace Capacitor.Tests
 				"102DEF4R7CS No Military Equivalent",
 				"501ABC4R7CT CDR124R7ECSR",
 				"501ABC4R7BTLE CDR124R7EBSR",
-				"501ABC4R7ASLE CDR114R7EASR" }, vu);
+				"501ABC4R7ASLE CDR114R7EASR",
+				"501ABC4R7ASHLE CDR114R7EASR",
+				"102DEF4R7CS No Military Equivalent" }, vu);
 		}
 
 		[Fact]
