@@ -23,6 +23,9 @@ namespace SOLMEREN
             hangnut.Dock = DockStyle.Bottom; hangnut.Height = 40;
             Controls.Add(hangnut);
             ClientSize = new Size(460, 60);
+            // The screens make a fresh dialog after each use and leave the old one; under Mono a form's
+            // finalizer lays it out again off the UI thread and brings the process down.
+            GC.SuppressFinalize(this);
         }
         /// <summary>Adds a line "nhan: control" and returns the control.</summary>
         public T dong<T>(string nhan, T c, int cao = 24) where T : Control

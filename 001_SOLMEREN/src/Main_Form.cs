@@ -313,7 +313,7 @@ namespace SOLMEREN
                 load_nhapSi();
                 khoitao();
                 SplashScreenManager.CloseForm();
-                
+                _dtCauHinh = ThongTinCauHinh();   // the folders of the account now logged in
             }
             #endregion
         }

@@ -414,12 +414,15 @@ namespace DevExpress.XtraReports.UI
             if (s != null && s.Running != SummaryRunning.None)
             {
                 var scope = s.Running == SummaryRunning.Group ? groupRows : s.Running == SummaryRunning.Page ? pageRows.Count > 0 ? pageRows : groupRows : runningRows;
-                if (s.Running == SummaryRunning.Report && c.Parent is DetailBand == false) scope = allRows;
+                if (s.Running == SummaryRunning.Report && !InDetail(c)) scope = allRows;
                 value = Aggregate(s.Func, scope.Select(r => Field(r, binding.Field)).ToList(), s.Running);
             }
             else value = Field(row, binding.Field);
             return FormatInfo.Format(string.IsNullOrEmpty(format) ? "" : format, value);
         }
+
+        /// <summary>A control of the detail band, also a cell of a table there.</summary>
+        static bool InDetail(XRControl c) { for (var p = c.Parent; p != null; p = p.Parent) if (p is DetailBand) return true; return false; }
 
         object Aggregate(SummaryFunc func, List<object> values, SummaryRunning running)
         {

@@ -29,6 +29,8 @@ namespace Erp.Tests
         public static readonly List<string> Cua = new List<string>();
         /// <summary>How many times the login was answered.</summary>
         public static int DangNhap;
+        /// <summary>Set by a test: sees each window before the timer closes it; true = the test answered it.</summary>
+        public static Func<Form, bool> TraLoi;
 
         public static Main_Form Main { get { Demarre(); return main; } }
 
@@ -83,6 +85,7 @@ namespace Erp.Tests
                         ((IButtonControl)lf.AcceptButton).PerformClick();
                         continue;
                     }
+                    if (TraLoi != null && TraLoi(f)) continue;   // a test answers this window itself
                     Cua.Add(f.GetType().Name + ": " + f.Text);
                     // An answered error dialog retries the statement; Cancel would end the process.
                     if (f is SOLMEREN.KetNoi.Error_Form) f.DialogResult = DialogResult.OK;

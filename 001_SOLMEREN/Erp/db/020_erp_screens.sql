@@ -173,6 +173,7 @@ END//
 CREATE OR REPLACE PROCEDURE sp_CapNhatGia_Luu(IN p_ID VARCHAR(50), IN p_Gia DECIMAL(18,2), IN p_Gia_1 DECIMAL(18,2))
 BEGIN
   UPDATE Tbl_GIAODICH SET Gia_0 = p_Gia, Gia_1 = p_Gia_1 WHERE ID = p_ID;
+  CALL NhapSi_GhiNo(p_ID);
 END//
 
 -- ---------------------------------------------------------------- LỊCH SỬ GD

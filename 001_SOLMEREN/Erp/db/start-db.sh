@@ -7,6 +7,8 @@
 # stand-in; --stop ends both. Needs mariadb-server and the dotnet SDK. The stand-in logs every failing
 # statement to .run/erp-db/sqlserver.log, and with ERP_SQL_VERBOSE=1 every statement it runs.
 set -euo pipefail
+# A caller's lock (flock /tmp/erp.lock …) must not pass to the servers started below: they outlive the call.
+for fd in 3 4 5 6 7 8 9; do if [ -e /proc/$$/fd/$fd ]; then eval "exec $fd>&-"; fi; done
 
 DB_DIR=$(cd "$(dirname "$0")" && pwd)
 ROOT=$(cd "$DB_DIR/../../.." && pwd)
@@ -73,7 +75,8 @@ if ! mariadb-admin --defaults-file="$CNF" -u "$(id -un)" ping >/dev/null 2>&1; t
       >"$RUN/install.log" 2>&1 || { cat "$RUN/install.log"; exit 1; }
     RESET=1
   fi
-  setsid mariadbd --defaults-file="$CNF" </dev/null >>"$RUN/mysqld.out" 2>&1 &
+  ( for fd in /proc/$BASHPID/fd/*; do fd=${fd##*/}; [ "$fd" -gt 2 ] && eval "exec $fd>&-"; done 2>/dev/null
+    exec setsid mariadbd --defaults-file="$CNF" </dev/null >>"$RUN/mysqld.out" 2>&1 ) &
   for _ in $(seq 1 60); do
     mariadb-admin --defaults-file="$CNF" -u "$(id -un)" ping >/dev/null 2>&1 && break
     sleep 1
@@ -110,7 +113,9 @@ stop_standin
 if (exec 3<>"/dev/tcp/127.0.0.1/$SQL_PORT") 2>/dev/null; then
   echo "port $SQL_PORT is taken by another program"; exit 1
 fi
-setsid dotnet "$DLL" "$SQL_PORT" "Server=$SOCK;Protocol=Unix" ${ERP_SQL_VERBOSE:+--verbose} </dev/null >>"$RUN/sqlserver.log" 2>&1 &
+# the stand-in outlives this script: it must not keep the caller's descriptors (a flock lock file) open
+( for fd in /proc/$BASHPID/fd/*; do fd=${fd##*/}; [ "$fd" -gt 2 ] && eval "exec $fd>&-"; done 2>/dev/null
+  exec setsid dotnet "$DLL" "$SQL_PORT" "Server=$SOCK;Protocol=Unix" ${ERP_SQL_VERBOSE:+--verbose} </dev/null >>"$RUN/sqlserver.log" 2>&1 ) &
 echo $! >"$PIDFILE"
 for _ in $(seq 1 100); do
   (exec 3<>"/dev/tcp/127.0.0.1/$SQL_PORT") 2>/dev/null && break

@@ -215,6 +215,7 @@ namespace SOLMEREN.BanLe
         {
             // Mỗi lần nhấp, tăng bộ đếm
             btnT_ClickCount++;
+            if (btnT_ClickCount == 1) clickSequenceTimer.Start();   // the three clicks count within one Interval
 
             // Nếu đã đạt 3 lần nhấp, thực hiện hành động và reset bộ đếm
             if (btnT_ClickCount == 3)

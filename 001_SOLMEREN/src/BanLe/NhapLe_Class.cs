@@ -112,6 +112,9 @@ namespace SOLMEREN.BanLe
             }
 
             string _xmlfiletemp_chitiet = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\BanLe\\TempDataLe\\ChiTietHD\\TempData_NhapLe.xml";
+            // no temp folder set for the login: the program's folder; the day's folder is made when missing
+            if (thumucfiletemp.Trim() == "") thumucfiletemp = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            System.IO.Directory.CreateDirectory(thumucfiletemp + "\\BanLe\\ChiTietHD");
             __xmlfile_chitiet = thumucfiletemp + "\\BanLe\\ChiTietHD\\" + File.Get_CauHinh.Ngay_DN.ToString()+ ".xml";
             if (!System.IO.File.Exists(__xmlfile_chitiet))
             {
@@ -153,6 +156,8 @@ namespace SOLMEREN.BanLe
 
                 string _xmlfiletemp = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\BanLe\\TempDataLe\\HD\\Temp_DataHoaDon_NhapLe.xml";
 
+                if (thumucfiletemp.Trim() == "") thumucfiletemp = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+                System.IO.Directory.CreateDirectory(thumucfiletemp + "\\BanLe\\HD");
                 _xmlfile = thumucfiletemp + "\\BanLe\\HD\\" + File.Get_CauHinh.Ngay_DN.ToString()+ ".xml";
                 if (!System.IO.File.Exists(_xmlfile))
                 {
@@ -225,7 +230,7 @@ namespace SOLMEREN.BanLe
             SoHD.InnerText = DuLieu.Le_SoHD.ToString();
             Tbl_KhachHang_ID.InnerText = DuLieu.Le_Tbl_KhachHang_ID;
             Tbl_KhachHang_Name.InnerText = DuLieu.Le_Tbl_KhachHang_Name;
-            TienMat.InnerText = Tbl_KhachHang_ID.InnerText.Trim() == "" ? DuLieu.Le_TongTien.ToString() : "0";
+            TienMat.InnerText = Tbl_KhachHang_ID.InnerText.Trim() == "" ? DuLieu.Le_TongTien.ToString() : DuLieu.Le_TienMat.ToString();
 
             ID_NCC.InnerText = DuLieu.Le_ID_NCC;
             Tbl_NCC_Name.InnerText = DuLieu.Le_Tbl_NCC_Name;

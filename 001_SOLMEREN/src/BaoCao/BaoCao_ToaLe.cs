@@ -337,8 +337,8 @@ namespace SOLMEREN.BaoCao
             gv_daluu.RefreshData();
         }
         /// <summary>
-        /// Rebuilds both tables from the same query. dt1 feeds the visible grid, and ToaLe_Full
-        /// holds the selection flags and the master-detail relation.
+        /// Rebuilds both tables from the same query. ToaLe_Full feeds the visible grid and holds
+        /// the selection flags and the master-detail relation.
         /// </summary>
         public void tailai()
         {
@@ -443,18 +443,16 @@ namespace SOLMEREN.BaoCao
             this.xoa();
         }
         /// <summary>
-        /// Binds the grid to the rows of dt1 where khoa is null, reattaches the lookup lists, and
+        /// Binds the grid to the rows of ToaLe_Full where khoa is null, reattaches the lookup lists, and
         /// copies the footer sums into the labels.
         /// </summary>
         public void data()
         {
-            DataTable Tbl_Daluu = dt1;
+            DataTable Tbl_Daluu = DuLieu.ToaLe_Full.Tables[0];
             DataView Dv_Daluu = Tbl_Daluu.DefaultView;
             Dv_Daluu.RowFilter = "khoa is null";
-            // ToTable gives a separate copy. Edits in the grid do not reach dt1 or ToaLe_Full,
-            // which is why the Select tick is copied over by hand.
-            DataTable getAllRecordssss = Dv_Daluu.ToTable();
-            this.gc_daluu.DataSource = getAllRecordssss;
+            // The view keeps the rows in ToaLe_Full, whose relation Orders gives each slip its lines.
+            this.gc_daluu.DataSource = Dv_Daluu;
             this.look_thuonglai_daluu.DataSource = DuLieu.List_NCC.Tables[0];
             this.look_loaica_daluu.DataSource = DuLieu.List_Hang.Tables[0];
             this.look_khachhang_daluu.DataSource = DuLieu.List_KhachHang.Tables[0];

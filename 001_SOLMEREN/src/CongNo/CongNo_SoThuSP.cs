@@ -19,14 +19,20 @@ namespace SOLMEREN.CongNo
             Controls.Add(host); host.BringToFront();
             hai_ngay(false);
             nut("Xem", (s, e) => tailai());
+            // the TraNo form's own jobs, which it has no buttons for: lending, loans of the day, opening count, every loan
+            foreach (string[] b in new[] { new[] { "Cho mượn", "muon" }, new[] { "Quản lý mượn", "QL_Muon" }, new[] { "Nợ đầu", "khaibao_nodau" } })
+                nut(b[0], (s, e) => tra?.GetType().GetMethod(b[1]).Invoke(tra, null));
+            nut("Chi tiết mượn", (s, e) => new ChiTietMuonSot().ShowDialog());
         }
+        /// <summary>The TraNo form shown for the day.</summary>
+        public Form tra;
         /// <summary>Builds the TraNo form for the day text and query.</summary>
         public virtual Form tao(string ngay, string sql) { return null; }
         public override void tailai()
         {
             foreach (Control c in host.Controls) c.Dispose();
             host.Controls.Clear();
-            Form f = tao(txtngay.Value.ToShortDateString(), proc + " " + ngay1.ToString() + ",NULL,NULL,NULL");
+            Form f = tra = tao(txtngay.Value.ToShortDateString(), proc + " " + ngay1.ToString() + ",NULL,NULL,NULL");
             f.TopLevel = false; f.FormBorderStyle = FormBorderStyle.None; f.Dock = DockStyle.Fill;
             host.Controls.Add(f);
             f.Show();

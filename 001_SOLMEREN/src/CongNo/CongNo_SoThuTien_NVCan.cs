@@ -193,7 +193,7 @@ namespace SOLMEREN.CongNo
                             kn.T_exc(zaa);
                             DuLieu.LuuLuocSu(Main_Form._tk, this.Name, "", zaa, "Thêm");
                         }
-                        DuLieu.CongNo_1Ngay.Tables[0].AcceptChanges();
+                        DuLieu.CongNo_1Ngay_NVCan.Tables[0].AcceptChanges();
 
                         String arr3 = "sp_TongTra " + Get_CauHinh.NgayTinhNo.ToString() + ",'" + r["ID_KhachHang"].ToString().ToUpper() + "'";
                         System.Data.DataSet a4 = kn.T_opendataset(arr3);
@@ -210,14 +210,14 @@ namespace SOLMEREN.CongNo
                             }
                             if (nos1 != 0)
                             {
-                                System.Data.DataRow[] a5 = DuLieu.CongNo_1Ngay.Tables[0].Select("ID_KhachHang = '" + r["ID_KhachHang"].ToString().ToUpper() + "'");
+                                System.Data.DataRow[] a5 = DuLieu.CongNo_1Ngay_NVCan.Tables[0].Select("ID_KhachHang = '" + r["ID_KhachHang"].ToString().ToUpper() + "'");
                                 double nonew = double.Parse(a5[0]["NoMoi"].ToString());
                                 double noold = double.Parse(a5[0]["NoCu"].ToString());
                                 double nochethu = nonew + noold - nos1;
                                 a5[0]["Ton"] = nochethu;
                                 a5[0]["MoiTra"] = nos1;
                                 a5[0]["GhiChu"] = "";
-                                DuLieu.CongNo_1Ngay.Tables[0].AcceptChanges();
+                                DuLieu.CongNo_1Ngay_NVCan.Tables[0].AcceptChanges();
                             }
                         }
                         data();

@@ -164,6 +164,7 @@ namespace SOLMEREN.CongNo
                                 + System.DateTime.Now.Minute.ToString() + " phút "
                                 + System.DateTime.Now.Second.ToString() + " giây "
                                 + System.DateTime.Now.Date.ToShortDateString() + "',";
+                            Cmd += "N'" + Get_CauHinh.NgayTinhNo.ToString() + "',";
                             // The already scaled amount is sent, so the stored value is the full
                             // amount and not the typed thousands.
                             Cmd += "N'" + tongTra.ToString() + "'";

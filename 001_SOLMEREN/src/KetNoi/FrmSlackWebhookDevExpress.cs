@@ -100,6 +100,8 @@ namespace SOLMEREN.KetNoi
             clsConnect conn = new clsConnect();
             foreach (DataRow row in changes.Rows)
             {
+                // A deleted row has already left the database (btnDelete_Click).
+                if (row.RowState == DataRowState.Deleted) continue;
                 // A new row's Id is DBNull, and Id = NULL matches no row in SQL, so such rows take
                 // the INSERT branch, which leaves Id out.
                 string sql = @"
@@ -109,12 +111,12 @@ ELSE
     INSERT INTO SlackWebhookConfig (MaChucNang, WebhookUrl, IsActive) VALUES (@Ma, @Url, @Active)";
                 string[] fields = { "@Id", "@Ma", "@Url", "@Active" };
 		// The values line up with the names above by position, and 4 is their count.
-		// Convert.ToBoolean throws on a row whose IsActive is still DBNull.
+		// A new row whose IsActive box was left empty is saved inactive.
 		object[] values = {
 		    row["Id"],
 		    row["MaChucNang"].ToString(),
 		    row["WebhookUrl"].ToString(),
-		    Convert.ToBoolean(row["IsActive"])
+		    row["IsActive"] != DBNull.Value && Convert.ToBoolean(row["IsActive"])
 		};
 		conn.UpdateTable(sql, fields, values, 4);
             }
@@ -130,10 +132,10 @@ ELSE
             // have no stored Id.
             if (view.FocusedRowHandle >= 0)
             {
-                int id = Convert.ToInt32(view.GetRowCellValue(view.FocusedRowHandle, "Id"));
+                object id = view.GetRowCellValue(view.FocusedRowHandle, "Id");
                 clsConnect conn = new clsConnect();
-                // The Id is an int here, so the statement carries only digits.
-                conn.UpdateTable($"DELETE FROM SlackWebhookConfig WHERE Id = {id}");
+                // The Id is an int here, so the statement carries only digits; a row not saved yet has none.
+                if (!Convert.IsDBNull(id)) conn.UpdateTable($"DELETE FROM SlackWebhookConfig WHERE Id = {Convert.ToInt32(id)}");
                 view.DeleteRow(view.FocusedRowHandle);
             }
         }
