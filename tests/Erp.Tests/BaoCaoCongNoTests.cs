@@ -23,7 +23,7 @@ using CN = SOLMEREN.CongNo;
 
 namespace Erp.Tests
 {
-    /// <summary>Sales on days D1, D2 far from other tests' days, with the debts the procedures book; tests run logged in on D2.
+    /// <summary>Sales on days D1, D2 far from other tests', debts booked by the procedures; tests run logged in on D2.
     /// D1: A 10 kg × 20 000 (2 sọt, 1 két), B 5 × 30 000 (1 sọt, 1 lu). D2: A 4 × 25 000 (1 sọt, 2 cắt), B 2 × 10 000 (1 bơm),
     /// A's retail invoice 3 × 10 000 with 10 000 cash. Carried over: B 4 sọt, C 7 000. C's lines come and go.</summary>
     static class SoLieu
@@ -31,6 +31,7 @@ namespace Erp.Tests
         public static int D1, D2;
         public static string A, B, C, TenA, TenB, LaiBien, LaiTra, LaiX, Ca, CaX, HoaDon, Tag;
         static bool co;
+        static int so = 7;   // invoice numbers of the day
         public static void Nap()
         {
             Main_Form m = Appli.Main;
@@ -52,13 +53,14 @@ namespace Erp.Tests
         }
         static string Id() => Guid.NewGuid().ToString().ToUpper();
         static string Them(string bang, string ten, string cot, object v) { string id = Id(); Sql("insert into " + bang + "(ID, Name, " + cot + ") values(@p0, @p1, @p2)", id, ten, v); return id; }
-        // a retail invoice of kh on D2 (sls kg × 10 000, tienmat in cash), a wholesale line; debts booked by the program's procedures
+        // a retail invoice on D2 (sls kg × 10 000, tienmat cash), a wholesale line
         public static string Le(string kh, string lai, decimal tienmat, params decimal[] sls)
         {
             string hd = Id();
             foreach (decimal sl in sls)
                 Sql("insert into Tbl_GIAODICH_LE(ID, STT, ID_Hang, ID_KhachHang, ID_NCC, Date_Num_Final_UpDate, SL, Gia_1, _Num2, _SoHD_LE, _ID_HD_LE, _Node_LE)"
-                    + " values(@p0, 1, @p1, @p2, @p3, @p4, @p5, 10000, @p6, 7, @p7, 'A')", Id(), kh == C ? CaX : Ca, kh, lai, D2, sl, tienmat, hd);
+                    + " values(@p0, 1, @p1, @p2, @p3, @p4, @p5, 10000, @p6, @p8, @p7, 'A')", Id(), kh == C ? CaX : Ca, kh, lai, D2, sl, tienmat, hd, so);
+            so++;
             new Class_KetNoi().T_exc("NhapLe_TinhNo '" + hd + "'," + tienmat);
             return hd;
         }
@@ -73,22 +75,23 @@ namespace Erp.Tests
         public static void Sql(string sql, params object[] v) => new clsConnect().UpdateTable(sql, v.Select((x, i) => "@p" + i).ToArray(), v, v.Length);
         public static decimal Q(string sql, params object[] v) =>
             M(new clsConnect().LoadTable(sql, v.Select((x, i) => "@p" + i).ToArray(), v, v.Length).Tables[0].Rows[0][0]);
+        public static string K(string kh) => "ID_KhachHang = '" + kh + "'";
         public static decimal M(object o) => Convert.ToDecimal(o);
         public static DateTime Ngay(int n) => new DateTime(1900, 1, 1).AddDays(n);
 
-        // f on the program's thread, logged in on D2
+        // f on the program's thread logged in on D2
         public static void NgayD2(Action f)
         {
             Nap();
             Appli.Do(() =>
             {
-                int ngay = Get_CauHinh.Ngay_DN; string text = Get_CauHinh.ngay_text;
+                int ngay = Get_CauHinh.Ngay_DN; string text = Get_CauHinh.ngay_text; DataRow dat = Get_CauHinh.Dt_DAT.Rows[0]; object pdf = dat["Fordel_pdf2"];
                 Get_CauHinh.Ngay_DN = D2; Get_CauHinh.ngay_text = Ngay(D2).ToShortDateString();
                 try { f(); }
-                finally { Get_CauHinh.Ngay_DN = ngay; Get_CauHinh.ngay_text = text; Appli.TraLoi = null; }
+                finally { Get_CauHinh.Ngay_DN = ngay; Get_CauHinh.ngay_text = text; dat["Fordel_pdf2"] = pdf; Appli.TraLoi = null; }
             });
         }
-        // clicks the menu entry as the user does (its tab closed first), hands back the screen
+        // clicks the menu entry (its tab closed first), hands back the screen
         public static Control Mo(string ten)
         {
             Main_Form m = Appli.Main;
@@ -101,6 +104,7 @@ namespace Erp.Tests
                 .SelectMany(g => g.ItemLinks.Cast<NavBarItemLink>()).First(l => l.Item == item)));
             return tabs.SelectedTabPage.Controls.Count > 0 ? tabs.SelectedTabPage.Controls[0] : null;
         }
+        public static string Bar(object s, int n) => In(() => Champ<BarButtonItem>(s, "barButtonItem" + n).PerformClick());
         public static void Bam(object man, string nut) => Appli.Appelle(man, nut, null, EventArgs.Empty);
         public static void Nut(uc_DanhSach s, string text) => s.pn.Controls.OfType<Button>().First(c => c.Text == text).PerformClick();
         public static T Champ<T>(object o, string n) => Appli.Champ<T>(o, n);
@@ -118,7 +122,7 @@ namespace Erp.Tests
             return text;
         }
         public static decimal Tra(string kh) => Q("select IFNULL(SUM(Tien), 0) from Tbl_ChiTietTraNo where ID_KhachHang = @p0 and NgayPhatSinhNo = @p1 and SuDung = 1", kh, D2);
-        // a report line: text as is, numbers as the reports print them
+        // a report line, numbers as printed
         public static string J(params object[] o) => string.Join(" | ", o.Select(x => x is string t ? t : M(x).ToString("#,#")));
         public static bool Co(Form f) { if (f.Text != "Thông báo") return false; f.DialogResult = DialogResult.Yes; return true; }   // Yes to questions
         public static decimal Sum(DataTable t, string loc, string cot) => t.Select(loc).Sum(r => M(r[cot]));
@@ -132,20 +136,16 @@ namespace Erp.Tests
         [Fact]
         public void SoThuTien_NoTheoKhach_TraTien_InSoVaBill() => NgayD2(() =>
         {
-            var s = Mo("Menu_CongNo_SoThuTien");
-            var gv = G(s);
+            var s = Mo("Menu_CongNo_SoThuTien"); var gv = G(s);
             DataRow a = Dong(gv, A), b = Dong(gv, B);
             Equal(200000m, a["NoCu"]); Equal(120000m, a["NoMoi"]); Equal(320000m, a["TongNo"]); Equal("x", a["VuotHanMuc"]);
             Equal(150000m, b["NoCu"]); Equal(20000m, b["NoMoi"]); Equal("", b["VuotHanMuc"]);
-            Go(gv, A, "MoiTra", 100m);
-            Equal(100000m, Tra(A));
-            a = Dong(gv, A);
-            Equal(100000m, a["MoiTra"]); Equal(220000m, a["Ton"]);
-            Func<string, string> bam = n => In(() => Champ<BarButtonItem>(s, n).PerformClick());
-            Contains(J(TenA, 320000), bam("barButtonItem1"));
-            Contains(J(TenA, 200000, 120000, 320000, 100000, 220000), bam("barButtonItem4"));
-            Contains(J(TenA, 200000, 120000, 100000, 220000, 3), bam("barButtonItem3"));   // 3 sọt
-            // filters: the name's first letters, then one customer, on a chosen day
+            Go(gv, A, "MoiTra", 100m); Equal(100000m, Tra(A));
+            a = Dong(gv, A); Equal(100000m, a["MoiTra"]); Equal(220000m, a["Ton"]);
+            Contains(J(TenA, 320000), Bar(s, 1));
+            Contains(J(TenA, 200000, 120000, 320000, 100000, 220000), Bar(s, 4));
+            Contains(J(TenA, 200000, 120000, 100000, 220000, 3), Bar(s, 3));   // 3 sọt
+            // filters: name prefix, one customer, a day
             Action<string, bool> chon = (n, c) => Champ<CheckEdit>(s, n).Checked = c;
             chon("check_ngay", true); chon("check_kytu", true);
             Champ<DateTimePicker>(s, "txtngay").Value = Ngay(D1);
@@ -164,16 +164,15 @@ namespace Erp.Tests
             var s = Mo("CongNo_SoThuTien_NVCan");
             DataRow b = Dong(G(s), B);
             Equal(170000m, b["TongNo"]); Equal("CAN1", b["tk_Can"]);
-            Go(G(s), B, "MoiTra", 70m);
-            Equal(70000m, Tra(B));
-            Contains(J("CAN1", TenB, 150000, 20000, 70000, 100000), In(() => Champ<BarButtonItem>(s, "barButtonItem3").PerformClick()));
+            Go(G(s), B, "MoiTra", 70m); Equal(70000m, Tra(B));
+            Contains(TenB, Bar(s, 1)); Contains(TenB, Bar(s, 4));
+            Contains(J("CAN1", TenB, 150000, 20000, 70000, 100000), Bar(s, 3));
         });
 
         [Fact]
         public void SoThuTien_XemNoMoiVaNoCu() => NgayD2(() =>
         {
-            var s = Mo("Menu_CongNo_SoThuTien");
-            var gv = G(s);
+            var s = Mo("Menu_CongNo_SoThuTien"); var gv = G(s);
             foreach (string cot in new[] { "NoMoi", "NoCu" })
             {
                 gv.FocusedRowHandle = H(gv, A);
@@ -207,7 +206,7 @@ namespace Erp.Tests
         [Fact]
         public void QuanLySotKetLuCatBom_NoTheoKhach_TraVaChoMuon_LuocSu() => NgayD2(() =>
         {
-            // menu, customer, NoCu (carried-over balance included), NoMoi
+            // menu, customer, NoCu (with carried-over), NoMoi
             var ds = new (string menu, string kh, decimal nocu, decimal nomoi)[]
             {
                 ("Menu_CongNo_SoThuSot", B, 5, 0), ("Menu_CongNo_SoThuKet", A, 1, 0), ("Menu_CongNo_SoThuLu", B, 1, 0),
@@ -222,7 +221,7 @@ namespace Erp.Tests
                 Go(G(s.tra), d.kh, "MoiTra", 1);
                 Equal(d.nocu + d.nomoi - 1, M(Dong(G(s.tra), d.kh)["Ton"]));
             }
-            // Cho mượn: 3 sọt lent to B on the day
+            // Cho mượn: 3 sọt to B
             var sot = (CN.CongNo_SoThuSP)Mo("Menu_CongNo_SoThuSot");
             decimal truoc = M(Dong(G(sot.tra), B)["NoMoi"]);
             Appli.TraLoi = f =>
@@ -240,15 +239,13 @@ namespace Erp.Tests
         [Fact]
         public void TraNo_VuotMucNoBiTuChoi_NhapLaiThayTienCu() => NgayD2(() =>
         {
-            // above TongNo refused; a second amount replaces the day's first
+            // above TongNo refused; a new amount replaces the day's
             var gv = G(Mo("Menu_CongNo_SoThuTien"));
             Go(gv, B, "MoiTra", 30m);
-            Appli.Cua.Clear();
-            Go(gv, B, "MoiTra", 171m);
+            Appli.Cua.Clear(); Go(gv, B, "MoiTra", 171m);
             Contains(Appli.Cua, c => c.EndsWith(": Thông báo"));
             Equal(30000m, Tra(B));
-            Go(gv, B, "MoiTra", 50m);
-            Equal(50000m, Tra(B));
+            Go(gv, B, "MoiTra", 50m); Equal(50000m, Tra(B));
             Equal(1m, Q("select count(*) from Tbl_ChiTietTraNo where ID_KhachHang = @p0 and SuDung = 1", B));
             // containers: a return above the debt is refused
             var g = G(((CN.CongNo_SoThuSP)Mo("Menu_CongNo_SoThuSot")).tra);
@@ -279,11 +276,10 @@ namespace Erp.Tests
         [Fact]
         public void ToaSi_DongTrongNgay_InPhieuVaBill() => NgayD2(() =>
         {
-            var s = Mo("Menu_BaoCao_ToaCa_Si");
-            Bam(s, "btn_load_Click");
+            var s = Mo("Menu_BaoCao_ToaCa_Si"); Bam(s, "btn_load_Click");
             DataTable t = DL.BaoCao_ToaSi.Tables[0];
-            Equal(100000m, t.Select("ID_KhachHang = '" + A + "'").Single()["ThanhTien"]);
-            Equal(20000m, t.Select("ID_KhachHang = '" + B + "'").Single()["ThanhTien"]);
+            Equal(100000m, t.Select(K(A)).Single()["ThanhTien"]);
+            Equal(20000m, t.Select(K(B)).Single()["ThanhTien"]);
             Empty(t.Select("Date_Num_Final_UpDate <> " + D2));
             Contains(TenA, In(() => Bam(s, "btn_in_Click")));
             Contains(TenB, In(() => Bam(s, "btn_bill_Click")));
@@ -293,19 +289,16 @@ namespace Erp.Tests
         public void ToaSi_SuaGiaVaXoaDong() => NgayD2(() =>
         {
             string id = Si(C, LaiX, D2, 2, 5000, 0, 0, 0, 0, 0);
-            var s = Mo("Menu_BaoCao_ToaCa_Si");
-            Bam(s, "btn_load_Click");
+            var s = Mo("Menu_BaoCao_ToaCa_Si"); Bam(s, "btn_load_Click");
             Go(G(s), id, "SL", 3m, "ID");
             Equal(15000m, Q("select Tien from Tbl_CONGNO where ID_Nguon = @p0", id));
-            Go(G(s), id, "Select", true, "ID");
-            Appli.TraLoi = Co;
-            Bam(s, "btn_del_Click");
+            Go(G(s), id, "Select", true, "ID"); Appli.TraLoi = Co; Bam(s, "btn_del_Click");
             Equal(0m, Q("select count(*) from Tbl_GIAODICH where ID = @p0", id) + Q("select count(*) from Tbl_CONGNO where ID_Nguon = @p0", id));
             Empty(DL.BaoCao_ToaSi.Tables[0].Select("ID = '" + id + "'"));
         });
 
         [Fact]
-        public void ToaLe_HoaDonVaDong_SuaTienMat_XoaDongVaHoaDon() => NgayD2(() =>
+        public void ToaLe_HoaDonVaDong_Sua_Xoa() => NgayD2(() =>
         {
             var s = Mo("Menu_BaoCao_ToaCa_Le");
             DataRow r = DL.ToaLe_Full.Tables[0].Select("_ID_HD_LE = '" + HoaDon + "'").Single();
@@ -316,21 +309,23 @@ namespace Erp.Tests
                 Go(G(s), HoaDon, "TienMat", tm, "_ID_HD_LE");
                 Equal(30000m - tm, Q("select SUM(Tien) from Tbl_CONGNO where ID_Nguon = @p0", HoaDon));
             }
-            // a line deleted, then the invoice
+            // a line edited, one deleted, then the invoice
             string hd = Le(C, LaiX, 0, 1, 2);   // 10 000 + 20 000 on debt
             s = Mo("Menu_BaoCao_ToaCa_Le");
             var ct = Champ<GridView>(s, "gv_chitiet");
             Func<decimal> no = () => Q("select IFNULL(SUM(Tien), 0) from Tbl_CONGNO where ID_Nguon = @p0", hd);
             Equal(30000m, no());
-            G(s).ExpandMasterRow(H(G(s), hd, "_ID_HD_LE"));
-            Champ<DevExpress.XtraGrid.GridControl>(s, "gc_daluu").FocusedView = ct;
-            Equal(2, ct.DataRowCount);
-            ct.FocusedRowHandle = Enumerable.Range(0, 2).First(i => M(ct.GetDataRow(i)["SL"]) == 2);
-            Appli.TraLoi = Co;
-            Bam(s, "link_xoachitiet_Click");
-            Equal(10000m, no());
-            Go(G(s), hd, "Select", true, "_ID_HD_LE");
-            Bam(s, "btn_del_Click");
+            Action<decimal> chon = sl =>   // the invoice's line of sl kg, in its detail view
+            {
+                G(s).ExpandMasterRow(H(G(s), hd, "_ID_HD_LE"));
+                Champ<DevExpress.XtraGrid.GridControl>(s, "gc_daluu").FocusedView = ct;
+                ct.FocusedRowHandle = Enumerable.Range(0, ct.DataRowCount).First(i => M(ct.GetDataRow(i)["SL"]) == sl);
+            };
+            chon(1); ct.SetRowCellValue(ct.FocusedRowHandle, "SL", 3m);
+            Equal(50000m, no());
+            chon(2); Appli.TraLoi = Co; Bam(s, "link_xoachitiet_Click");
+            Equal(30000m, no());
+            Go(G(s), hd, "Select", true, "_ID_HD_LE"); Bam(s, "btn_del_Click");
             Equal(0m, no() + Q("select count(*) from Tbl_GIAODICH_LE where _ID_HD_LE = @p0", hd));
         });
 
@@ -338,8 +333,7 @@ namespace Erp.Tests
         public void SoSiBienVaTra_DongTheoNhomLai_SuaInVaPdf() => NgayD2(() =>
         {
             string thu = Pdf("bccn-bien-");
-            var s = Mo("Menu_BaoCao_SoBaoCao_Si_Bien");
-            Bam(s, "btn_load_Click");
+            var s = Mo("Menu_BaoCao_SoBaoCao_Si_Bien"); Bam(s, "btn_load_Click");
             DataTable t = DL.BaoCao_SoBaoCao_Si_Bien.Tables[0];
             Equal(4m, t.Select("ID_NCC = '" + LaiBien + "'").Single()["SL"]);
             Empty(t.Select("ID_NCC = '" + LaiTra + "'"));
@@ -356,8 +350,7 @@ namespace Erp.Tests
             Bam(s, "btn_sua_Click");
             Equal(18000m, Q("select Gia_0 from Tbl_GIAODICH where ID_NCC = @p0 and Date_Num_Final_UpDate = @p1", LaiBien, D2));
 
-            s = Mo("Menu_BaoCao_SoBaoCao_Si_Tra");
-            Bam(s, "btn_load_Click");
+            s = Mo("Menu_BaoCao_SoBaoCao_Si_Tra"); Bam(s, "btn_load_Click");
             Equal(20000m, DL.BaoCao_SoBaoCao_Si_Tra.Tables[0].Select("ID_NCC = '" + LaiTra + "'").Single()["ThanhTien"]);
             Contains(TenB, In(() => Bam(s, "btn_in_Click")));
             Contains(J("Lái tra " + Tag, "Cá " + Tag, 2), In(() => Bam(s, "btn_inso1_Click")));
@@ -367,7 +360,7 @@ namespace Erp.Tests
         public void SoLe_DongLe_BaBaoCao_SuaGia() => NgayD2(() =>
         {
             var s = Mo("Menu_BaoCao_SoBaoCao_Le");
-            DataRow r = DL.BaoCaoLe.Tables[0].Select("ID_KhachHang = '" + A + "'").Single();
+            DataRow r = DL.BaoCaoLe.Tables[0].Select(K(A)).Single();
             Equal(30000m, r["Sum_ThanhTien"]); Equal(3m, r["Sum_SL"]);
             foreach (string nut in new[] { "btn_in_Click", "btn_sua_Click", "btn_inso1_Click" })
                 Contains("Cá " + Tag, In(() => Bam(s, nut)));
@@ -383,13 +376,11 @@ namespace Erp.Tests
         public void SoBanHang_KhachHangVaThuongLai_InVaPdf() => NgayD2(() =>
         {
             string thu = Pdf("bccn-kh-");
-            var s = Mo("Menu_BaoCao_SoBanHang_KhachHang");
-            Bam(s, "btn_load_Click");
-            Equal(130000m, Sum(DL.BaoCao_TheoKhachHang.Tables[0], "ID_KhachHang = '" + A + "'", "ThanhTien"));
+            var s = Mo("Menu_BaoCao_SoBanHang_KhachHang"); Bam(s, "btn_load_Click");
+            Equal(130000m, Sum(DL.BaoCao_TheoKhachHang.Tables[0], K(A), "ThanhTien"));
             Contains(TenA, In(() => Bam(s, "btn_in_Click")));
             Bam(s, "btn_pdf_Click");
-            s = Mo("Menu_BaoCao_SoBanHang_ThuongLai");
-            Bam(s, "btn_load_Click");
+            s = Mo("Menu_BaoCao_SoBanHang_ThuongLai"); Bam(s, "btn_load_Click");
             DataRow[] l = DL.BaoCao_TheoThuongLai.Tables[0].Select("ID_NCC = '" + LaiBien + "'");
             Equal(new[] { "Lẽ", "Sĩ" }, l.Select(r => (string)r["NguonDL"]).OrderBy(x => x).ToArray());
             Contains("Lái biển " + Tag, In(() => Bam(s, "btn_in_Click")));

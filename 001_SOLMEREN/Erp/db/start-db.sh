@@ -7,8 +7,6 @@
 # stand-in; --stop ends both. Needs mariadb-server and the dotnet SDK. The stand-in logs every failing
 # statement to .run/erp-db/sqlserver.log, and with ERP_SQL_VERBOSE=1 every statement it runs.
 set -euo pipefail
-# A caller's lock (flock /tmp/erp.lock …) must not pass to the servers started below: they outlive the call.
-for fd in 3 4 5 6 7 8 9; do if [ -e /proc/$$/fd/$fd ]; then eval "exec $fd>&-"; fi; done
 
 DB_DIR=$(cd "$(dirname "$0")" && pwd)
 ROOT=$(cd "$DB_DIR/../../.." && pwd)

@@ -137,7 +137,7 @@ namespace SOLMEREN.BanLe
 
     /// <summary>
     /// Đổi khách hàng: the retail slips listed in dtr_ds_toa (of the customer in Text) go to another
-    /// customer; NhapLe_Edit_Toa moves each slip and its debt.
+    /// customer: a saved slip through NhapLe_Edit_Toa (with its debt), a slip of the day's draft (SoBanLe) in its XML.
     /// </summary>
     public class Sua_KH : HopThoai
     {
@@ -162,6 +162,21 @@ namespace SOLMEREN.BanLe
             {
                 string hd = (dtr_ds_toa.Columns.Contains("_ID_HD_LE") ? r["_ID_HD_LE"] : r["ID"]).ToString().ToUpper();
                 string cu = r["ID_KhachHang"].ToString().ToUpper();
+                DataRow[] nhap = dtr_ds_toa.Columns.Contains("_ID_HD_LE") ? new DataRow[0] : DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + hd + "'");
+                if (nhap.Length > 0)
+                {   // a slip of the retail book not yet on the server: its header in the day's draft
+                    nhap[0]["Tbl_KhachHang_ID"] = moi; nhap[0]["Tbl_KhachHang_Name"] = look_kh.Text;
+                    new Xml_control().delete_xml_node(NhapLe_Class._xmlfile, nhap[0]["ID"].ToString());
+                    System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                    doc.Load(NhapLe_Class._xmlfile);
+                    System.Xml.XmlElement t = doc.CreateElement("Table");
+                    foreach (DataColumn c in nhap[0].Table.Columns)
+                        if (c.ColumnName != "Select") t.AppendChild(doc.CreateElement(c.ColumnName)).InnerText = nhap[0][c].ToString();
+                    doc.DocumentElement.AppendChild(t);
+                    doc.Save(NhapLe_Class._xmlfile);
+                    DuLieu.LuuLuocSu(Main_Form._tk, "SoBanLe", "HD " + hd + " KH=" + cu, "HD " + hd + " KH=" + moi, "Sửa");
+                    continue;
+                }
                 object ngay = dtr_ds_toa.Columns.Contains("Date_Num_Final_UpDate") ? r["Date_Num_Final_UpDate"] : Get_CauHinh.Ngay_DN;
                 db.T_opendataset_store("NhapLe_Edit_Toa", new[] { "@_ID_HD_LE", "@ID_KhachHang", "@TienMat", "@Ngay", "@ID_KhachHang_Truoc" },
                     new object[] { hd, moi, r["TienMat"], ngay, cu.Length > 10 ? (object)cu : DBNull.Value }, 5);

@@ -137,6 +137,17 @@ namespace SOLMEREN.Toa
             f.ShowDialog();
             tinh();
         }
+        /// <summary>The printout of a saved bill: its row of THONGKETOA_TONGHOP (goods, commission, costs, payable) in T_TL1.</summary>
+        void in_toa(string id, string toa1)
+        {
+            DataSet ds = db.T_opendataset("THONGKETOA_TONGHOP " + ngay1 + "," + ngay1 + ",'" + Look_tenlai.EditValue.ToString().Replace("'", "''") + "',NULL,NULL");
+            foreach (DataRow r in ds.Tables[0].Select("ID <> '" + id + "'")) ds.Tables[0].Rows.Remove(r);
+            File.Get_CauHinh.thongketoatonghop = "Toa " + toa1 + " - " + Toa_Class.tenlai_in_toa + " - Ngày " + Toa_Class.ngay_in_toa;
+            DuLieu.ThongKeToa_tonghop = ds;
+            Report.T_TL1 report = new Report.T_TL1();
+            report.DataSource = ds;
+            report.ShowRibbonPreview();
+        }
         void luu()
         {
             if (Look_tenlai.EditValue == null || Toa_Class.Table_Data == null || Toa_Class.Table_Data.Tables[0].Rows.Count == 0)
@@ -159,7 +170,7 @@ namespace SOLMEREN.Toa
                     "@Toa_SL", r["Toa_SL"], "@Toa_Gia", r["Toa_Gia"], "@Toa_NhomHang_ID", r["Toa_NhomHang_ID"].ToString());
             string toa1 = kq.Rows.Count > 0 ? kq.Rows[0][0].ToString() : "";
             DuLieu.LuuLuocSu(Main_Form._tk, Name, "", "TOA1=" + toa1 + ";NCC=" + Look_tenlai.Text + ";TTHANG=" + DuLieu._DST + ";THANH_TOAN=" + DuLieu.PhaiTra, "Thêm");
-            msgbox.dialog_OK_info("Đã lưu toa " + toa1 + ".");
+            if (msgbox.dialog_yes_no("Đã lưu toa " + toa1 + ". In toa ?") == DialogResult.Yes && duoc("Inan")) in_toa(id, toa1);
             tailai();
         }
     }
