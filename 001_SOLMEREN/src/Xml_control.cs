@@ -16,7 +16,6 @@ namespace SOLMEREN
         }
         public DataSet read_xml_toa(string _xmlfile)
         {
-                 StreamReader stream = new StreamReader(_xmlfile);
             DataSet objData = new DataSet();
             objData.ReadXml(_xmlfile);
 

@@ -353,13 +353,24 @@ namespace Erp.Tests
         {
             Mo();
             LuuSi(Lai2, Kh1, Ca1, 10, 20000, Ngay - 2); LuuSi(Lai2, Kh2, Ca1, 5, 20000, Ngay - 2); LuuSi(Lai2, Kh1, Ca2, 10, 30000, Ngay - 2);
-            var cua = Cua("menu_toa", "frmLamToaContainer", null);
-            var lt = (TO.LamToa)cua.Controls[0];
+            TO.LamToa lt = null;
+            Func<Form> mo = () =>
+            {
+                var c = Cua("menu_toa", "frmLamToaContainer", null);
+                lt = (TO.LamToa)c.Controls[0];
+                Do(() => { lt.txtngay.Value = Hom(-2); Ch<LookUpEdit>(lt, "Look_tenlai").EditValue = Lai2; lt.tailai(); });
+                return c;
+            };
+            Func<string, object> tc = f => typeof(TO.LamToa).Assembly.GetType("SOLMEREN.Toa.Toa_Class").GetField(f).GetValue(null);
+            Func<DataRow> ca2 = () => ((DataSet)tc("Table_Data")).Tables[0].Select("Toa_Gia_an = 30000")[0];
+            Dong(mo());
+            Do(() => { ca2()["Toa_Gia"] = 32000d; lt.tinh(); });   // a line changed: kept in the day's draft
+            Do(() => { var tab = Ch<XtraTabControl>(Appli.Main, "xtraTabControl1"); tab.TabPages.Remove(tab.TabPages.Cast<XtraTabPage>().First(p => p.Name == "menu_toa")); });
+            var cua = mo();   // LamToa opened again: the draft's price is back
+            string nhap = (string)tc("_xmlfile");
             Do(() =>
             {
-                lt.txtngay.Value = Hom(-2);
-                Ch<LookUpEdit>(lt, "Look_tenlai").EditValue = Lai2;
-                lt.tailai();
+                Assert.Equal(32000d, ca2()["Toa_Gia"]);
                 var phi = Ch<Dictionary<string, TextEdit>>(lt, "phi");
                 phi["HHPC"].Text = "2"; phi["TKHIEN"].Text = "10000"; phi["TXE"].Text = "5000";
                 Appli.Cua.Clear();
@@ -370,8 +381,9 @@ namespace Erp.Tests
             Thread.Sleep(400);   // check dialog, printout: closed by the timer
             Assert.True(Appli.Cua.Any(c => c.StartsWith("kiemtra")) && Appli.Cua.Any(c => c.Contains("T_TL1")));
             DataRow t = Doc($"select * from TOA where NCC_ID = '{Lai2}'").Rows[0];
-            Assert.Equal(600000m, Convert.ToDecimal(t["TTHANG"]));
-            Assert.Equal(600000m - 12000 - 10000 - 5000, Convert.ToDecimal(t["THANH_TOAN"]));
+            Assert.Equal(620000m, Convert.ToDecimal(t["TTHANG"]));
+            Assert.Equal(620000m - 12400 - 10000 - 5000, Convert.ToDecimal(t["THANH_TOAN"]));
+            Assert.False(IO.File.Exists(nhap));   // saved: draft cleared
             Assert.Equal(3, Convert.ToInt32(So($"select count(*) from Tbl_GIAODICH where Toa_ID = '{t["ID"]}'")));
         }
 

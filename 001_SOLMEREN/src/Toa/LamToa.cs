@@ -83,6 +83,12 @@ namespace SOLMEREN.Toa
                     n["ThanhTienG"] = (double)n["SLG"] * (double)n["Gia_1"];
                     t0.Rows.Add(n);
                 }
+            // the bill's draft of the day (Toa_Class.load_xml_Toa): lines changed before keep their changes
+            _Toa_Class.load_xml_Toa();
+            foreach (DataRow n in t0.Rows)
+                foreach (DataRow x in DuLieu.DS_Toa_XML.Tables[0].Select("ID = '" + n["ID"].ToString().Replace("'", "''") + "'"))
+                    foreach (string c in new[] { "Toa_SL", "Toa_Gia", "Toa_NhomHang_ID", "Toa_NhomHang_Ten" })
+                        if (x.Table.Columns.Contains(c) && x[c] != DBNull.Value) n[c] = t0.Columns[c].DataType == typeof(double) ? Convert.ToDouble(x[c], System.Globalization.CultureInfo.InvariantCulture) : x[c];
             Toa_Class.Table_Data = new DataSet();
             Toa_Class.Table_Data.Tables.Add(t0);
             Toa_Class.Table_Data.Tables.Add(bang("Table1", "Toa_NhomHang_ID", "Toa_NhomHang_ID_an", "Toa_NhomHang_Ten", "#Gia", "#Sum_SL", "#Sum_ThanhTien", "#Sum_TienHoaHong", "#MHHSL", "#MHHPC"));
@@ -120,6 +126,8 @@ namespace SOLMEREN.Toa
                 g2["Lech"] = (double)g2["Sum_ThanhTien_Goc"] - (double)g2["Sum_ThanhTien"];
             }
             t0.AcceptChanges(); t1.AcceptChanges(); t2.AcceptChanges();
+            if (t0.Rows.Count > 0) using (var w = new System.IO.StreamWriter(Toa_Class._xmlfile)) t0.WriteXml(w);   // draft of the bill being made
+            else if (DuLieu.DS_Toa_XML.Tables[0].Rows.Count == 0) System.IO.File.Delete(Toa_Class._xmlfile);
             DuLieu._GiaT = DuLieu._SLT == 0 ? 0 : DuLieu._DST / DuLieu._SLT;
             DuLieu._GiaG = DuLieu._SLG == 0 ? 0 : DuLieu._DSG / DuLieu._SLG;
             DuLieu.TKHIEN = so("TKHIEN"); DuLieu.TNUOC = so("TNUOC"); DuLieu.TUNG = so("TUNG"); DuLieu.TXE = so("TXE"); DuLieu.TKY = so("TKY");
@@ -170,6 +178,7 @@ namespace SOLMEREN.Toa
                     "@Toa_SL", r["Toa_SL"], "@Toa_Gia", r["Toa_Gia"], "@Toa_NhomHang_ID", r["Toa_NhomHang_ID"].ToString());
             string toa1 = kq.Rows.Count > 0 ? kq.Rows[0][0].ToString() : "";
             DuLieu.LuuLuocSu(Main_Form._tk, Name, "", "TOA1=" + toa1 + ";NCC=" + Look_tenlai.Text + ";TTHANG=" + DuLieu._DST + ";THANH_TOAN=" + DuLieu.PhaiTra, "Thêm");
+            System.IO.File.Delete(Toa_Class._xmlfile);   // saved: no draft left
             if (msgbox.dialog_yes_no("Đã lưu toa " + toa1 + ". In toa ?") == DialogResult.Yes && duoc("Inan")) in_toa(id, toa1);
             tailai();
         }
