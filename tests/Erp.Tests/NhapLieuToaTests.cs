@@ -72,8 +72,10 @@ namespace Erp.Tests
             Dap(tra);
             return Do(() => { Nhan(m, ten); return Ch<XtraTabControl>(m, "xtraTabControl1").SelectedTabPage.Controls[0]; });
         }
-        static void Nhan(Main_Form m, string ten)
+        static void Nhan(Main_Form m, string ten)   // its tab closed first: the screen is built anew
         {
+            var tab = Ch<XtraTabControl>(m, "xtraTabControl1");
+            foreach (var p in tab.TabPages.Cast<XtraTabPage>().Where(p => p.Name == ten).ToArray()) tab.TabPages.Remove(p);
             var nav = Ch<NavBarControl>(m, "navBarControl");
             NavBarItem item = Ch<NavBarItem>(m, ten);
             Appli.Appelle(m, "navBarControl_LinkClicked", nav, new NavBarLinkEventArgs(nav.Groups.Cast<NavBarGroup>().SelectMany(g => g.ItemLinks.Cast<NavBarItemLink>()).First(l => l.Item == item)));
@@ -365,7 +367,6 @@ namespace Erp.Tests
             Func<DataRow> ca2 = () => ((DataSet)tc("Table_Data")).Tables[0].Select("Toa_Gia_an = 30000")[0];
             Dong(mo());
             Do(() => { ca2()["Toa_Gia"] = 32000d; lt.tinh(); });   // a line changed: kept in the day's draft
-            Do(() => { var tab = Ch<XtraTabControl>(Appli.Main, "xtraTabControl1"); tab.TabPages.Remove(tab.TabPages.Cast<XtraTabPage>().First(p => p.Name == "menu_toa")); });
             var cua = mo();   // LamToa opened again: the draft's price is back
             string nhap = (string)tc("_xmlfile");
             Do(() =>
