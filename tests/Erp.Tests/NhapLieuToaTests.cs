@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using SOLMEREN;
 using Xunit;
@@ -70,17 +69,8 @@ namespace Erp.Tests
         {
             Main_Form m = Mo();
             Dap(tra);
-            return Do(() => { Nhan(m, ten); return Ch<XtraTabControl>(m, "xtraTabControl1").SelectedTabPage.Controls[0]; });
+            return Do(() => { SoLieu.Mo(ten); return Ch<XtraTabControl>(m, "xtraTabControl1").SelectedTabPage.Controls[0]; });
         }
-        static void Nhan(Main_Form m, string ten)   // its tab closed first: the screen is built anew
-        {
-            var tab = Ch<XtraTabControl>(m, "xtraTabControl1");
-            foreach (var p in tab.TabPages.Cast<XtraTabPage>().Where(p => p.Name == ten).ToArray()) tab.TabPages.Remove(p);
-            var nav = Ch<NavBarControl>(m, "navBarControl");
-            NavBarItem item = Ch<NavBarItem>(m, ten);
-            Appli.Appelle(m, "navBarControl_LinkClicked", nav, new NavBarLinkEventArgs(nav.Groups.Cast<NavBarGroup>().SelectMany(g => g.ItemLinks.Cast<NavBarItemLink>()).First(l => l.Item == item)));
-        }
-
         static string Chu(Form f) => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text;
 
         static void Dap(Func<Form, bool> tra)
@@ -250,7 +240,7 @@ namespace Erp.Tests
         {
             Main_Form m = Mo();
             Dap(f => f.GetType().Name == loai || (tra != null && tra(f)));
-            m.BeginInvoke((MethodInvoker)(() => Nhan(m, ten)));
+            m.BeginInvoke((MethodInvoker)(() => SoLieu.Mo(ten)));
             for (int i = 0; i < 200; i++)
             {
                 Thread.Sleep(100);
