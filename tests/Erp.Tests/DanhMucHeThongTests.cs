@@ -316,8 +316,11 @@ public class DanhMucHeThongTests
             Assert.Equal(new[] { " THÀNH CÔNG.", "fish" }, new[] { Hop.Last(), moi.Database });
             moi.Database = ConfigManager.LoadConfiguration().Database;
             Assert.Equivalent(ConfigManager.LoadConfiguration(), moi);
+            File.Copy(ban, that, true);   // after the switch the program works on fish: same account
+            var dn = Appli.Do(() => new Class_KetNoi().T_opendataset_store("sp_DangNhap", new[] { "@TaiKhoan", "@MatKhau" }, new object[] { Appli.TaiKhoan, Appli.MatKhau }, 2));
+            Assert.Equal(("fish", "QUANLY"), (Appli.Do(() => new Class_KetNoi().T_opendataset("select database()").Tables[0].Rows[0][0]), dn.Tables[0].Rows[0]["ID"]));
         }
-        finally { tep.SetValue(null, that); File.Delete(ban); }
+        finally { tep.SetValue(null, that); File.WriteAllBytes(that, goc); File.Delete(ban); }
     }
 
     [Fact]

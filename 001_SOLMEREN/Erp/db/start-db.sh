@@ -1,17 +1,19 @@
 #!/usr/bin/env bash
 # Starts the ERP's database side on this machine (SQL Server can't run here): a private MariaDB server
 # on a data folder of its own (.run/erp-db in the repo), the ERP's database loaded from db/*.sql in
-# name order, and the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:14330, the address that the
-# shipped Data.dat names. Both run in the background; running the script again keeps them and the
-# data, reloads the database only when a db/*.sql file changed (or with --reset), and restarts the
-# stand-in; --stop ends both. Needs mariadb-server and the dotnet SDK. The stand-in logs every failing
-# statement to .run/erp-db/sqlserver.log, and with ERP_SQL_VERBOSE=1 every statement it runs.
+# name order (and the same into fish, the database the program can switch to), and the SQL Server
+# stand-in (stubs/SqlServer) on 127.0.0.1:14330, the address that the shipped Data.dat names. Both run
+# in the background; running the script again keeps them and the data, reloads the databases only
+# when a db/*.sql file changed (or with --reset), and restarts the stand-in; --stop ends both. Needs
+# mariadb-server and the dotnet SDK. The stand-in logs every failing statement to
+# .run/erp-db/sqlserver.log, and with ERP_SQL_VERBOSE=1 every statement it runs.
 set -euo pipefail
 
 DB_DIR=$(cd "$(dirname "$0")" && pwd)
 ROOT=$(cd "$DB_DIR/../../.." && pwd)
 RUN=${ERP_DB_RUN:-$ROOT/.run/erp-db}
 DB_NAME=SOLMEREN          # the database, login and port that Data.dat holds
+DB_NAMES="$DB_NAME fish"  # fish: the database that HỆ THỐNG "---" and BÁN HÀNG 2's Btn_T write into Data.dat
 DB_USER=erp
 DB_PASS=erp
 SQL_PORT=14330            # the SQL Server stand-in
@@ -86,22 +88,28 @@ echo "MariaDB: up on $SOCK and 127.0.0.1:$MARIADB_PORT"
 # ---------------------------------------------------------------- the ERP's database
 STAMP=$RUN/schema.loaded
 [ -f "$STAMP" ] || RESET=1
-[ -z "$("${SQL[@]}" -N -e "SHOW DATABASES LIKE '${DB_NAME,,}'")" ] && RESET=1
+for db in $DB_NAMES; do
+  [ -z "$("${SQL[@]}" -N -e "SHOW DATABASES LIKE '${db,,}'")" ] && RESET=1
+done
 [ -f "$STAMP" ] && [ -n "$(find "$DB_DIR" -maxdepth 1 -name '*.sql' -newer "$STAMP")" ] && RESET=1
 if [ "$RESET" = 1 ]; then
-  "${SQL[@]}" -e "DROP DATABASE IF EXISTS \`$DB_NAME\`; CREATE DATABASE \`$DB_NAME\` CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;"
-  for f in $(ls "$DB_DIR"/*.sql 2>/dev/null | sort); do
-    echo "MariaDB: loading $(basename "$f")"
-    "${SQL[@]}" "$DB_NAME" < "$f" || { echo "MariaDB: $(basename "$f") failed"; rm -f "$STAMP"; exit 1; }
+  for db in $DB_NAMES; do
+    "${SQL[@]}" -e "DROP DATABASE IF EXISTS \`$db\`; CREATE DATABASE \`$db\` CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;"
+    for f in $(ls "$DB_DIR"/*.sql 2>/dev/null | sort); do
+      echo "MariaDB: loading $(basename "$f") into $db"
+      "${SQL[@]}" "$db" < "$f" || { echo "MariaDB: $(basename "$f") failed"; rm -f "$STAMP"; exit 1; }
+    done
   done
   touch "$STAMP"
 fi
 for host in localhost 127.0.0.1; do
   "${SQL[@]}" -e "CREATE USER IF NOT EXISTS '$DB_USER'@'$host' IDENTIFIED BY '$DB_PASS';
-    ALTER USER '$DB_USER'@'$host' IDENTIFIED BY '$DB_PASS';
-    GRANT ALL PRIVILEGES ON \`${DB_NAME,,}\`.* TO '$DB_USER'@'$host';"
+    ALTER USER '$DB_USER'@'$host' IDENTIFIED BY '$DB_PASS';"
+  for db in $DB_NAMES; do
+    "${SQL[@]}" -e "GRANT ALL PRIVILEGES ON \`${db,,}\`.* TO '$DB_USER'@'$host';"
+  done
 done
-echo "MariaDB: database $DB_NAME ready (login $DB_USER)"
+echo "MariaDB: databases $DB_NAMES ready (login $DB_USER)"
 
 # ---------------------------------------------------------------- the SQL Server stand-in
 PROJ=$ROOT/stubs/SqlServer/SqlServer.csproj
