@@ -179,8 +179,8 @@ namespace Erp.Tests
                 Appli.Appelle(s, "gv_daluu_RowCellClick", gv, new RowCellClickEventArgs(H(gv, A), gv.Columns[cot], null, MouseButtons.Left, 1, 0, 0));
                 DataTable t = DL.BaoCao_ChiTiet_Theo_KH_mau;
                 DataRow cuoi = t.Select("ConLai is not null").Last();
-                if (cot == "NoMoi")   // D2: 130 000 of goods on 200 000, less the payment
-                { Equal(2, t.Rows.Count); Equal(130000d, cuoi["TienHang"]); Equal(330000d - (double)Tra(A), cuoi["ConLai"]); }
+                if (cot == "NoMoi")   // D2: 130 000 of goods on 200 000, less the payment and the retail invoice's 10 000 cash
+                { Equal(2, t.Rows.Count); Equal(130000d, cuoi["TienHang"]); Equal(320000d - (double)Tra(A), cuoi["ConLai"]); }
                 else   // no payment before: 1900 to D1
                 { Equal(200000d, cuoi["TienHang"]); Equal(200000d, cuoi["ConLai"]); }
             }
@@ -233,6 +233,11 @@ namespace Erp.Tests
             };
             Nut(sot, "Cho mượn");
             Equal(truoc + 3, M(Dong(G(sot.tra), B)["NoMoi"]));
+            // Sổ thu tiền's sọt, debts not paid for 1 day: B returned one today, A never
+            var st = Mo("Menu_CongNo_SoThuTien");
+            Champ<CheckEdit>(st, "checksongay").Checked = true; Champ<SpinEdit>(st, "txtsongay").Value = 1;
+            Appli.Appelle(st, "tailai_sot");
+            Equal((true, false), (DL.CongNo_1Ngay_Sot.Tables[0].Select(K(A)).Any(), DL.CongNo_1Ngay_Sot.Tables[0].Select(K(B)).Any()));
             NotEmpty(((uc_DanhSach)Mo("ucNhanVienLuocSu")).dt.Select("NoiDungMoi = 'Muon Sot " + B + "=3'"));   // Lược sử phần mềm
         });
 
@@ -259,16 +264,24 @@ namespace Erp.Tests
         [Fact]
         public void KetChuyen_CongNoTienVaSanPham_TuMenu() => NgayD2(() =>
         {
-            var thay = new Dictionary<string, DataRow>();
+            // on the close day: C pays 2 000, B gives back 1 sọt in the window (then put back)
+            int chot = D1 - 30, ket = Get_CauHinh.NgayTinhNo_ket;
+            new Class_KetNoi().T_exc("Tbl_ChiTietTraNo_insert N'" + C + "',N'kc',N'" + chot + "',N'2000'");
+            var thay = new Dictionary<string, DataRow>(); var tra = (0m, 0m);
             Appli.TraLoi = f =>
             {
                 bool sp = f is CN.fmCongNo_QLSanPham_KetChuyen;
+                if (sp) { Go(G(f), B, "MoiTra_sot", 1m); tra = (M(Dong(G(f), B)["MoiTra_sot"]), M(Dong(G(f), B)["Ton_sot"])); Go(G(f), B, "MoiTra_sot", 0m); }
                 if (sp || f is CN.frmCongNo_SoThuTien_KetChuyen) thay[f.GetType().Name] = Dong(G(f), sp ? B : C);
                 return false;
             };
             var k = (uc_DanhSach)Mo("menuKetChuyen");
-            Nut(k, "Công nợ tiền"); Nut(k, "Công nợ sản phẩm");
-            Equal(7000m, thay["frmCongNo_SoThuTien_KetChuyen"]["Ton"]);
+            Get_CauHinh.NgayTinhNo_ket = chot;
+            try { Nut(k, "Công nợ tiền"); Nut(k, "Công nợ sản phẩm"); }
+            finally { Get_CauHinh.NgayTinhNo_ket = ket; new Class_KetNoi().T_exc("Tbl_ChiTietTraNo_XoaChiTiet N'" + C + "',N'kc',N'" + chot + "'"); }
+            DataRow tien = thay["frmCongNo_SoThuTien_KetChuyen"];
+            Equal((7000m, 2000m, 5000m), (M(tien["NoCu"]), M(tien["MoiTra"]), M(tien["Ton"])));
+            Equal((1m, 3m), tra);
             Equal(4m, thay["fmCongNo_QLSanPham_KetChuyen"]["Ton_sot"]);
         });
 
@@ -341,14 +354,18 @@ namespace Erp.Tests
             Contains(J("Lái biển " + Tag, "Cá " + Tag, 4), In(() => Bam(s, "btn_inso1_Click")));
             Bam(s, "btn_pdf_Click");
             Equal(1, Pdfs(thu));
-            // Sửa: the edit window changes the trader price (NhapSi)
-            Appli.TraLoi = f =>
+            // Sửa: the edit window changes the sale price (NhapSi), the debt follows; put back
+            foreach (decimal gia in new[] { 18000m, 25000m })
             {
-                if (f is SOLMEREN.BaoCao.BaoCao_SoBaoCao_Si_Bien_Edit) Go(G(f), LaiBien, "Gia", 18000m, "ID_NCC");
-                return false;
-            };
-            Bam(s, "btn_sua_Click");
-            Equal(18000m, Q("select Gia_0 from Tbl_GIAODICH where ID_NCC = @p0 and Date_Num_Final_UpDate = @p1", LaiBien, D2));
+                Appli.TraLoi = f =>
+                {
+                    if (f is SOLMEREN.BaoCao.BaoCao_SoBaoCao_Si_Bien_Edit) Go(G(f), LaiBien, "Gia", gia, "ID_NCC");
+                    return false;
+                };
+                Bam(s, "btn_sua_Click");
+                Equal(gia * 4, Q("select SL * Gia_1 from Tbl_GIAODICH where ID_NCC = @p0 and Date_Num_Final_UpDate = @p1", LaiBien, D2));
+                Equal(gia * 4, Q("select SUM(Tien) from Tbl_CONGNO where ID_KhachHang = @p0 and NgayPhatSinhNo = @p1 and NguonPhatSinh = 'SI'", A, D2));
+            }
 
             s = Mo("Menu_BaoCao_SoBaoCao_Si_Tra"); Bam(s, "btn_load_Click");
             Equal(20000m, DL.BaoCao_SoBaoCao_Si_Tra.Tables[0].Select("ID_NCC = '" + LaiTra + "'").Single()["ThanhTien"]);
@@ -407,9 +424,9 @@ namespace Erp.Tests
             Mo("Menu_BaoCao_SoChiTiet_KhachHang2");
             for (int i = 0; i < 50 && thay.Count < 2; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
             decimal tra = Tra(A);
-            Equal(new[] { 200000d, 330000d - (double)tra }, DL.BaoCao_ChiTiet_Theo_KH_mau.Select("ConLai is not null").Select(r => (double)r["ConLai"]).ToArray());
+            Equal(new[] { 200000d, 320000d - (double)tra }, DL.BaoCao_ChiTiet_Theo_KH_mau.Select("ConLai is not null").Select(r => (double)r["ConLai"]).ToArray());
             All(thay, x => Contains(TenA, x));
-            Contains(J(330000m - tra), thay[0]);
+            Contains(J(320000m - tra), thay[0]);   // the retail invoice's 10 000 cash paid
         });
 
         [Fact]

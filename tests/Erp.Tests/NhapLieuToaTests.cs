@@ -147,7 +147,7 @@ namespace Erp.Tests
                 Ch<DateTimePicker>(man, "txtngay").Value = Hom(-5);
                 Goi(man, "btn_load_Click", Bt);
                 DataTable dl = List_NhapSi_DaLuu.Tables[0];
-                Assert.Equal(2, dl.Select($"ID_KhachHang = '{Kh1}' and Date_Num_Final_UpDate = {Ngay}").Length);
+                Assert.Equal(new[] { 30000m, 40000m }, dl.Select($"ID_KhachHang = '{Kh1}' and Date_Num_Final_UpDate = {Ngay}", "Gia").Select(r => Convert.ToDecimal(r["Gia"])));   // the price typed
                 foreach (bool chon in new[] { true, false })
                 {
                     Goi(man, chon ? "chon" : "bochon");
@@ -181,7 +181,7 @@ namespace Erp.Tests
             Mo();
             string toa = Id(), kem = LuuSi(Lai, Kh1, Ca1, 10, 1000, Ngay - 5), xoa = LuuSi(Lai, Kh2, Ca2, 30, 10000, Ngay);
             LuuSi(Lai, Kh2, Ca1, 20, 10000, Ngay);
-            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, THANH_TOAN) values ('{toa}', 'L{Ten}', '{Lai}', {Ngay}, 310000, 310000)");
+            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG) values ('{toa}', 'L{Ten}', '{Lai}', {Ngay}, 310000)");
             Ghi($"update Tbl_GIAODICH set Toa_ID = '{toa}', Toa_SL = SL, Toa_Gia = Gia_1 where ID in ('{kem}', '{xoa}')");
             var nhan = new List<string>();
             Func<decimal> No2 = () => Tien($"select sum(Tien) from Tbl_CONGNO where ID_KhachHang = '{Kh2}' and NgayPhatSinhNo = {Ngay} and NguonPhatSinh = 'SI'");
@@ -204,7 +204,7 @@ namespace Erp.Tests
                     Goi(man, "xoa");
                 });
                 Assert.Equal(25m, Tien($"select sum(SL) from Tbl_GIAODICH where ID_KhachHang = '{Kh2}' and Date_Num_Final_UpDate = {Ngay}"));
-                Assert.Equal((25m * 10000, 10000m), (No2(), Tien($"select TTHANG from TOA where ID = '{toa}'")));
+                Assert.Equal((25m * 10000, 10000m, 10000m), (No2(), Tien($"select TTHANG from TOA where ID = '{toa}'"), Tien($"select THANH_TOAN from TOA where ID = '{toa}'")));
                 Ghi("delete from SlackWebhookConfig where MaChucNang = 'suanhapsi'");
             }
             // no webhook: the edit still goes through, after a warning
@@ -359,6 +359,10 @@ namespace Erp.Tests
             Do(() => { ca2()["Toa_Gia"] = 32000d; lt.tinh(); });   // a line changed: kept in the day's draft
             var cua = mo();   // LamToa opened again: the draft's price is back
             string nhap = (string)tc("_xmlfile");
+            // a bill numbered above all the prefix's (earlier ones deleted): the next takes the number after it
+            string kytu = (string)Goi(Activator.CreateInstance(typeof(TO.LamToa).Assembly.GetType("SOLMEREN.Toa.Toa_Class"), true), "load_xml_kytu");
+            decimal cao = 100000 + Tien("select count(*) from TOA");
+            Ghi($"insert into TOA (ID, TOA1, NGAY) values ('{Id()}', '{kytu}{cao}', {Ngay - 2})");
             Do(() =>
             {
                 Assert.Equal(32000d, ca2()["Toa_Gia"]);
@@ -372,7 +376,7 @@ namespace Erp.Tests
             Thread.Sleep(400);   // check dialog, printout: closed by the timer
             Assert.True(Appli.Cua.Any(c => c.StartsWith("kiemtra")) && Appli.Cua.Any(c => c.Contains("T_TL1")));
             DataRow t = Doc($"select * from TOA where NCC_ID = '{Lai2}'").Rows[0];
-            Assert.Equal(620000m, Convert.ToDecimal(t["TTHANG"]));
+            Assert.Equal((620000m, kytu + (cao + 1)), (Convert.ToDecimal(t["TTHANG"]), t["TOA1"]));
             Assert.Equal(620000m - 12400 - 10000 - 5000, Convert.ToDecimal(t["THANH_TOAN"]));
             Assert.False(IO.File.Exists(nhap));   // saved: draft cleared
             Assert.Equal(3, Convert.ToInt32(So($"select count(*) from Tbl_GIAODICH where Toa_ID = '{t["ID"]}'")));
@@ -383,7 +387,7 @@ namespace Erp.Tests
         {
             Mo();
             string id = Id();
-            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, THANH_TOAN) values ('{id}', 'NL1', '{Lai}', {Ngay}, 500000, 480000)");
+            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TKHIEN) values ('{id}', 'NL1', '{Lai}', {Ngay}, 500000, 20000)");
             Func<string, DataRow> dong = menu =>
             {
                 var man = (uc_DanhSach)Menu(menu);
@@ -414,7 +418,7 @@ namespace Erp.Tests
         {
             Mo();
             string id = Id(), dong = LuuSi(Lai, Kh1, Ca1, 5, 20000, Ngay - 4);
-            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, THANH_TOAN) values ('{id}', 'N{Ten}', '{Lai}', {Ngay - 4}, 100000, 90000)");
+            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TKHIEN) values ('{id}', 'N{Ten}', '{Lai}', {Ngay - 4}, 100000, 10000)");
             Ghi($"update Tbl_GIAODICH set Toa_ID = '{id}', Toa_SL = 5, Toa_Gia = 20000 where ID = '{dong}'");
             var ql = (uc_DanhSach)Menu("Menu_Toa_quanlydulieu");
             Do(() => { ql.txtngay.Value = Hom(-6); ql.tailai(); ql.gv.SetRowCellValue(Dong(ql.gv, r => r["ID"].ToString() == dong), "Toa_Gia", 30000m); });
@@ -426,7 +430,8 @@ namespace Erp.Tests
                 Ch<DateTimePicker>(th, "txtngay").Value = Hom(-6);
                 Ch<DateTimePicker>(th, "txtngay2").Value = DateTime.Today;
                 Goi(th, "tailai");
-                Assert.Equal(150000m, Convert.ToDecimal(ThongKeToa_tonghop.Tables[0].Select($"ID = '{id}'").Single()["SSTHANHTIENUD"]));
+                DataRow r = ThongKeToa_tonghop.Tables[0].Select($"ID = '{id}'").Single();
+                Assert.Equal((150000m, 100000m - 150000), (Convert.ToDecimal(r["SSTHANHTIENUD"]), Convert.ToDecimal(r["KhoanThuKhac"])));   // sold for less than the bill
             });
             var ct = (uc_DanhSach)Menu("Menu_Toa_ThongKeChiTiet");
             Do(() => { ct.txtngay.Value = Hom(-6); ct.tailai(); Assert.Equal(150000m, Convert.ToDecimal(ct.dt.Select($"TOA1 = 'N{Ten}'").Single()["ThanhTien"])); });

@@ -118,7 +118,11 @@ CREATE TABLE IF NOT EXISTS TOA (
   TKHIEN DECIMAL(18,2) NOT NULL DEFAULT 0, TIEN DECIMAL(18,2) NOT NULL DEFAULT 0, TNUOC DECIMAL(18,2) NOT NULL DEFAULT 0,
   TUNG DECIMAL(18,2) NOT NULL DEFAULT 0, TXE DECIMAL(18,2) NOT NULL DEFAULT 0, TKY DECIMAL(18,2) NOT NULL DEFAULT 0,
   TTHEM1 DECIMAL(18,2) NOT NULL DEFAULT 0, TTHEM2 DECIMAL(18,2) NOT NULL DEFAULT 0, TTHEM3 DECIMAL(18,2) NOT NULL DEFAULT 0,
-  THANH_TOAN DECIMAL(18,2) NOT NULL DEFAULT 0, DaTra DECIMAL(18,2) NOT NULL DEFAULT 0, TINHTRANG VARCHAR(50) NULL, UserName VARCHAR(50) NULL,
+  DaTra DECIMAL(18,2) NOT NULL DEFAULT 0, UserName VARCHAR(50) NULL,
+  -- the amount owed follows the goods total whatever sets TTHANG: goods less commission and costs (LamToa's PhaiTra)
+  THANH_TOAN DECIMAL(18,2) AS (TTHANG - TIENHH - TKHIEN - TNUOC - TUNG - TXE - TKY - TTHEM1 - TTHEM2 - TTHEM3) PERSISTENT,
+  TINHTRANG VARCHAR(50) AS (CASE WHEN DaTra <= 0 THEN 'Chưa trả'
+    WHEN DaTra >= TTHANG - TIENHH - TKHIEN - TNUOC - TUNG - TXE - TKY - TTHEM1 - TTHEM2 - TTHEM3 THEN 'Đã trả' ELSE 'Còn thiếu' END) PERSISTENT,
   KEY (NGAY)
 )//
 -- Money debt ledger: every sale on credit adds a row (NguonPhatSinh 'SI' wholesale, 'LE' retail, 'Dau' opening).
@@ -143,12 +147,12 @@ CREATE TABLE IF NOT EXISTS Tbl_CongNoSP (
   KEY (ID_KhachHang), KEY (Ngay)
 )//
 
--- Saved wholesale lines with the names and groups of trader, customer and fish.
+-- Saved wholesale lines with the names and groups of trader, customer and fish; Gia is the sale price (Gia_1).
 CREATE OR REPLACE VIEW NhapSi_DaLuu AS
   SELECT g.ID, g.STT, CAST(DATE_ADD(DATE '1900-01-01', INTERVAL g.Date_Num_Final_UpDate DAY) AS DATETIME) AS Ngay,
     n.Name AS Tbl_NCC_Name, k.Name AS Tbl_KhachHang_Name, h.Name AS Tbl_Hang_Name,
     g.ID_NCC, g.ID_KhachHang, g.ID_Hang, n._ID1 AS NHOM_NCC_ID, k._ID1 AS NHOM_KHACHHANG_ID, h._ID1 AS NHOM_HANG_ID,
-    g.SL, g.Gia_0 AS Gia, g.Gia_1, g.Gia_2, g.SL * g.Gia_1 AS ThanhTien,
+    g.SL, g.Gia_1 AS Gia, g.Gia_0, g.Gia_1, g.Gia_2, g.SL * g.Gia_1 AS ThanhTien,
     g.Sot, g.Ket, g.Lu, g.Cat, g.Bom, g.Toa_ID, g.Date_Num_Final_UpDate, g.tk_Can, g.tk_Login, g.khoa
   FROM Tbl_GIAODICH g LEFT JOIN Tbl_NCC n ON n.ID = g.ID_NCC LEFT JOIN Tbl_KhachHang k ON k.ID = g.ID_KhachHang
     LEFT JOIN Tbl_Hang h ON h.ID = g.ID_Hang//

@@ -165,7 +165,7 @@ END//
 -- ---------------------------------------------------------------- NHẬP LIỆU: cập nhật giá
 CREATE OR REPLACE PROCEDURE sp_CapNhatGia_Load(IN p_Ngay INT, IN p_NHOM_NCC_ID VARCHAR(50))
 BEGIN
-  SELECT ID, STT, Tbl_NCC_Name, Tbl_KhachHang_Name, Tbl_Hang_Name, SL, Gia, Gia_1, ThanhTien
+  SELECT ID, STT, Tbl_NCC_Name, Tbl_KhachHang_Name, Tbl_Hang_Name, SL, Gia_0 AS Gia, Gia_1, ThanhTien
   FROM NhapSi_DaLuu
   WHERE Date_Num_Final_UpDate = p_Ngay AND khoa IS NULL AND (p_NHOM_NCC_ID IS NULL OR NHOM_NCC_ID = p_NHOM_NCC_ID)
   ORDER BY Tbl_NCC_Name, Tbl_Hang_Name, STT;
@@ -258,9 +258,7 @@ END//
 CREATE OR REPLACE PROCEDURE sp_Toa_TraTien(IN p_ID VARCHAR(50), IN p_SoTien DECIMAL(18,2), IN p_Ngay INT, IN p_UserName VARCHAR(50))
 BEGIN
   INSERT INTO Tbl_TraToa (Toa_ID, SoTien, NgayTra, UserName) VALUES (p_ID, p_SoTien, p_Ngay, p_UserName);
-  UPDATE TOA SET DaTra = IFNULL(DaTra, 0) + p_SoTien,
-    TINHTRANG = CASE WHEN IFNULL(DaTra, 0) + p_SoTien >= THANH_TOAN THEN 'Đã trả' ELSE 'Còn thiếu' END
-  WHERE ID = p_ID;
+  UPDATE TOA SET DaTra = IFNULL(DaTra, 0) + p_SoTien WHERE ID = p_ID;
 END//
 CREATE OR REPLACE PROCEDURE sp_Toa_DuLieu(IN p_ng INT, IN p_ng2 INT, IN p_NCC_ID VARCHAR(50), IN p_ChuaToa INT)
 BEGIN
@@ -306,13 +304,13 @@ BEGIN
   DELETE FROM Tbl_TraToa WHERE Toa_ID = p_ID;
   DELETE FROM TOA WHERE ID = p_ID;
 END//
--- Goods total of a bill again from its lines; the amount payable moves by the same difference.
+-- Goods total of a bill again from its lines (the amount payable follows it).
 CREATE OR REPLACE PROCEDURE sp_Toa_TinhLai(IN p_Toa_ID VARCHAR(50))
 BEGIN
   DECLARE v_tong DECIMAL(18,2);
   SELECT IFNULL(SUM(Toa_SL * Toa_Gia), 0) INTO v_tong FROM
     (SELECT Toa_SL, Toa_Gia FROM Tbl_GIAODICH WHERE Toa_ID = p_Toa_ID UNION ALL SELECT Toa_SL, Toa_Gia FROM Tbl_GIAODICH_LE WHERE Toa_ID = p_Toa_ID) x;
-  UPDATE TOA SET THANH_TOAN = THANH_TOAN + v_tong - TTHANG, TTHANG = v_tong WHERE ID = p_Toa_ID;
+  UPDATE TOA SET TTHANG = v_tong WHERE ID = p_Toa_ID;
 END//
 CREATE OR REPLACE PROCEDURE sp_Toa_ThongKeChiTiet(IN p_ng INT, IN p_ng2 INT, IN p_NCC_ID VARCHAR(50))
 BEGIN
@@ -349,17 +347,18 @@ BEGIN
   WHERE d.Date_Num_Final_UpDate = p_Ngay AND d.ID_NCC = p_NCC_ID AND t.ID IS NULL
   ORDER BY Toa_NhomHang_Ten, Toa_Gia;
 END//
--- Writes a bill; its number is the prefix and the count of the prefix's bills so far. Answers TOA1.
+-- Writes a bill; its number is the prefix and one more than the prefix's highest number so far. Answers TOA1.
 CREATE OR REPLACE PROCEDURE sp_Toa_Luu(IN p_ID VARCHAR(50), IN p_NCC_ID VARCHAR(50), IN p_Ngay INT, IN p_KyTu VARCHAR(10),
   IN p_TTHANG DECIMAL(18,2), IN p_TIENHH DECIMAL(18,2), IN p_TKHIEN DECIMAL(18,2), IN p_TNUOC DECIMAL(18,2), IN p_TUNG DECIMAL(18,2),
   IN p_TXE DECIMAL(18,2), IN p_TKY DECIMAL(18,2), IN p_TTHEM1 DECIMAL(18,2), IN p_TTHEM2 DECIMAL(18,2), IN p_TTHEM3 DECIMAL(18,2),
   IN p_THANH_TOAN DECIMAL(18,2), IN p_UserName VARCHAR(50))
 BEGIN
   DECLARE v_so INT;
-  SELECT COUNT(*) + 1 INTO v_so FROM TOA WHERE TOA1 LIKE CONCAT(p_KyTu, '%');
-  INSERT INTO TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TIENHH, TKHIEN, TNUOC, TUNG, TXE, TKY, TTHEM1, TTHEM2, TTHEM3, TIEN, THANH_TOAN, DaTra, TINHTRANG, UserName)
+  SELECT IFNULL(MAX(CAST(SUBSTRING(TOA1, CHAR_LENGTH(p_KyTu) + 1) AS UNSIGNED)), 0) + 1 INTO v_so FROM TOA
+  WHERE TOA1 LIKE CONCAT(p_KyTu, '%') AND SUBSTRING(TOA1, CHAR_LENGTH(p_KyTu) + 1) REGEXP '^[0-9]+$';
+  INSERT INTO TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TIENHH, TKHIEN, TNUOC, TUNG, TXE, TKY, TTHEM1, TTHEM2, TTHEM3, TIEN, DaTra, UserName)
   VALUES (p_ID, CONCAT(p_KyTu, v_so), p_NCC_ID, p_Ngay, p_TTHANG, p_TIENHH, p_TKHIEN, p_TNUOC, p_TUNG, p_TXE, p_TKY, p_TTHEM1, p_TTHEM2, p_TTHEM3, 0,
-    p_THANH_TOAN, 0, 'Chưa trả', p_UserName);
+    0, p_UserName);
   SELECT TOA1 FROM TOA WHERE ID = p_ID;
 END//
 CREATE OR REPLACE PROCEDURE sp_Toa_GanDong(IN p_ID VARCHAR(50), IN p_NguonGoc VARCHAR(10), IN p_Toa_ID VARCHAR(50), IN p_Toa_SL DECIMAL(18,3),
@@ -405,7 +404,8 @@ BEGIN
       + IFNULL((SELECT SUM(s.SoLuong) FROM Tbl_CongNoSP s WHERE s.ID_KhachHang = k.ID AND s.Loai = p_Loai
               AND s.NguonPhatSinh IN ('Dau', 'Muon') AND s.Ngay = p_Ngay AND p_Ngay >= v_tu), 0) AS NoMoi,
       IFNULL((SELECT SUM(s.SoLuong) FROM Tbl_CongNoSP s WHERE s.ID_KhachHang = k.ID AND s.Loai = p_Loai
-              AND s.NguonPhatSinh = 'Tra' AND s.Ngay = p_Ngay), 0) AS MoiTra
+              AND s.NguonPhatSinh = 'Tra' AND s.Ngay = p_Ngay), 0) AS MoiTra,
+      (SELECT MAX(s.Ngay) FROM Tbl_CongNoSP s WHERE s.ID_KhachHang = k.ID AND s.Loai = p_Loai AND s.NguonPhatSinh = 'Tra' AND s.Ngay <= p_Ngay) AS NgayTra
     FROM Tbl_KhachHang k
     WHERE (p_KyTu IS NULL OR k.Name LIKE CONCAT(p_KyTu, '%')) AND (p_ID_KhachHang IS NULL OR k.ID = p_ID_KhachHang)
       AND (EXISTS (SELECT 1 FROM Tbl_GIAODICH g WHERE g.ID_KhachHang = k.ID AND g.Date_Num_Final_UpDate <= p_Ngay
@@ -414,7 +414,8 @@ BEGIN
                      AND IFNULL(CASE p_Loai WHEN 'Sot' THEN l.Sot WHEN 'Ket' THEN l.Ket ELSE 0 END, 0) <> 0)
         OR EXISTS (SELECT 1 FROM Tbl_CongNoSP s WHERE s.ID_KhachHang = k.ID AND s.Loai = p_Loai AND s.Ngay <= p_Ngay))
   ) x
-  WHERE p_SoNgay IS NULL OR TRIM(p_SoNgay) = '' OR x.NoCu + x.NoMoi - x.MoiTra > 0
+  WHERE p_SoNgay IS NULL OR TRIM(p_SoNgay) = ''
+     OR (x.NoCu + x.NoMoi - x.MoiTra > 0 AND IFNULL(x.NgayTra, 0) <= p_Ngay - CAST(p_SoNgay AS DECIMAL(10,2)))
   ORDER BY x.Tbl_KhachHang_Name;
   SELECT * FROM tmp_no_sp;
   SELECT * FROM tmp_no_sp;
@@ -430,18 +431,32 @@ CREATE OR REPLACE PROCEDURE XemNo_1Ngay_Cat(IN p_Ngay INT, IN p_SoNgay VARCHAR(2
 BEGIN CALL XemNo_1Ngay_SP('Cat', p_Ngay, p_SoNgay, p_KyTu, p_ID_KhachHang); END//
 CREATE OR REPLACE PROCEDURE XemNo_1Ngay_Bom(IN p_Ngay INT, IN p_SoNgay VARCHAR(20), IN p_KyTu VARCHAR(255), IN p_ID_KhachHang VARCHAR(50))
 BEGIN CALL XemNo_1Ngay_SP('Bom', p_Ngay, p_SoNgay, p_KyTu, p_ID_KhachHang); END//
--- The carried-forward balances of every kind per customer.
+-- The carried-forward balances of every kind per customer on the close day (the day of its 'KC' rows): NoCu the
+-- balance carried, NoMoi and MoiTra what was lent and returned on that day after the close (the day sheets start
+-- the day after, so Ton is what they carry forward).
 CREATE OR REPLACE VIEW v_CongNoSP_Chot AS
-  SELECT s.ID_KhachHang, MAX(k.Name) AS Tbl_KhachHang_Name,
-    0 AS NoMoi_sot, SUM(IF(s.Loai = 'Sot', s.SoLuong, 0)) AS NoCu_sot, SUM(IF(s.Loai = 'Sot', s.SoLuong, 0)) AS TongNo_sot, 0 AS MoiTra_sot, SUM(IF(s.Loai = 'Sot', s.SoLuong, 0)) AS Ton_sot,
-    0 AS NoMoi_ket, SUM(IF(s.Loai = 'Ket', s.SoLuong, 0)) AS NoCu_ket, SUM(IF(s.Loai = 'Ket', s.SoLuong, 0)) AS TongNo_ket, 0 AS MoiTra_ket, SUM(IF(s.Loai = 'Ket', s.SoLuong, 0)) AS Ton_ket,
-    0 AS NoMoi_lu, SUM(IF(s.Loai = 'Lu', s.SoLuong, 0)) AS NoCu_lu, SUM(IF(s.Loai = 'Lu', s.SoLuong, 0)) AS TongNo_lu, 0 AS MoiTra_lu, SUM(IF(s.Loai = 'Lu', s.SoLuong, 0)) AS Ton_lu,
-    0 AS NoMoi_cat, SUM(IF(s.Loai = 'Cat', s.SoLuong, 0)) AS NoCu_cat, SUM(IF(s.Loai = 'Cat', s.SoLuong, 0)) AS TongNo_cat, 0 AS MoiTra_cat, SUM(IF(s.Loai = 'Cat', s.SoLuong, 0)) AS Ton_cat,
-    0 AS NoMoi_bom, SUM(IF(s.Loai = 'Bom', s.SoLuong, 0)) AS NoCu_bom, SUM(IF(s.Loai = 'Bom', s.SoLuong, 0)) AS TongNo_bom, 0 AS MoiTra_bom, SUM(IF(s.Loai = 'Bom', s.SoLuong, 0)) AS Ton_bom,
-    CAST(DATE_ADD(DATE '1900-01-01', INTERVAL MAX(s.Ngay) DAY) AS DATETIME) AS NgayChot
-  FROM Tbl_CongNoSP s LEFT JOIN Tbl_KhachHang k ON k.ID = s.ID_KhachHang
-  WHERE s.NguonPhatSinh = 'KC'
-  GROUP BY s.ID_KhachHang//
+  SELECT x.ID_KhachHang, x.Tbl_KhachHang_Name,
+    x.NoMoi_sot, x.NoCu_sot, x.NoCu_sot + x.NoMoi_sot AS TongNo_sot, x.MoiTra_sot, x.NoCu_sot + x.NoMoi_sot - x.MoiTra_sot AS Ton_sot,
+    x.NoMoi_ket, x.NoCu_ket, x.NoCu_ket + x.NoMoi_ket AS TongNo_ket, x.MoiTra_ket, x.NoCu_ket + x.NoMoi_ket - x.MoiTra_ket AS Ton_ket,
+    x.NoMoi_lu, x.NoCu_lu, x.NoCu_lu + x.NoMoi_lu AS TongNo_lu, x.MoiTra_lu, x.NoCu_lu + x.NoMoi_lu - x.MoiTra_lu AS Ton_lu,
+    x.NoMoi_cat, x.NoCu_cat, x.NoCu_cat + x.NoMoi_cat AS TongNo_cat, x.MoiTra_cat, x.NoCu_cat + x.NoMoi_cat - x.MoiTra_cat AS Ton_cat,
+    x.NoMoi_bom, x.NoCu_bom, x.NoCu_bom + x.NoMoi_bom AS TongNo_bom, x.MoiTra_bom, x.NoCu_bom + x.NoMoi_bom - x.MoiTra_bom AS Ton_bom,
+    CAST(DATE_ADD(DATE '1900-01-01', INTERVAL x.Ngay DAY) AS DATETIME) AS NgayChot
+  FROM (SELECT s.ID_KhachHang, MAX(k.Name) AS Tbl_KhachHang_Name, MAX(s.Ngay) AS Ngay,
+      SUM(IF(s.Loai = 'Sot' AND s.NguonPhatSinh = 'KC', s.SoLuong, 0)) AS NoCu_sot, SUM(IF(s.Loai = 'Sot' AND s.NguonPhatSinh IN ('Dau', 'Muon'), s.SoLuong, 0)) AS NoMoi_sot,
+      SUM(IF(s.Loai = 'Sot' AND s.NguonPhatSinh = 'Tra', s.SoLuong, 0)) AS MoiTra_sot,
+      SUM(IF(s.Loai = 'Ket' AND s.NguonPhatSinh = 'KC', s.SoLuong, 0)) AS NoCu_ket, SUM(IF(s.Loai = 'Ket' AND s.NguonPhatSinh IN ('Dau', 'Muon'), s.SoLuong, 0)) AS NoMoi_ket,
+      SUM(IF(s.Loai = 'Ket' AND s.NguonPhatSinh = 'Tra', s.SoLuong, 0)) AS MoiTra_ket,
+      SUM(IF(s.Loai = 'Lu' AND s.NguonPhatSinh = 'KC', s.SoLuong, 0)) AS NoCu_lu, SUM(IF(s.Loai = 'Lu' AND s.NguonPhatSinh IN ('Dau', 'Muon'), s.SoLuong, 0)) AS NoMoi_lu,
+      SUM(IF(s.Loai = 'Lu' AND s.NguonPhatSinh = 'Tra', s.SoLuong, 0)) AS MoiTra_lu,
+      SUM(IF(s.Loai = 'Cat' AND s.NguonPhatSinh = 'KC', s.SoLuong, 0)) AS NoCu_cat, SUM(IF(s.Loai = 'Cat' AND s.NguonPhatSinh IN ('Dau', 'Muon'), s.SoLuong, 0)) AS NoMoi_cat,
+      SUM(IF(s.Loai = 'Cat' AND s.NguonPhatSinh = 'Tra', s.SoLuong, 0)) AS MoiTra_cat,
+      SUM(IF(s.Loai = 'Bom' AND s.NguonPhatSinh = 'KC', s.SoLuong, 0)) AS NoCu_bom, SUM(IF(s.Loai = 'Bom' AND s.NguonPhatSinh IN ('Dau', 'Muon'), s.SoLuong, 0)) AS NoMoi_bom,
+      SUM(IF(s.Loai = 'Bom' AND s.NguonPhatSinh = 'Tra', s.SoLuong, 0)) AS MoiTra_bom
+    FROM Tbl_CongNoSP s JOIN (SELECT ID_KhachHang, MAX(Ngay) AS Ngay FROM Tbl_CongNoSP WHERE NguonPhatSinh = 'KC' GROUP BY ID_KhachHang) c
+      ON c.ID_KhachHang = s.ID_KhachHang AND c.Ngay = s.Ngay
+      LEFT JOIN Tbl_KhachHang k ON k.ID = s.ID_KhachHang
+    GROUP BY s.ID_KhachHang) x//
 CREATE OR REPLACE PROCEDURE sp_CongNoSP_Chot() BEGIN SELECT * FROM v_CongNoSP_Chot ORDER BY Tbl_KhachHang_Name; END//
 -- Carried-forward balance of one kind (the screens start from it on a day without rows).
 CREATE OR REPLACE PROCEDURE sp_CongNoSP_Sot() BEGIN SELECT ID_KhachHang, Tbl_KhachHang_Name, Ton_sot FROM v_CongNoSP_Chot WHERE Ton_sot <> 0; END//
@@ -492,7 +507,7 @@ BEGIN
     CREATE TEMPORARY TABLE tmp_kcsp AS
       SELECT ID_KhachHang, Loai, SUM(SoLuong) AS SoLuong FROM (
         SELECT ID_KhachHang, Loai, CASE NguonPhatSinh WHEN 'Tra' THEN -SoLuong ELSE SoLuong END AS SoLuong FROM Tbl_CongNoSP
-          WHERE Ngay < v_cat AND (NguonPhatSinh = 'KC' OR Ngay >= v_tu)
+          WHERE Ngay < v_cat AND (NguonPhatSinh = 'KC' OR Ngay >= v_tu - 1)
         UNION ALL SELECT g.ID_KhachHang, t.Loai, CASE t.Loai WHEN 'Sot' THEN g.Sot WHEN 'Ket' THEN g.Ket WHEN 'Lu' THEN g.Lu WHEN 'Cat' THEN g.Cat ELSE g.Bom END
           FROM Tbl_GIAODICH g JOIN (SELECT 'Sot' AS Loai UNION ALL SELECT 'Ket' UNION ALL SELECT 'Lu' UNION ALL SELECT 'Cat' UNION ALL SELECT 'Bom') t
           WHERE g.Date_Num_Final_UpDate >= v_tu AND g.Date_Num_Final_UpDate < v_cat AND g.ID_KhachHang IS NOT NULL
@@ -506,14 +521,19 @@ BEGIN
     INSERT INTO Tbl_KetChuyen (NgayChot, SoNgay, ThoiGian) VALUES (v_cat, p_Ngay, NOW());
   END IF;
 END//
--- The carried-forward money per customer (Xem công nợ tiền kết chuyển).
+-- The carried-forward money per customer on the close day (Xem công nợ tiền kết chuyển): NoCu the balance carried,
+-- NoMoi and MoiTra the debts and payments booked on that day after the close.
 CREATE OR REPLACE PROCEDURE sp_CongNo_ChotDuong()
 BEGIN
-  SELECT c.ID_KhachHang, k.Name AS Tbl_KhachHang_Name, 0 AS MoiTra, c.Tien AS ChotTien, c.Tien AS NoCu, 0 AS NoMoi,
-    CAST(DATE_ADD(DATE '1900-01-01', INTERVAL c.NgayPhatSinhNo DAY) AS DATETIME) AS NgayChot, c.Tien AS TongNo, k.HanMuc,
-    CASE WHEN k.HanMuc > 0 AND c.Tien > k.HanMuc THEN 'x' ELSE '' END AS VuotHanMuc, c.Tien AS Ton
-  FROM Tbl_CONGNO c LEFT JOIN Tbl_KhachHang k ON k.ID = c.ID_KhachHang
-  WHERE c.NguonPhatSinh = 'KC' ORDER BY k.Name;
+  SELECT x.ID_KhachHang, x.Tbl_KhachHang_Name, x.MoiTra, x.NoCu AS ChotTien, x.NoCu, x.NoMoi, x.NgayChot, x.NoCu + x.NoMoi AS TongNo, x.HanMuc,
+    CASE WHEN x.HanMuc > 0 AND x.NoCu + x.NoMoi - x.MoiTra > x.HanMuc THEN 'x' ELSE '' END AS VuotHanMuc, x.NoCu + x.NoMoi - x.MoiTra AS Ton
+  FROM (SELECT c.ID_KhachHang, k.Name AS Tbl_KhachHang_Name, k.HanMuc, c.Tien AS NoCu,
+      CAST(DATE_ADD(DATE '1900-01-01', INTERVAL c.NgayPhatSinhNo DAY) AS DATETIME) AS NgayChot,
+      IFNULL((SELECT SUM(n.Tien) FROM Tbl_CONGNO n WHERE n.ID_KhachHang = c.ID_KhachHang AND n.NgayPhatSinhNo = c.NgayPhatSinhNo AND n.NguonPhatSinh <> 'KC'), 0) AS NoMoi,
+      IFNULL((SELECT SUM(t.Tien) FROM Tbl_ChiTietTraNo t WHERE t.ID_KhachHang = c.ID_KhachHang AND t.NgayPhatSinhNo = c.NgayPhatSinhNo AND t.SuDung = 1), 0) AS MoiTra
+    FROM Tbl_CONGNO c LEFT JOIN Tbl_KhachHang k ON k.ID = c.ID_KhachHang
+    WHERE c.NguonPhatSinh = 'KC') x
+  ORDER BY x.Tbl_KhachHang_Name;
 END//
 
 -- ---------------------------------------------------------------- HỆ THỐNG

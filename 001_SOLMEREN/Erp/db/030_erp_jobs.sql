@@ -46,9 +46,12 @@ CREATE OR REPLACE VIEW Nhaple_TongHop AS
   SELECT Date_Num_Final_UpDate, SUM(Sum_SL) AS Sum_SL, CAST(SUM(Sum_TienHang) AS DECIMAL(18,2)) AS Sum_TienHang,
     CAST(SUM(SUM_TNO) AS DECIMAL(18,2)) AS SUM_TNO, CAST(SUM(SUM_TM) AS DECIMAL(18,2)) AS SUM_TM
   FROM Nhaple_HOADON GROUP BY Date_Num_Final_UpDate//
--- Payments of a customer per day.
+-- Payments of a customer per day: the debt paid and the cash taken on the day's retail invoices.
 CREATE OR REPLACE VIEW tientra1kh AS
-  SELECT ID_KhachHang, NgayPhatSinhNo, SUM(Tien) AS Tien FROM Tbl_ChiTietTraNo WHERE SuDung = 1 GROUP BY ID_KhachHang, NgayPhatSinhNo//
+  SELECT ID_KhachHang, NgayPhatSinhNo, SUM(Tien) AS Tien FROM (
+    SELECT ID_KhachHang, NgayPhatSinhNo, Tien FROM Tbl_ChiTietTraNo WHERE SuDung = 1
+    UNION ALL SELECT ID_KhachHang, Date_Num_Final_UpDate, TongTien - Tien_No FROM ToaLe_HoaDon WHERE ID_KhachHang IS NOT NULL) x
+  GROUP BY ID_KhachHang, NgayPhatSinhNo//
 -- Per customer and day: new debt, opening/carried balance (Ton) and payments.
 CREATE OR REPLACE VIEW No_Tra_Ton_1ngay AS
   SELECT ID_KhachHang, NgayPhatSinhNo, SUM(IF(Loai = 'No', Tien, 0)) AS Sum_TienNo, SUM(IF(Loai = 'Ton', Tien, 0)) AS Ton, SUM(IF(Loai = 'Tra', Tien, 0)) AS Sum_tienTra
@@ -68,6 +71,8 @@ BEGIN
   WHERE ID = p_ID AND ID_KhachHang IS NOT NULL AND Date_Num_Final_UpDate IS NOT NULL AND IFNULL(SL * Gia_1, 0) <> 0;
 END//
 -- Saves a line by ID (new or edited); an argument sent as NULL keeps the stored value, '' clears it.
+-- The sale price is Gia_1 (NhapSi_DaLuu's Gia): a new line sends '0' then the typed price, an edit sends the
+-- line's Gia (as shown or typed) first, so a price in the Gia slot wins over the one after it.
 CREATE OR REPLACE PROCEDURE NhapSi1(IN p_STT VARCHAR(20), IN p_ID VARCHAR(50), IN p_ID_Hang VARCHAR(50), IN p_ID_KhachHang VARCHAR(50),
   IN p_ID_NCC VARCHAR(50), IN p_Date_Num_Final_UpDate VARCHAR(20), IN p_UserName VARCHAR(50), IN p_IS_User VARCHAR(10), IN p_NguonGoc VARCHAR(10),
   IN p_SL VARCHAR(50), IN p_Gia VARCHAR(50), IN p_Gia_1 VARCHAR(50), IN p_Gia_2 VARCHAR(50), IN p_Sot VARCHAR(50), IN p_Ket VARCHAR(50),
@@ -85,7 +90,8 @@ BEGIN
     Date_Num_Final_UpDate = IF(p_Date_Num_Final_UpDate IS NULL, Date_Num_Final_UpDate, fn_So(p_Date_Num_Final_UpDate)),
     UserName = IF(p_UserName IS NULL, UserName, NULLIF(p_UserName, '')), IS_User = IF(p_IS_User IS NULL, IS_User, NULLIF(p_IS_User, '')),
     NguonGoc = IF(p_NguonGoc IS NULL, NguonGoc, NULLIF(p_NguonGoc, '')),
-    SL = IF(p_SL IS NULL, SL, fn_So(p_SL)), Gia_0 = IF(p_Gia IS NULL, Gia_0, fn_So(p_Gia)), Gia_1 = IF(p_Gia_1 IS NULL, Gia_1, fn_So(p_Gia_1)),
+    SL = IF(p_SL IS NULL, SL, fn_So(p_SL)), Gia_0 = IF(p_Gia IS NULL, Gia_0, fn_So(p_Gia)),
+    Gia_1 = IFNULL(NULLIF(fn_So(p_Gia), 0), IF(p_Gia_1 IS NULL, Gia_1, fn_So(p_Gia_1))),
     Gia_2 = IF(p_Gia_2 IS NULL, Gia_2, fn_So(p_Gia_2)), Sot = IF(p_Sot IS NULL, Sot, fn_So(p_Sot)), Ket = IF(p_Ket IS NULL, Ket, fn_So(p_Ket)),
     Lu = IF(p_Lu IS NULL, Lu, fn_So(p_Lu)), Cat = IF(p_Cat IS NULL, Cat, fn_So(p_Cat)), Bom = IF(p_Bom IS NULL, Bom, fn_So(p_Bom)),
     Toa_XKID = IF(p_Toa_XKID IS NULL, Toa_XKID, NULLIF(p_Toa_XKID, '')), Toa_ID = IF(p_Toa_ID IS NULL, Toa_ID, NULLIF(UPPER(TRIM(p_Toa_ID)), '')),
@@ -124,7 +130,7 @@ END//
 CREATE OR REPLACE PROCEDURE NhapSi_Xoa_khongdoitoa(IN p_ID VARCHAR(50))
 BEGIN
   REPLACE INTO Tbl_GIAODICH_Them (ID, ID_Hang, ID_NCC, Date_Num_Final_UpDate, SL, Gia_1, Toa_ID, Toa_SL, Toa_Gia, _Num3, _ID1)
-  SELECT ID, ID_Hang, ID_NCC, Date_Num_Final_UpDate, SL, Gia_1, Toa_ID, IFNULL(Toa_SL, SL), IFNULL(Toa_Gia, Gia_0), _Num3, _ID1
+  SELECT ID, ID_Hang, ID_NCC, Date_Num_Final_UpDate, SL, Gia_1, Toa_ID, IFNULL(Toa_SL, SL), IFNULL(Toa_Gia, Gia_1), _Num3, _ID1
   FROM Tbl_GIAODICH WHERE ID = p_ID AND Toa_ID > '';
   CALL NhapSi_Xoa(p_ID);
 END//
@@ -133,17 +139,14 @@ CREATE OR REPLACE PROCEDURE NhapSi_Xoa2019(IN p_ID VARCHAR(50))
 BEGIN
   DELETE FROM Tbl_CONGNO WHERE ID_Nguon = p_ID AND NguonPhatSinh = 'SI';
 END//
--- Books the money debt of an edited line from the values sent (the containers are read off the line itself).
+-- Books the money debt of a line edited in place (update Tbl_GIAODICH … Gia_0 = its Gia runs first): the price
+-- sent as Gia, or else Gia_1, becomes the line's sale price, then its debt is booked from the row.
 CREATE OR REPLACE PROCEDURE NhapSi_CongNo2019(IN p_ID VARCHAR(50), IN p_ID_KhachHang VARCHAR(50), IN p_Date_Num_Final_UpDate VARCHAR(20),
   IN p_SL VARCHAR(50), IN p_Gia VARCHAR(50), IN p_Gia_1 VARCHAR(50), IN p_Gia_2 VARCHAR(50), IN p_Sot VARCHAR(50), IN p_Ket VARCHAR(50),
   IN p_Lu VARCHAR(50), IN p_Cat VARCHAR(50), IN p_Bom VARCHAR(50))
 BEGIN
-  DELETE FROM Tbl_CONGNO WHERE ID_Nguon = p_ID AND NguonPhatSinh = 'SI';
-  IF NULLIF(TRIM(p_ID_KhachHang), '') IS NOT NULL AND IFNULL(fn_So(p_SL) * fn_So(p_Gia_1), 0) <> 0 THEN
-    INSERT INTO Tbl_CONGNO (ID_KhachHang, ID_Nguon, NguonPhatSinh, NgayPhatSinhNo, Tien, UserName)
-    VALUES (UPPER(TRIM(p_ID_KhachHang)), UPPER(TRIM(p_ID)), 'SI', fn_So(p_Date_Num_Final_UpDate), ROUND(fn_So(p_SL) * fn_So(p_Gia_1), 2),
-      (SELECT UserName FROM Tbl_GIAODICH WHERE ID = p_ID));
-  END IF;
+  UPDATE Tbl_GIAODICH SET Gia_1 = IFNULL(NULLIF(fn_So(p_Gia), 0), fn_So(p_Gia_1)) WHERE ID = UPPER(TRIM(p_ID));
+  CALL NhapSi_GhiNo(UPPER(TRIM(p_ID)));
 END//
 CREATE OR REPLACE PROCEDURE sp_GiaoDich_TheoID(IN p_ID VARCHAR(50))
 BEGIN
@@ -310,13 +313,16 @@ BEGIN
 END//
 
 -- ---------------------------------------------------------------- TOA, DANH MỤC
--- Bills of a day range, one row each: sales, commission, costs, amount payable (SPT), other receipts.
+-- Bills of a day range, one row each: sales, commission, costs, amount payable (SPT), other receipts (what the
+-- bill's lines were sold for beyond the bill's goods total, Toa_Class's DSLech).
 CREATE OR REPLACE PROCEDURE THONGKETOA_TONGHOP(IN p_ng VARCHAR(20), IN p_ng2 VARCHAR(20), IN p_NCC_ID VARCHAR(50), IN p_NhomNCC_ID VARCHAR(50),
   IN p_Ten VARCHAR(255))
 BEGIN
   SELECT t.ID, t.TOA1, n.Name AS Tbl_NCC_Name, CAST(DATE_ADD(DATE '1900-01-01', INTERVAL t.NGAY DAY) AS DATETIME) AS NGAY,
     t.TTHANG AS SSTHANHTIENUD, t.TIENHH, t.TKHIEN AS STKHIEN, t.TNUOC AS STNUOC, t.TUNG AS STUNG, t.TXE AS STXE, t.TKY AS STKY,
-    t.TTHEM1 AS SPHIKHAC, t.TTHEM2, t.TTHEM3, t.THANH_TOAN AS SPT, t.TIEN AS KhoanThuKhac
+    t.TTHEM1 AS SPHIKHAC, t.TTHEM2, t.TTHEM3, t.THANH_TOAN AS SPT,
+    CAST(IFNULL((SELECT SUM(d.SL * d.Gia_1) FROM (SELECT Toa_ID, SL, Gia_1 FROM Tbl_GIAODICH UNION ALL SELECT Toa_ID, SL, Gia_1 FROM Tbl_GIAODICH_LE) d
+      WHERE d.Toa_ID = t.ID), 0) - t.TTHANG AS DECIMAL(18,2)) AS KhoanThuKhac
   FROM TOA t LEFT JOIN Tbl_NCC n ON n.ID = t.NCC_ID
   WHERE t.NGAY BETWEEN fn_So(p_ng) AND fn_So(p_ng2) AND (NULLIF(p_NCC_ID, '') IS NULL OR t.NCC_ID = p_NCC_ID)
     AND (NULLIF(p_NhomNCC_ID, '') IS NULL OR n._ID1 = p_NhomNCC_ID) AND (NULLIF(p_Ten, '') IS NULL OR n.Name LIKE CONCAT(p_Ten, '%'))
