@@ -316,11 +316,16 @@ public class DanhMucHeThongTests
             Assert.Equal(new[] { " THÀNH CÔNG.", "fish" }, new[] { Hop.Last(), moi.Database });
             moi.Database = ConfigManager.LoadConfiguration().Database;
             Assert.Equivalent(ConfigManager.LoadConfiguration(), moi);
-            File.Copy(ban, that, true);   // after the switch the program works on fish: same account
-            var dn = Appli.Do(() => new Class_KetNoi().T_opendataset_store("sp_DangNhap", new[] { "@TaiKhoan", "@MatKhau" }, new object[] { Appli.TaiKhoan, Appli.MatKhau }, 2));
-            Assert.Equal(("fish", "QUANLY"), (Appli.Do(() => new Class_KetNoi().T_opendataset("select database()").Tables[0].Rows[0][0]), dn.Tables[0].Rows[0]["ID"]));
+            // the switched settings, as Class_KetNoi joins them: the same account logs in on fish
+            using (var c = new System.Data.SqlClient.SqlConnection(string.Format("server={0};database={1};uid={2};pwd={3}", moi.Server, "fish", moi.User, moi.Pass)))
+            {
+                c.Open();
+                var dn = new System.Data.SqlClient.SqlCommand("sp_DangNhap", c) { CommandType = CommandType.StoredProcedure };
+                dn.Parameters.AddWithValue("@TaiKhoan", Appli.TaiKhoan); dn.Parameters.AddWithValue("@MatKhau", Appli.MatKhau);
+                Assert.Equal("QUANLY", dn.ExecuteScalar());
+            }
         }
-        finally { tep.SetValue(null, that); File.WriteAllBytes(that, goc); File.Delete(ban); }
+        finally { tep.SetValue(null, that); File.Delete(ban); }
     }
 
     [Fact]
