@@ -176,11 +176,17 @@ namespace DevExpress.XtraGrid
         public static void Preview(ColumnView view) => XtraPrinting.SimplePdf.ShowText(view.Name ?? "", string.Join(Environment.NewLine, Lines(view)));
     }
 
-    /// <summary>A DataGridView whose Enter key goes to the view first.</summary>
+    /// <summary>A DataGridView whose Enter key goes to the view first and that takes the focus on a click.</summary>
     internal class GridDataView : DataGridView
     {
         internal ViewHost Host;
         public GridDataView() { DoubleBuffered = true; }
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // a click focuses the grid first, so the row it lands on stays the view's focused row
+            if (!ContainsFocus) Focus();
+            base.OnMouseDown(e);
+        }
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if ((keyData & Keys.KeyCode) == Keys.Enter && Host != null && Host.HandleEnter()) return true;
@@ -206,6 +212,7 @@ namespace DevExpress.XtraGrid
         List<GridColumn> cols = new List<GridColumn>();
         bool columnsDirty = true, rowsDirty = true, pending, syncing;
         Control editor;
+        (int h, GridColumn col, object value)? changed;
         readonly HashSet<RepositoryItem> watched = new HashSet<RepositoryItem>();
 
         public ViewHost()
@@ -235,7 +242,7 @@ namespace DevExpress.XtraGrid
             Dgv.CellMouseClick += CellMouseClick;
             Dgv.ColumnHeaderMouseClick += HeaderClick;
             Dgv.CellBeginEdit += CellBeginEdit;
-            Dgv.CellEndEdit += (s, e) => { if (editor != null) editor.TextChanged -= EditorTextChanged; editor = null; };
+            Dgv.CellEndEdit += (s, e) => { if (editor != null) editor.TextChanged -= EditorTextChanged; editor = null; RaiseChanged(); };
             Dgv.EditingControlShowing += (s, e) => { editor = e.Control; editor.TextChanged += EditorTextChanged; };
             Dgv.DoubleClick += (s, e) => view?.RaiseDoubleClick(e);
             Dgv.KeyPress += (s, e) => view?.RaiseKeyPress(e);
@@ -251,6 +258,7 @@ namespace DevExpress.XtraGrid
                 if (!(cell is DataGridViewCheckBoxCell) || !Dgv.IsCurrentCellDirty || cell.ColumnIndex >= cols.Count) return;
                 view.RaiseCellValueChanging(Handle(cell.RowIndex), cols[cell.ColumnIndex], cell.EditedFormattedValue is bool v && v);
                 Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                RaiseChanged();
             };
             Dgv.ColumnWidthChanged += (s, e) =>
             {
@@ -305,6 +313,8 @@ namespace DevExpress.XtraGrid
                     {
                         // an editable lookup column offers the lookup's display texts in a drop-down
                         var combo = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                        // Mono fits a combo cell's text to the column's font: a larger cell font would draw nothing
+                        combo.DefaultCellStyle.Font = col.AppearanceCell.GetFont(null);
                         foreach (var row in lk.Rows()) { var t = Convert.ToString(lk.DisplayOf(row)); if (!combo.Items.Contains(t)) combo.Items.Add(t); }
                         if (watched.Add(lk)) lk.Changed += (s2, e2) => ColumnsChanged();
                         c = combo;
@@ -406,7 +416,17 @@ namespace DevExpress.XtraGrid
             object value = Parse(col, e.Value);
             object old = view.GetRowCellValue(h, col);
             if (Equals(old, value) || (old == DBNull.Value && value == DBNull.Value)) return;
-            try { view.SetRowCellValue(h, col, value); }
+            try { if (view.Store(h, col, value)) changed = (h, col, value); }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
+        }
+        /// <summary>Raises CellValueChanged for the value the edit wrote, once the grid has closed the edit:
+        /// a message box in the handler then can't commit the same edit again.</summary>
+        void RaiseChanged()
+        {
+            if (changed == null) return;
+            var (h, col, value) = changed.Value;
+            changed = null;
+            try { view.RaiseCellValueChanged(h, col, value); }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 

@@ -264,8 +264,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal object ValueOf(object row, GridColumn col, string fieldName)
         {
             if (row == null) return null;
+            // a field of the data is shown whatever the column's UnboundType; only a field the data lacks is unbound
             bool bound = row is DataRowView v ? v.Row.Table.Columns.Contains(fieldName) : ListSource.Field(row, fieldName) != null || col == null;
-            if (bound && (col == null || col.UnboundType == UnboundColumnType.Bound || !(row is DataRowView)))
+            if (bound)
                 return ListSource.Field(row, fieldName);
             if (col == null || CustomUnboundColumnData == null) return null;
             int index = row is DataRowView rv ? rv.Row.Table.Rows.IndexOf(rv.Row) : list?.IndexOf(row) ?? -1;
@@ -312,12 +313,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
-            if (column == null) return;
-            var row = GetRow(rowHandle); if (row == null) return;
-            if (!Write(row, column, column.FieldName, value)) return;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
-            Host?.DataChanged();
+            if (Store(rowHandle, column, value)) RaiseCellValueChanged(rowHandle, column, value);
         }
+        /// <summary>Writes a cell without raising CellValueChanged; false when nothing was written.</summary>
+        internal bool Store(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null) return false;
+            var row = GetRow(rowHandle); if (row == null) return false;
+            if (!Write(row, column, column.FieldName, value)) return false;
+            Host?.DataChanged();
+            return true;
+        }
+        internal void RaiseCellValueChanged(int rowHandle, GridColumn column, object value) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
             var c = Col(fieldName);
@@ -339,13 +346,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 v.Row[dc] = value == null || (value is string s && s.Length == 0 && dc.DataType != typeof(string)) ? DBNull.Value : value;
                 return true;
             }
-            if (column != null && column.UnboundType != UnboundColumnType.Bound)
+            var p = TypeDescriptor.GetProperties(row).Find(fieldName, true);
+            if (p == null && column != null && column.UnboundType != UnboundColumnType.Bound)
             {
                 int index = row is DataRowView rv ? rv.Row.Table.Rows.IndexOf(rv.Row) : list?.IndexOf(row) ?? -1;
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, index, value, false, row));
                 return true;
             }
-            var p = TypeDescriptor.GetProperties(row).Find(fieldName, true);
             if (p == null || p.IsReadOnly) return false;
             p.SetValue(row, value); return true;
         }

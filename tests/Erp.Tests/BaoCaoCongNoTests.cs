@@ -109,6 +109,7 @@ namespace Erp.Tests
         public static void Nut(uc_DanhSach s, string text) => s.pn.Controls.OfType<Button>().First(c => c.Text == text).PerformClick();
         public static T Champ<T>(object o, string n) => Appli.Champ<T>(o, n);
         public static GridView G(object man) => Champ<GridView>(man, "gv_daluu");
+        public static DataGridView Luoi(GridView gv) => gv.GridControl.Controls[0].Controls.OfType<DataGridView>().First();
         public static int H(GridView gv, string kh, string cot = "ID_KhachHang") => Enumerable.Range(0, gv.DataRowCount).First(i => (gv.GetDataRow(i)[cot] as string) == kh);
         public static DataRow Dong(GridView gv, string kh) => gv.GetDataRow(H(gv, kh));
         public static void Go(GridView gv, string kh, string field, object v, string cot = "ID_KhachHang") { gv.FocusedRowHandle = H(gv, kh, cot); gv.SetRowCellValue(gv.FocusedRowHandle, field, v); }
@@ -254,6 +255,23 @@ namespace Erp.Tests
             Go(g, A, "MoiTra", M(Dong(g, A)["TongNo"]) + 1);
             Contains(Appli.Cua, c => c.EndsWith(": Thông báo"));
             Equal(0m, Q("select count(*) from Tbl_CongNoSP where ID_KhachHang = @p0 and NguonPhatSinh = 'Tra' and Loai = 'Sot'", A));
+        });
+
+        [Fact]
+        public void SoThuTien_GoVuotMucNoVaoO_MotThongBao_TongTraDuoiLuoi() => NgayD2(() =>
+        {
+            // typed in the cell: the program's message once, the amount refused
+            var gv = G(Mo("Menu_CongNo_SoThuTien"));
+            Go(gv, B, "MoiTra", 30m);
+            var moiTra = gv.Columns.ColumnByFieldName("MoiTra");
+            Appli.Cua.Clear();
+            gv.FocusedRowHandle = H(gv, B); gv.FocusedColumn = moiTra; gv.ShowEditor();
+            Luoi(gv).EditingControl.Text = "171"; gv.CloseEditor();
+            Single(Appli.Cua, c => c.EndsWith(": Thông báo"));
+            Equal(30000m, Tra(B));
+            // the unbound-typed column shows its field: the day's payments and their total
+            Equal(30000m, M(gv.GetRowCellValue(H(gv, B), moiTra)));
+            Equal(Sum(((DataView)gv.DataSource).ToTable(), "MoiTra is not null", "MoiTra").ToString("#,##"), moiTra.SummaryText);
         });
 
         [Fact]

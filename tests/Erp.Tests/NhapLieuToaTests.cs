@@ -156,6 +156,29 @@ namespace Erp.Tests
             });
         }
 
+        [Fact]
+        public void BanHang1_DaLuu_TenHienTrongOTraCuu()
+        {
+            Mo();
+            int homNay = Ngay, ngay = homNay + 30000 + new Random().Next(9000);   // a day of its own: two lines
+            LuuSi(Lai, Kh1, Ca1, 3, 1000, ngay); LuuSi(Lai2, Kh2, Ca2, 4, 1000, ngay);
+            var man = Menu("Menu_nhapsi");
+            var gv = GV(man, "gv_daluu");
+            Do(() => { SOLMEREN.File.Get_CauHinh.Ngay_DN = ngay; Goi(man, "load_dulieu_daluu"); SOLMEREN.File.Get_CauHinh.Ngay_DN = homNay; });
+            Do(() =>
+            {
+                var d = SoLieu.Luoi(gv);
+                int cot = d.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Thương lái").Index;
+                int r1 = Enumerable.Range(0, d.RowCount).First(r => Equals(d[cot, r].Value, "NL Lái Một " + Ten));
+                gv.FocusedRowHandle = Dong(gv, r => S(r, "ID_NCC") == Lai2);
+                // the trader's name is drawn in its lookup cell
+                var o = d.GetCellDisplayRectangle(cot, r1, true);
+                var anh = new System.Drawing.Bitmap(d.Width, d.Height);
+                d.DrawToBitmap(anh, new System.Drawing.Rectangle(0, 0, d.Width, d.Height));
+                Assert.Contains(Enumerable.Range(o.Left + 2, o.Width - 26).SelectMany(x => Enumerable.Range(o.Top + 2, o.Height - 4).Select(y => anh.GetPixel(x, y))), p => p.R + p.G + p.B < 200);
+            });
+        }
+
         // a wholesale line saved as BÁN HÀNG 1 does
         static string LuuSi(string ncc, string kh, string ca, decimal sl, decimal gia, int ngay)
         {
