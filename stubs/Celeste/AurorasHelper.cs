@@ -35,13 +35,8 @@ namespace Celeste.Mod.AurorasHelper.BulletHell
     {
         public static readonly List<Shot> Shots = new List<Shot>();
 
-        public readonly Level Level;
-        public readonly Vector2 Offset;
-
         public BulletHellHelper(Level level, Vector2 offset)
         {
-            Level = level;
-            Offset = offset;
         }
 
         public void ShootRing(Vector2 from, Vector2 to, int count)

@@ -16,11 +16,6 @@ namespace Microsoft.Xna.Framework
         {
             return new Vector2(a.X - b.X, a.Y - b.Y);
         }
-
-        public override string ToString()
-        {
-            return "{X:" + X + " Y:" + Y + "}";
-        }
     }
 
     public struct Rectangle

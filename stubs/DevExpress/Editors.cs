@@ -297,8 +297,6 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set { if (values.Count == 0 && Properties.DataSource != null) Fill(); editValue = value; Show(value); EditValueChanged?.Invoke(this, EventArgs.Empty); }
         }
-        public object GetColumnValue(string fieldName) => (Properties.GetDataSourceRowByKeyValue(editValue) as DataRowView)?[fieldName];
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(editValue);
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);

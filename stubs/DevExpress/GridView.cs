@@ -382,15 +382,6 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (GetRow(rowHandle) is object o && list != null && !list.IsReadOnly && !list.IsFixedSize) list.Remove(o);
             Host?.DataChanged();
         }
-        public void DeleteSelectedRows() { foreach (var h in GetSelectedRows().OrderByDescending(x => x)) DeleteRow(h); }
-        public void AddNewRow()
-        {
-            Ensure();
-            if (table == null) return;
-            var r = table.NewRow(); table.Rows.Add(r);
-            Ensure();
-            for (int i = 0; i < dv.Count; i++) if (dv[i].Row == r) { FocusedRowHandle = i; break; }
-        }
 
         // ---- focus ----
         public int FocusedRowHandle
@@ -426,10 +417,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SelectRow(int rowHandle) { Host?.SelectRow(rowHandle, true); }
         public void UnselectRow(int rowHandle) { Host?.SelectRow(rowHandle, false); }
         public void ClearSelection() { Host?.ClearSelection(); }
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = DataRowCount - 1;
         public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
-        public void MovePrev() => FocusedRowHandle = Math.Max(0, FocusedRowHandle - 1);
         public int TopRowIndex { get => Host?.TopRow ?? 0; set { if (Host != null) Host.TopRow = value; } }
         public void MakeRowVisible(int rowHandle) { Host?.MakeVisible(rowHandle); }
         public void MakeRowVisible(int rowHandle, bool invalidate) { Host?.MakeVisible(rowHandle); }
@@ -581,9 +569,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ExpandGroupRow(int rowHandle) { }
-        public void CollapseGroupRow(int rowHandle) { }
 
         // master-detail: the detail rows of one master row are shown under the grid
         internal int ExpandedMaster = GridControl.InvalidRowHandle;

@@ -1,5 +1,5 @@
-// Stand-in for SQL Server: not Microsoft's server. Turns the few T-SQL forms that the ERP sends
-// (notes: erp-sql.md §3, §6) into MariaDB SQL; everything else passes through unchanged.
+// Stand-in for SQL Server: not Microsoft's server. Turns the few T-SQL forms that the ERP
+// sends into MariaDB SQL; everything else passes through unchanged.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
