@@ -327,6 +327,34 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void BanHang2_BamChuotVaoLaiKhac_ChonLaiDo()
+        {
+            // two traders of Lai's group, first in the list, for this test alone
+            Main_Form m = Mo();
+            string x = Id(), y = Id();
+            Ghi($"insert into Tbl_NCC (ID, Name, _ID1) select '{x}', N'0 NL Lái X {Ten}', _ID1 from Tbl_NCC where ID = '{Lai}' union all select '{y}', N'0 NL Lái Y {Ten}', _ID1 from Tbl_NCC where ID = '{Lai}'");
+            Ghi($"insert into BanLe (NCC_ID, Hang_ID, Note) values ('{x}', null, 1), ('{x}', '{Ca1}', 1), ('{y}', null, 1), ('{y}', '{Ca2}', 1)");
+            Do(() => Goi(m, "load_nhapSi"));
+            var cua = Cua("Menu_NhapLe", "frmLeFormsContainer", f => f is BL.ChonNhom_Form_Le c && Bam(c, () => Ok(c)));
+            var le = (BL.Le_Forms)cua.Controls[0];
+            var d = SoLieu.Luoi(GV(le, "gv_thuonglai"));
+            // a click on X's name, then one on Y's: the program's focus is elsewhere by then
+            foreach (string lai in new[] { x, y })
+                Do(() =>
+                {
+                    int r = Enumerable.Range(0, d.RowCount).First(i => Equals(d[0, i].Value, (lai == x ? "0 NL Lái X " : "0 NL Lái Y ") + Ten));
+                    var o = d.GetCellDisplayRectangle(0, r, true);
+                    var xy = (IntPtr)((o.Top + o.Height / 2) << 16 | (o.Left + 10));
+                    foreach (int thongDiep in new[] { 0x201, 0x202 })
+                        Goi(d, "WndProc", Message.Create(d.Handle, thongDiep, (IntPtr)(thongDiep == 0x201 ? 1 : 0), xy));
+                });
+            Assert.Equal(y, Do(() => Ch<string>(le, "select_thuonglai_id")));
+            Dong(cua);
+            Ghi($"delete from BanLe where NCC_ID in ('{x}', '{y}')");
+            Do(() => Goi(m, "load_nhapSi"));
+        }
+
+        [Fact]
         public void BanHang2_ThemLai_ThemCa_GhiChu_XoaToa()
         {
             Mo();
