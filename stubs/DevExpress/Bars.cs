@@ -37,13 +37,11 @@ namespace DevExpress.XtraBars
         public bool Enabled { get; set; } = true;
         public BarItemVisibility Visibility { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public string Hint { get; set; }
         public object Tag { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public BorderStyles Border { get; set; }
         public BarManager Manager { get; set; }
-        public AppearanceObject ItemAppearance { get; } = new AppearanceObject();
         public event ItemClickEventHandler ItemClick;
         public void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
     }
@@ -128,7 +126,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem
     {
         FluentDesignFormControl control;
         public FluentDesignFormControl FluentDesignFormControl { get => control; set { control = value; if (value != null) value.Dock = DockStyle.Top; } }
-        public object NavigationControl { get; set; }
         public FluentDesignFormContainer ControlContainer { get; set; }
     }
 
@@ -176,8 +173,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class BackstageViewItemImageOptions : ImageCollectionImageOptions
     {
         public ImageCollectionImageOptions ItemNormal { get; } = new ImageCollectionImageOptions();
-        public ImageCollectionImageOptions ItemHovered { get; } = new ImageCollectionImageOptions();
-        public ImageCollectionImageOptions ItemPressed { get; } = new ImageCollectionImageOptions();
     }
     public class BackstageViewItemEventArgs : EventArgs
     {
@@ -289,12 +284,9 @@ namespace DevExpress.XtraNavBar
         public object Tag { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public string Hint { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public int SmallImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
         public event NavBarLinkEventHandler LinkClicked;
@@ -334,11 +326,8 @@ namespace DevExpress.XtraNavBar
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
         public NavBarGroupStyle GroupStyle { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public string Hint { get; set; }
         public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceBackground { get; } = new AppearanceObject();
     }
     public class NavBarGroupCollection : List<NavBarGroup>
     {
@@ -365,12 +354,10 @@ namespace DevExpress.XtraNavBar
         public NavBarGroup ActiveGroup { get; set; }
         public NavBarDragDrop DragDropFlags { get; set; }
         public Cursor HotTrackedGroupCursor { get; set; }
-        public Cursor HotTrackedItemCursor { get; set; }
         public object LargeImages { get; set; }
         public object SmallImages { get; set; }
         public OptionsNavPane OptionsNavPane { get; } = new OptionsNavPane();
         public object View { get; set; }
-        public object PaintStyleKind { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event NavBarLinkEventHandler LinkClicked;
@@ -433,8 +420,6 @@ namespace DevExpress.XtraTab
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
     public class XtraTabPageImageOptions : ImageCollectionImageOptions { }
@@ -445,9 +430,7 @@ namespace DevExpress.XtraTab
         public PageAppearance Appearance { get; } = new PageAppearance();
         public XtraTabPageImageOptions ImageOptions { get; } = new XtraTabPageImageOptions();
         public DefaultBoolean ShowCloseButton { get; set; }
-        public bool PageVisible { get => Parent != null; set { } }
         public SuperToolTip SuperTip { get; set; }
-        public string Tooltip { get; set; }
     }
 
     public class TabPageChangedEventArgs : EventArgs
@@ -490,7 +473,6 @@ namespace DevExpress.XtraTab
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public DefaultBoolean HeaderAutoFill { get; set; }
         public BorderStyles BorderStyle { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public ClosePageButtonShowMode ClosePageButtonShowMode
         {
@@ -562,12 +544,9 @@ namespace DevExpress.XtraWaitForm
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
-        public int AnimationToTextDistance { get; set; }
         public new BorderStyles BorderStyle { get; set; }
         public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
         public int ImageHorzOffset { get; set; }
-        public bool AnimationAcceleration { get; set; }
         public bool AutoHeight { get; set; }
         public Image AnimationElementImage { get; set; }
     }
@@ -586,7 +565,6 @@ namespace DevExpress.XtraSplashScreen
     {
         static Form current;
         public static SplashScreenManager Default { get; } = new SplashScreenManager();
-        public static bool IsSplashFormVisible => current != null && !current.IsDisposed && current.Visible;
         public static void ShowForm(Type type) => ShowForm(null, type, true, true);
         public static void ShowForm(Form parentForm, Type type) => ShowForm(parentForm, type, true, true);
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) => ShowForm(parentForm, type, useFadeIn, useFadeOut, false);
@@ -605,7 +583,5 @@ namespace DevExpress.XtraSplashScreen
             var f = current; current = null;
             if (!f.IsDisposed) { f.Close(); f.Dispose(); }
         }
-        public void SetWaitFormCaption(string caption) { if (current is XtraWaitForm.WaitForm w) w.SetCaption(caption); }
-        public void SetWaitFormDescription(string description) { if (current is XtraWaitForm.WaitForm w) w.SetDescription(description); }
     }
 }

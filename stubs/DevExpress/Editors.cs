@@ -34,7 +34,6 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions => iconOptions;
         public FormBorderEffect FormBorderEffect { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool AllowFormSkin { get; set; }
         protected override void OnHandleCreated(EventArgs e)
         {
             if (iconOptions.Icon != null) Icon = iconOptions.Icon;
@@ -63,7 +62,6 @@ namespace DevExpress.XtraEditors
         internal Action<Image> OnImage;
         public new Image Image { get => base.Image; set { base.Image = value; OnImage?.Invoke(value); } }
         public ImageLocation Location { get; set; }
-        public Padding ImageToTextIndent { get; set; }
     }
 
     public class SimpleButton : Button
@@ -74,8 +72,6 @@ namespace DevExpress.XtraEditors
             ImageOptions.OnImage = img => { Image = img; TextImageRelation = TextImageRelation.ImageBeforeText; };
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public PaintStyles PaintStyle { get; set; }
         public object StyleController { get; set; }
@@ -83,7 +79,6 @@ namespace DevExpress.XtraEditors
         public ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
         public string ToolTip { get; set; }
-        public bool AllowFocus { get; set; } = true;
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
@@ -108,7 +103,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool LineVisible { get; set; }
         public object StyleController { get; set; }
-        public bool AllowHtmlString { get; set; }
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; } }
         LabelAutoSizeMode autoSizeMode;
     }
@@ -360,7 +354,6 @@ namespace DevExpress.XtraEditors
             get => Properties.GetCheckedItems().ToString();
             set { Properties.SetEditValue(value); Fill(); EditValueChanged?.Invoke(this, EventArgs.Empty); }
         }
-        public void CheckAll() { foreach (var it in Properties.Items) it.CheckState = CheckState.Checked; Fill(); }
     }
 
     /// <summary>Shows an image; EditValue is the image.</summary>
@@ -390,8 +383,6 @@ namespace DevExpress.XtraEditors.Mask
     public class MaskProperties
     {
         public MaskType MaskType { get; set; }
-        public string EditMask { get; set; }
-        public bool UseMaskAsDisplayFormat { get; set; }
     }
 }
 
@@ -500,12 +491,9 @@ namespace DevExpress.XtraEditors.Repository
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public string Name { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public bool AutoHeight { get; set; } = true;
         public string NullText { get; set; } = "";
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ReadOnly { get => readOnly; set { readOnly = value; if (Owner is TextBoxBase t) t.ReadOnly = value; } }
         bool readOnly;
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
@@ -514,13 +502,11 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public Mask.MaskProperties Mask { get; } = new Mask.MaskProperties();
         public TextEditStyles TextEditStyle { get; set; }
-        public bool AllowFocused { get; set; } = true;
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public int EditValueChangedDelay { get; set; }
         public event EventHandler EditValueChanged;
         public event EventHandler Click;
         internal void RaiseClick(object sender) { Click?.Invoke(sender, EventArgs.Empty); }
-        internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
         /// <summary>Text shown for a value: DisplayFormat applied.</summary>
         public virtual string GetDisplayText(object value) => value == null || value == DBNull.Value ? "" : DisplayFormat.GetDisplayText(value);
         public virtual void BeginInit() { }
@@ -538,9 +524,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public decimal MinValue { get; set; }
-        public decimal MaxValue { get; set; }
-        public bool IsFloatValue { get; set; } = true;
-        public decimal Increment { get; set; } = 1;
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -548,8 +531,6 @@ namespace DevExpress.XtraEditors.Repository
         string caption;
         public string Caption { get => caption; set { caption = value; OnChanged(); } }
         public HorzAlignment ContentAlignment { get; set; }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
         public override string GetDisplayText(object value) => value is bool b ? (b ? "☑" : "☐") : base.GetDisplayText(value);
     }
 
@@ -571,7 +552,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PictureSizeMode SizeMode { get; set; }
         public double ZoomPercent { get; set; } = 100;
-        public DefaultBoolean ShowCameraMenuItem { get; set; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -641,10 +621,7 @@ namespace DevExpress.XtraEditors.Repository
         public HeaderClickMode HeaderClickMode { get; set; }
         public SearchMode SearchMode { get; set; }
         public bool HideSelection { get; set; }
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public int PopupWidth { get; set; }
-        public bool AutoSearchColumnIndex { get; set; }
     }
 
     /// <summary>Checked items over DataSource (ValueMember/DisplayMember) or over Items.</summary>

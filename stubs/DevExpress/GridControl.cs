@@ -22,8 +22,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         readonly ViewHost mainHost, detailHost;
         readonly Splitter splitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
@@ -77,13 +75,10 @@ namespace DevExpress.XtraGrid
         public bool UseEmbeddedNavigator { get; set; }
         public DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public bool ShowOnlyPredefinedDetails { get; set; }
         public void BeginInit() { }
         public void EndInit() { mainHost.Flush(); }
         public void ForceInitialize() { mainHost.Flush(); }
         public void RefreshDataSource() { (mainView as ColumnView)?.RefreshData(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { mainHost.Flush(); }
 
         void Master_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
@@ -117,8 +112,6 @@ namespace DevExpress.XtraGrid
         public void ExportToXls(string filePath) => GridExport.ToXlsx((ColumnView)mainView, filePath, null);
         public void ExportToXlsx(string filePath) => GridExport.ToXlsx((ColumnView)mainView, filePath, null);
         public void ExportToPdf(string filePath) => GridExport.ToPdf((ColumnView)mainView, filePath);
-        public void ShowPrintPreview() => GridExport.Preview((ColumnView)mainView);
-        public void ShowRibbonPrintPreview() => GridExport.Preview((ColumnView)mainView);
     }
 
     /// <summary>Writes a view's visible columns and rows to .xlsx (ClosedXML) or to a simple PDF.</summary>
@@ -173,7 +166,6 @@ namespace DevExpress.XtraGrid
         {
             using (var fs = File.Create(path)) XtraPrinting.SimplePdf.Write(fs, view.Name ?? "", Lines(view), true);
         }
-        public static void Preview(ColumnView view) => XtraPrinting.SimplePdf.ShowText(view.Name ?? "", string.Join(Environment.NewLine, Lines(view)));
     }
 
     /// <summary>A DataGridView whose Enter key goes to the view first and that takes the focus on a click.</summary>
@@ -246,9 +238,6 @@ namespace DevExpress.XtraGrid
             Dgv.EditingControlShowing += (s, e) => { editor = e.Control; editor.TextChanged += EditorTextChanged; };
             Dgv.DoubleClick += (s, e) => view?.RaiseDoubleClick(e);
             Dgv.KeyPress += (s, e) => view?.RaiseKeyPress(e);
-            Dgv.KeyDown += (s, e) => view?.RaiseKeyDown(e);
-            Dgv.KeyUp += (s, e) => view?.RaiseKeyUp(e);
-            Dgv.MouseDown += (s, e) => view?.RaiseMouseDown(e);
             Dgv.Click += (s, e) => view?.RaiseClick(e);
             Dgv.DataError += (s, e) => { e.ThrowException = false; };
             Dgv.CurrentCellDirtyStateChanged += (s, e) =>
@@ -464,8 +453,8 @@ namespace DevExpress.XtraGrid
         void CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             int h = Handle(e.RowIndex);
-            if (!view.IsDataRow(h) || !view.RaiseShowingEditor()) { e.Cancel = true; return; }
-            Gv?.RaiseCustomRowCellEdit(h, cols[e.ColumnIndex], true);
+            if (!view.IsDataRow(h)) { e.Cancel = true; return; }
+            Gv?.RaiseCustomRowCellEditForEditing(h, cols[e.ColumnIndex]);
         }
 
         void CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -523,7 +512,7 @@ namespace DevExpress.XtraGrid
             int h = Handle(e.RowIndex); var col = cols[e.ColumnIndex];
             Gv?.RaiseRowCellClick(new RowCellClickEventArgs(h, col, view.GetRowCellValue(h, col), e.Button, e.Clicks, e.X, e.Y));
             if (!view.IsDataRow(h) || e.Button != MouseButtons.Left) return;
-            var item = Gv?.RaiseCustomRowCellEdit(h, col, false) ?? col.ColumnEdit;
+            var item = col.ColumnEdit;
             if (item is RepositoryItemHyperLinkEdit) item.RaiseClick(Dgv);
             else if (item is RepositoryItemButtonEdit be && item.GetType() == typeof(RepositoryItemButtonEdit)) be.RaiseButtonClick(Dgv, be.Buttons.FirstOrDefault() ?? new EditorButton());
         }
@@ -569,11 +558,6 @@ namespace DevExpress.XtraGrid
         public void CancelEdit() { if (Dgv.IsCurrentCellInEditMode) { Dgv.CancelEdit(); Dgv.EndEdit(); } }
         public bool IsEditing => Dgv.IsCurrentCellInEditMode;
         public void ShowEditor() { SyncFocus(); if (Dgv.CurrentCell != null && !Dgv.CurrentCell.ReadOnly) { Dgv.Focus(); Dgv.BeginEdit(true); } }
-        public int[] SelectedHandles()
-        {
-            var rows = Dgv.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().Select(Handle).Where(h => h >= 0).OrderBy(h => h).ToArray();
-            return rows.Length > 0 ? rows : view.IsDataRow(view.FocusedRowHandle) ? new[] { view.FocusedRowHandle } : new int[0];
-        }
         public void SelectRow(int h, bool on) { int r = display.IndexOf(h); if (r >= 0) foreach (DataGridViewCell c in Dgv.Rows[r].Cells) c.Selected = on; }
         public void ClearSelection() => Dgv.ClearSelection();
         public int TopRow { get => Math.Max(0, Dgv.FirstDisplayedScrollingRowIndex); set { try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (Exception) { } } }

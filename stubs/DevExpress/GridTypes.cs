@@ -170,11 +170,9 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowSort { get; set; }
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
-        public DefaultBoolean AllowMerge { get; set; }
     }
     public class OptionsColumnFilter
     {
@@ -212,9 +210,7 @@ namespace DevExpress.XtraGrid.Columns
         internal void OwnWidth(int w) { width = w; }
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
-        public int AbsoluteIndex => ownerView == null ? -1 : ownerView.Columns.IndexOf(this);
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit => ColumnEdit;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo GroupFormat { get; } = new FormatInfo();
         public AppearanceObjectEx AppearanceCell { get; } = new AppearanceObjectEx();
@@ -224,14 +220,10 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnFilterMode FilterMode { get; set; }
         public ColumnSortMode SortMode { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
-        public GridSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); return Summary[0]; } }
         /// <summary>The first summary item over the rows now in the view, through its DisplayFormat.</summary>
         public string SummaryText => Summary.Count == 0 || ownerView == null ? "" : ownerView.GetSummaryText(this, Summary[0]);
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public string CustomizationCaption { get; set; }
         public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
         public FixedStyle Fixed { get; set; }
@@ -250,8 +242,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn ColumnByName(string name) => Find(c => c.Name == name);
         public new void Add(GridColumn column) { column.ownerView = view; base.Add(column); view.OnColumnLayoutChanged(); }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) c.ownerView = view; base.AddRange(columns); view.OnColumnLayoutChanged(); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName, string caption = null) { var c = new GridColumn { FieldName = fieldName, Caption = caption ?? fieldName }; Add(c); c.Visible = true; return c; }
         public new void Remove(GridColumn column) { base.Remove(column); view.OnColumnLayoutChanged(); }
         public new void Clear() { base.Clear(); view.OnColumnLayoutChanged(); }
     }
@@ -301,7 +291,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn Column { get; }
         public int ListSourceRowIndex { get; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
         public object Value { get; set; }
         public object Row { get; }
     }
@@ -316,7 +305,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
         public int GroupRowHandle { get; }
-        public bool IsForGroupRow => GroupRowHandle < 0 && GroupRowHandle != int.MinValue;
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -327,14 +315,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int FocusedRowHandle { get; }
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
-
-    public class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
-        public GridColumn PrevFocusedColumn { get; }
-        public GridColumn FocusedColumn { get; }
-    }
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -390,52 +370,34 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
-        public AppearanceObject BandPanel { get; } = new AppearanceObject();
     }
 
     public class GridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowFixedGroups { get; set; }
     }
     public class GridOptionsCustomization
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean AllowMergedGrouping { get; set; }
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowBandMoving { get; set; } = true;
     }
     public class GridOptionsEditForm
     {
         public EditFormModifiedAction ActionOnModifiedRowChange { get; set; }
         public int PopupEditFormWidth { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowOnF2Key { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowOnEnterKey { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowOnDoubleClick { get; set; }
     }
     public class GridOptionsNavigation
     {
         public bool EnterMoveNextColumn { get; set; }
-        public bool AutoFocusNewRow { get; set; }
-        public bool AutoMoveRowFocus { get; set; } = true;
     }
     public class GridOptionsPrint
     {
@@ -443,17 +405,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool PrintFilterInfo { get; set; }
         public bool PrintPreview { get; set; }
         public bool PrintSelectedRowsOnly { get; set; }
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
-        public bool PrintGroupFooter { get; set; } = true;
-        public bool AutoWidth { get; set; } = true;
-        public bool ExpandAllDetails { get; set; }
     }
     public class GridOptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool MultiSelect { get; set; }
     }
     public class GridOptionsView
@@ -462,7 +417,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ColumnAutoWidth { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean ColumnHeaderAutoHeight { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
         public XtraEditors.FilterCriteriaDisplayStyle FilterCriteriaDisplayStyle { get; set; }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public bool RowAutoHeight { get; set; }
@@ -473,13 +427,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndicator { get; set; } = true;
         public bool ShowPreview { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public bool ShowViewCaption { get; set; }
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowBands { get; set; } = true;
         public Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
-        public bool ShowGroupedColumns { get; set; }
     }
 }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         GridControl gridControl;
         public string Name { get; set; }
-        public string LevelName { get; set; }
         public object Tag { get; set; }
         public GridControl GridControl { get => gridControl; set => gridControl = value; }
         public BaseView ParentView { get; internal set; }
@@ -31,24 +30,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler DoubleClick;
         public event EventHandler Click;
         public event KeyPressEventHandler KeyPress;
-        public event KeyEventHandler KeyDown;
-        public event KeyEventHandler KeyUp;
-        public event MouseEventHandler MouseDown;
         internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
         internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
-        internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
-        internal void RaiseKeyUp(KeyEventArgs e) => KeyUp?.Invoke(this, e);
-        internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
         protected bool Initializing { get; private set; }
         public virtual void BeginInit() { Initializing = true; }
         public virtual void EndInit() { Initializing = false; LayoutChanged(); }
         public virtual void RefreshData() { }
         public virtual void LayoutChanged() { }
-        public void BeginUpdate() { }
-        public void EndUpdate() { LayoutChanged(); }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() { RefreshData(); }
     }
     public sealed class UserLookAndFeelHolder { }
 
@@ -74,9 +63,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
-        public event CancelEventHandler ShowingEditor;
-        public event EventHandler ShownEditor;
 
         // ---- source ----
         /// <summary>What the view shows: the grid's DataSource/DataMember, or the detail rows given to a detail view.</summary>
@@ -214,7 +200,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public bool IsGroupRow(int rowHandle) { Ensure(); return Groups.ContainsKey(rowHandle); }
         public int GetRowLevel(int rowHandle) => IsGroupRow(rowHandle) ? Groups[rowHandle].Level : GroupColumnCount;
-        public int GetChildRowCount(int rowHandle) => IsGroupRow(rowHandle) ? Groups[rowHandle].End - Groups[rowHandle].Start : 0;
         internal string GroupRowText(int groupHandle, IEnumerable<GridSummaryItem> summaries)
         {
             var g = Groups[groupHandle];
@@ -228,7 +213,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual int RowCount => DataRowCount;
         public bool IsValidRowHandle(int rowHandle) => (rowHandle >= 0 && rowHandle < DataRowCount) || IsGroupRow(rowHandle);
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
-        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
         int DataHandle(int rowHandle) => IsGroupRow(rowHandle) ? Groups[rowHandle].Start : rowHandle;
         public object GetRow(int rowHandle)
         {
@@ -237,26 +221,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return dv != null ? dv[rowHandle] : list[rowHandle];
         }
         public DataRow GetDataRow(int rowHandle) => IsGroupRow(rowHandle) ? null : (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
-        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
         /// <summary>Index of the row in the bound list (the table's row order).</summary>
         public int GetDataSourceRowIndex(int rowHandle)
         {
             var r = GetRow(rowHandle);
             if (r is DataRowView v) return v.Row.Table.Rows.IndexOf(v.Row);
             return r == null ? -1 : list.IndexOf(r);
-        }
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            Ensure();
-            if (dv != null) { if (dataSourceIndex < 0 || dataSourceIndex >= table.Rows.Count) return GridControl.InvalidRowHandle; var row = table.Rows[dataSourceIndex]; for (int i = 0; i < dv.Count; i++) if (dv[i].Row == row) return i; return GridControl.InvalidRowHandle; }
-            return dataSourceIndex >= 0 && dataSourceIndex < DataRowCount ? dataSourceIndex : GridControl.InvalidRowHandle;
-        }
-        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
-        {
-            Ensure();
-            if (table != null) return listSourceRowIndex >= 0 && listSourceRowIndex < table.Rows.Count && table.Columns.Contains(fieldName) ? table.Rows[listSourceRowIndex][fieldName] : null;
-            return listSourceRowIndex >= 0 && listSourceRowIndex < (list?.Count ?? 0) ? ListSource.Field(list[listSourceRowIndex], fieldName) : null;
         }
 
         // ---- cells ----
@@ -278,7 +248,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, string fieldName) => ValueOf(GetRow(rowHandle), Col(fieldName), fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
-        public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column == null ? "" : DisplayText(rowHandle, column, GetRowCellValue(rowHandle, column));
         public string GetRowCellDisplayText(int rowHandle, string fieldName)
         {
@@ -287,7 +256,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
-        public string GetFocusedDisplayText() => GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
 
         /// <summary>Value to text: lookup editor, DisplayFormat, the editor's format, then CustomColumnDisplayText.</summary>
         internal string DisplayText(int rowHandle, GridColumn column, object value)
@@ -335,7 +303,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
-        public void SetFocusedValue(object value) => SetRowCellValue(FocusedRowHandle, FocusedColumn, value);
         bool Write(object row, GridColumn column, string fieldName, object value)
         {
             if (row is DataRowView v && v.Row.Table.Columns.Contains(fieldName))
@@ -357,8 +324,6 @@ namespace DevExpress.XtraGrid.Views.Base
             p.SetValue(row, value); return true;
         }
         internal void RaiseCellValueChanging(int rowHandle, GridColumn column, object value) => CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
-        internal bool RaiseShowingEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel; }
-        internal void RaiseShownEditor() => ShownEditor?.Invoke(this, EventArgs.Empty);
 
         /// <summary>Puts back the values edited in the focused row since it got the focus.</summary>
         public void CancelUpdateCurrentRow()
@@ -368,7 +333,6 @@ namespace DevExpress.XtraGrid.Views.Base
             edits.Clear();
             Host?.DataChanged();
         }
-        public bool UpdateCurrentRow() { Host?.EndEdit(); edits.Clear(); return true; }
         public bool PostEditor() { Host?.EndEdit(); return true; }
         public void CloseEditor() { Host?.EndEdit(); }
         public void HideEditor() { Host?.CancelEdit(); }
@@ -402,20 +366,17 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal void SetFocusFromUser(int handle, GridColumn column)
         {
-            int prev = focused; var prevCol = focusedColumn;
+            int prev = focused;
             focused = handle; if (column != null) focusedColumn = column;
             if (prev != focused) { edits.Clear(); FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused)); }
-            if (prevCol != focusedColumn) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prevCol, focusedColumn));
         }
         public GridColumn FocusedColumn
         {
             get => focusedColumn ?? VisibleColumns.FirstOrDefault();
-            set { var prev = focusedColumn; focusedColumn = value; Host?.SyncFocus(); if (prev != value) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value)); }
+            set { focusedColumn = value; Host?.SyncFocus(); }
         }
         public virtual GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList());
-        public int[] GetSelectedRows() => Host?.SelectedHandles() ?? (IsValidRowHandle(FocusedRowHandle) ? new[] { FocusedRowHandle } : new int[0]);
         public void SelectRow(int rowHandle) { Host?.SelectRow(rowHandle, true); }
-        public void UnselectRow(int rowHandle) { Host?.SelectRow(rowHandle, false); }
         public void ClearSelection() { Host?.ClearSelection(); }
         public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
         public int TopRowIndex { get => Host?.TopRow ?? 0; set { if (Host != null) Host.TopRow = value; } }
@@ -460,7 +421,6 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (char c in s) { if (c == '*' || c == '%' || c == '[' || c == ']') sb.Append('[').Append(c).Append(']'); else if (c == '\'') sb.Append("''"); else sb.Append(c); }
             return sb.ToString();
         }
-        public bool ActiveFilterEnabled { get; set; } = true;
         public void ClearColumnsFilter() { ActiveFilterString = ""; }
         public void ClearSorting() { SortInfo.Clear(); foreach (var c in Columns) c.SortOrder = ColumnSortOrder.None; OnSortChanged(); }
         internal void SortByUser(GridColumn column)
@@ -523,7 +483,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView() { }
         public GridView(GridControl grid) { GridControl = grid; }
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
-        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
@@ -544,7 +503,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int DetailHeight { get; set; } = 350;
         public int FixedLineWidth { get; set; } = 2;
         public int HorzScrollStep { get; set; }
-        public string ViewCaption { get; set; }
         public string GroupFormat { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
@@ -554,28 +512,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
         public event RowCellClickEventHandler RowCellClick;
-        public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         internal bool HasRowCellStyle => RowCellStyle != null;
         internal void RaiseRowCellStyle(RowCellStyleEventArgs e) => RowCellStyle?.Invoke(this, e);
         internal void RaiseRowStyle(RowStyleEventArgs e) => RowStyle?.Invoke(this, e);
         internal void RaiseRowCellClick(RowCellClickEventArgs e) => RowCellClick?.Invoke(this, e);
-        internal RepositoryItem RaiseCustomRowCellEdit(int handle, GridColumn column, bool forEditing)
-        {
-            var e = new CustomRowCellEditEventArgs(handle, column, column.ColumnEdit);
-            CustomRowCellEdit?.Invoke(this, e);
-            if (forEditing) CustomRowCellEditForEditing?.Invoke(this, e);
-            return e.RepositoryItem;
-        }
+        internal void RaiseCustomRowCellEditForEditing(int handle, GridColumn column) => CustomRowCellEditForEditing?.Invoke(this, new CustomRowCellEditEventArgs(handle, column, column.ColumnEdit));
 
         public void ExpandAllGroups() { }
 
         // master-detail: the detail rows of one master row are shown under the grid
         internal int ExpandedMaster = GridControl.InvalidRowHandle;
         public void ExpandMasterRow(int rowHandle) { ExpandedMaster = rowHandle; if (IsValidRowHandle(rowHandle)) FocusedRowHandle = rowHandle; GridControl?.ShowDetail(this); }
-        public void CollapseMasterRow(int rowHandle) { if (ExpandedMaster == rowHandle) CollapseAllDetails(); }
         public void CollapseAllDetails() { ExpandedMaster = GridControl.InvalidRowHandle; GridControl?.ShowDetail(this); }
-        public bool GetMasterRowExpanded(int rowHandle) => ExpandedMaster == rowHandle && rowHandle >= 0;
 
         public void ExportToXlsx(string filePath) => GridExport.ToXlsx(this, filePath, null);
         public void ExportToXlsx(string filePath, XtraPrinting.XlsxExportOptionsEx options) => GridExport.ToXlsx(this, filePath, options);
@@ -594,7 +543,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public GridBand OwnerBand { get; set; }
         public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
     }
 
     public class GridBandColumnCollection : List<BandedGridColumn>
@@ -647,5 +595,4 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             }
         }
     }
-    public class AdvBandedGridView : BandedGridView { }
 }

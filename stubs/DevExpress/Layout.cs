@@ -63,7 +63,6 @@ namespace DevExpress.XtraLayout
         public Control Control { get; set; }
         public ContentAlignment ControlAlignment { get; set; }
         public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
         public int TextToControlDistance { get; set; } = 5;
@@ -81,7 +80,6 @@ namespace DevExpress.XtraLayout
     {
         public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
         public TabPageAppearance AppearanceTabPage { get; } = new TabPageAppearance();
-        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
@@ -118,8 +116,6 @@ namespace DevExpress.XtraLayout
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Build(); }
         void Build()
         {

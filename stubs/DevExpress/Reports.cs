@@ -38,7 +38,6 @@ namespace DevExpress.XtraReports.UI
         public bool UseTextAlignment { get; set; } = true;
         public bool UseForeColor { get; set; } = true;
         public bool UseBackColor { get; set; } = true;
-        public bool UseBorderWidth { get; set; } = true;
     }
 
     public class XRBinding
@@ -66,7 +65,6 @@ namespace DevExpress.XtraReports.UI
         public SummaryFunc Func { get; set; }
         public SummaryRunning Running { get; set; }
         public string FormatString { get; set; } = "";
-        public bool IgnoreNullValues { get; set; }
     }
 
     public class GroupField
@@ -92,17 +90,13 @@ namespace DevExpress.XtraReports.UI
         public PointFloat LocationFloat { get; set; }
         public SizeF SizeF { get; set; }
         public float HeightF { get => SizeF.Height; set => SizeF = new SizeF(SizeF.Width, value); }
-        public float WidthF { get => SizeF.Width; set => SizeF = new SizeF(value, SizeF.Height); }
         public PaddingInfo Padding { get; set; }
         public TextAlignment TextAlignment { get; set; }
         public BorderSide Borders { get; set; }
         public BorderDashStyle BorderDashStyle { get; set; }
         public Color BorderColor { get; set; }
-        public float BorderWidth { get; set; }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
-        public bool CanGrow { get; set; } = true;
-        public bool CanShrink { get; set; }
         public bool WordWrap { get; set; } = true;
         public bool Multiline { get; set; }
         public bool Visible { get; set; } = true;
@@ -113,8 +107,6 @@ namespace DevExpress.XtraReports.UI
         public XRControlCollection Controls { get; }
         public XRControl Parent { get; internal set; }
         public event EventHandler AfterPrint;
-        public event EventHandler BeforePrint;
-        internal void RaiseBeforePrint() => BeforePrint?.Invoke(this, EventArgs.Empty);
         internal void RaiseAfterPrint() => AfterPrint?.Invoke(this, EventArgs.Empty);
         public void BeginInit() { }
         public void EndInit() { }
@@ -163,11 +155,9 @@ namespace DevExpress.XtraReports.UI
         public ImageSizeMode Sizing { get; set; }
         public Image Image { get; set; }
     }
-    public class XRLine : XRControl { }
 
     public abstract class Band : XRControl
     {
-        public bool KeepTogether { get; set; }
     }
     public class BandCollection : List<Band> { public void AddRange(Band[] bands) => base.AddRange(bands); }
     public class TopMarginBand : Band { }
@@ -201,7 +191,6 @@ namespace DevExpress.XtraReports.UI
         public bool Landscape { get; set; }
         public string Version { get; set; }
         public string DisplayName { get; set; }
-        public string ReportUnit { get; set; }
         public new void BeginInit() { }
         public new void EndInit() { }
         void ISupportInitialize.BeginInit() { }
@@ -363,7 +352,6 @@ namespace DevExpress.XtraReports.UI
         }
         void Emit(Band band, object row, List<object> groupRows, List<object> runningRows)
         {
-            band.RaiseBeforePrint();
             var lines = Lines(band, row, groupRows, runningRows);
             int footerLines = pageFooter == null ? 0 : 3;
             if (page.Count + lines.Count + footerLines > SimplePdf.LinesPerPage && page.Count > (pageHeader == null ? 0 : 3)) { EndPage(); NewPage(); }
@@ -393,7 +381,6 @@ namespace DevExpress.XtraReports.UI
 
         string TextOf(XRControl c, object row, List<object> groupRows, List<object> runningRows)
         {
-            c.RaiseBeforePrint();
             if (c is XRPageInfo pi)
             {
                 string fmt = string.IsNullOrEmpty(pi.TextFormatString) ? "{0}" : pi.TextFormatString;

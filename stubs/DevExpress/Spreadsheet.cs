@@ -64,8 +64,6 @@ namespace DevExpress.Spreadsheet
         public int LeftColumnIndex { get; }
         public int RowCount { get; }
         public int ColumnCount { get; }
-        public int BottomRowIndex => TopRowIndex + RowCount - 1;
-        public int RightColumnIndex => LeftColumnIndex + ColumnCount - 1;
     }
 
     /// <summary>A cell's value: text, number, date, boolean or empty; converts like its content.</summary>
@@ -82,14 +80,8 @@ namespace DevExpress.Spreadsheet
             else value = v.ToString();
         }
         public bool IsEmpty => value == null;
-        public bool IsText => value is string;
-        public bool IsNumeric => value is double;
         public bool IsBoolean => value is bool;
         public bool IsDateTime => value is DateTime;
-        public string TextValue => value as string;
-        public double NumericValue => value is double d ? d : 0;
-        public bool BooleanValue => value is bool b && b;
-        public DateTime DateTimeValue => value is DateTime t ? t : DateTime.MinValue;
         public override string ToString() => value is double d ? d.ToString(CultureInfo.CurrentCulture) : Convert.ToString(value, CultureInfo.CurrentCulture) ?? "";
         TypeCode IConvertible.GetTypeCode() => value == null ? TypeCode.Empty : Type.GetTypeCode(value.GetType());
         bool IConvertible.ToBoolean(IFormatProvider p) => Convert.ToBoolean(value, p);

@@ -70,7 +70,6 @@ namespace DevExpress.Utils
     }
     public class AppearanceObjectEx : AppearanceObject { }
     public class SerializableAppearanceObject : AppearanceObject { }
-    public class FrozenAppearance : AppearanceObject { }
 
     /// <summary>How a value is turned into text: FormatType + FormatString ("n0", "{0:#,#}", "dd/MM/yyyy").</summary>
     public class FormatInfo
@@ -133,10 +132,8 @@ namespace DevExpress.Utils
     {
         public Image Image { get; set; }
         public Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public Image LargeImage { get; set; }
         public Image SmallImage { get; set; }
-        public int ImageIndex { get; set; } = -1;
         public int SmallImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
         public DefaultBoolean AllowGlyphSkinning { get; set; }
@@ -268,7 +265,6 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "DevExpress Style";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.SkinName : SkinName;
         public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
