@@ -22,8 +22,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         readonly ViewHost mainHost, detailHost;
         readonly Splitter splitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
@@ -77,13 +75,10 @@ namespace DevExpress.XtraGrid
         public bool UseEmbeddedNavigator { get; set; }
         public DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public bool ShowOnlyPredefinedDetails { get; set; }
         public void BeginInit() { }
         public void EndInit() { mainHost.Flush(); }
         public void ForceInitialize() { mainHost.Flush(); }
         public void RefreshDataSource() { (mainView as ColumnView)?.RefreshData(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { mainHost.Flush(); }
 
         void Master_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
@@ -117,8 +112,6 @@ namespace DevExpress.XtraGrid
         public void ExportToXls(string filePath) => GridExport.ToXlsx((ColumnView)mainView, filePath, null);
         public void ExportToXlsx(string filePath) => GridExport.ToXlsx((ColumnView)mainView, filePath, null);
         public void ExportToPdf(string filePath) => GridExport.ToPdf((ColumnView)mainView, filePath);
-        public void ShowPrintPreview() => GridExport.Preview((ColumnView)mainView);
-        public void ShowRibbonPrintPreview() => GridExport.Preview((ColumnView)mainView);
     }
 
     /// <summary>Writes a view's visible columns and rows to .xlsx (ClosedXML) or to a simple PDF.</summary>
@@ -173,14 +166,19 @@ namespace DevExpress.XtraGrid
         {
             using (var fs = File.Create(path)) XtraPrinting.SimplePdf.Write(fs, view.Name ?? "", Lines(view), true);
         }
-        public static void Preview(ColumnView view) => XtraPrinting.SimplePdf.ShowText(view.Name ?? "", string.Join(Environment.NewLine, Lines(view)));
     }
 
-    /// <summary>A DataGridView whose Enter key goes to the view first.</summary>
+    /// <summary>A DataGridView whose Enter key goes to the view first and that takes the focus on a click.</summary>
     internal class GridDataView : DataGridView
     {
         internal ViewHost Host;
         public GridDataView() { DoubleBuffered = true; }
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // a click focuses the grid first, so the row it lands on stays the view's focused row
+            if (!ContainsFocus) Focus();
+            base.OnMouseDown(e);
+        }
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if ((keyData & Keys.KeyCode) == Keys.Enter && Host != null && Host.HandleEnter()) return true;
@@ -206,6 +204,7 @@ namespace DevExpress.XtraGrid
         List<GridColumn> cols = new List<GridColumn>();
         bool columnsDirty = true, rowsDirty = true, pending, syncing;
         Control editor;
+        (int h, GridColumn col, object value)? changed;
         readonly HashSet<RepositoryItem> watched = new HashSet<RepositoryItem>();
 
         public ViewHost()
@@ -235,13 +234,10 @@ namespace DevExpress.XtraGrid
             Dgv.CellMouseClick += CellMouseClick;
             Dgv.ColumnHeaderMouseClick += HeaderClick;
             Dgv.CellBeginEdit += CellBeginEdit;
-            Dgv.CellEndEdit += (s, e) => { if (editor != null) editor.TextChanged -= EditorTextChanged; editor = null; };
+            Dgv.CellEndEdit += (s, e) => { if (editor != null) editor.TextChanged -= EditorTextChanged; editor = null; RaiseChanged(); };
             Dgv.EditingControlShowing += (s, e) => { editor = e.Control; editor.TextChanged += EditorTextChanged; };
             Dgv.DoubleClick += (s, e) => view?.RaiseDoubleClick(e);
             Dgv.KeyPress += (s, e) => view?.RaiseKeyPress(e);
-            Dgv.KeyDown += (s, e) => view?.RaiseKeyDown(e);
-            Dgv.KeyUp += (s, e) => view?.RaiseKeyUp(e);
-            Dgv.MouseDown += (s, e) => view?.RaiseMouseDown(e);
             Dgv.Click += (s, e) => view?.RaiseClick(e);
             Dgv.DataError += (s, e) => { e.ThrowException = false; };
             Dgv.CurrentCellDirtyStateChanged += (s, e) =>
@@ -251,6 +247,7 @@ namespace DevExpress.XtraGrid
                 if (!(cell is DataGridViewCheckBoxCell) || !Dgv.IsCurrentCellDirty || cell.ColumnIndex >= cols.Count) return;
                 view.RaiseCellValueChanging(Handle(cell.RowIndex), cols[cell.ColumnIndex], cell.EditedFormattedValue is bool v && v);
                 Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                RaiseChanged();
             };
             Dgv.ColumnWidthChanged += (s, e) =>
             {
@@ -305,6 +302,8 @@ namespace DevExpress.XtraGrid
                     {
                         // an editable lookup column offers the lookup's display texts in a drop-down
                         var combo = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                        // Mono fits a combo cell's text to the column's font: a larger cell font would draw nothing
+                        combo.DefaultCellStyle.Font = col.AppearanceCell.GetFont(null);
                         foreach (var row in lk.Rows()) { var t = Convert.ToString(lk.DisplayOf(row)); if (!combo.Items.Contains(t)) combo.Items.Add(t); }
                         if (watched.Add(lk)) lk.Changed += (s2, e2) => ColumnsChanged();
                         c = combo;
@@ -406,7 +405,17 @@ namespace DevExpress.XtraGrid
             object value = Parse(col, e.Value);
             object old = view.GetRowCellValue(h, col);
             if (Equals(old, value) || (old == DBNull.Value && value == DBNull.Value)) return;
-            try { view.SetRowCellValue(h, col, value); }
+            try { if (view.Store(h, col, value)) changed = (h, col, value); }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
+        }
+        /// <summary>Raises CellValueChanged for the value the edit wrote, once the grid has closed the edit:
+        /// a message box in the handler then can't commit the same edit again.</summary>
+        void RaiseChanged()
+        {
+            if (changed == null) return;
+            var (h, col, value) = changed.Value;
+            changed = null;
+            try { view.RaiseCellValueChanged(h, col, value); }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
@@ -444,8 +453,8 @@ namespace DevExpress.XtraGrid
         void CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             int h = Handle(e.RowIndex);
-            if (!view.IsDataRow(h) || !view.RaiseShowingEditor()) { e.Cancel = true; return; }
-            Gv?.RaiseCustomRowCellEdit(h, cols[e.ColumnIndex], true);
+            if (!view.IsDataRow(h)) { e.Cancel = true; return; }
+            Gv?.RaiseCustomRowCellEditForEditing(h, cols[e.ColumnIndex]);
         }
 
         void CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -503,7 +512,7 @@ namespace DevExpress.XtraGrid
             int h = Handle(e.RowIndex); var col = cols[e.ColumnIndex];
             Gv?.RaiseRowCellClick(new RowCellClickEventArgs(h, col, view.GetRowCellValue(h, col), e.Button, e.Clicks, e.X, e.Y));
             if (!view.IsDataRow(h) || e.Button != MouseButtons.Left) return;
-            var item = Gv?.RaiseCustomRowCellEdit(h, col, false) ?? col.ColumnEdit;
+            var item = col.ColumnEdit;
             if (item is RepositoryItemHyperLinkEdit) item.RaiseClick(Dgv);
             else if (item is RepositoryItemButtonEdit be && item.GetType() == typeof(RepositoryItemButtonEdit)) be.RaiseButtonClick(Dgv, be.Buttons.FirstOrDefault() ?? new EditorButton());
         }
@@ -549,11 +558,6 @@ namespace DevExpress.XtraGrid
         public void CancelEdit() { if (Dgv.IsCurrentCellInEditMode) { Dgv.CancelEdit(); Dgv.EndEdit(); } }
         public bool IsEditing => Dgv.IsCurrentCellInEditMode;
         public void ShowEditor() { SyncFocus(); if (Dgv.CurrentCell != null && !Dgv.CurrentCell.ReadOnly) { Dgv.Focus(); Dgv.BeginEdit(true); } }
-        public int[] SelectedHandles()
-        {
-            var rows = Dgv.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().Select(Handle).Where(h => h >= 0).OrderBy(h => h).ToArray();
-            return rows.Length > 0 ? rows : view.IsDataRow(view.FocusedRowHandle) ? new[] { view.FocusedRowHandle } : new int[0];
-        }
         public void SelectRow(int h, bool on) { int r = display.IndexOf(h); if (r >= 0) foreach (DataGridViewCell c in Dgv.Rows[r].Cells) c.Selected = on; }
         public void ClearSelection() => Dgv.ClearSelection();
         public int TopRow { get => Math.Max(0, Dgv.FirstDisplayedScrollingRowIndex); set { try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (Exception) { } } }

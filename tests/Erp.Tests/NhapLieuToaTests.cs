@@ -156,6 +156,29 @@ namespace Erp.Tests
             });
         }
 
+        [Fact]
+        public void BanHang1_DaLuu_TenHienTrongOTraCuu()
+        {
+            Mo();
+            int homNay = Ngay, ngay = homNay + 30000 + new Random().Next(9000);   // a day of its own: two lines
+            LuuSi(Lai, Kh1, Ca1, 3, 1000, ngay); LuuSi(Lai2, Kh2, Ca2, 4, 1000, ngay);
+            var man = Menu("Menu_nhapsi");
+            var gv = GV(man, "gv_daluu");
+            Do(() => { SOLMEREN.File.Get_CauHinh.Ngay_DN = ngay; Goi(man, "load_dulieu_daluu"); SOLMEREN.File.Get_CauHinh.Ngay_DN = homNay; });
+            Do(() =>
+            {
+                var d = SoLieu.Luoi(gv);
+                int cot = d.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Thương lái").Index;
+                int r1 = Enumerable.Range(0, d.RowCount).First(r => Equals(d[cot, r].Value, "NL Lái Một " + Ten));
+                gv.FocusedRowHandle = Dong(gv, r => S(r, "ID_NCC") == Lai2);
+                // the trader's name is drawn in its lookup cell
+                var o = d.GetCellDisplayRectangle(cot, r1, true);
+                var anh = new System.Drawing.Bitmap(d.Width, d.Height);
+                d.DrawToBitmap(anh, new System.Drawing.Rectangle(0, 0, d.Width, d.Height));
+                Assert.Contains(Enumerable.Range(o.Left + 2, o.Width - 26).SelectMany(x => Enumerable.Range(o.Top + 2, o.Height - 4).Select(y => anh.GetPixel(x, y))), p => p.R + p.G + p.B < 200);
+            });
+        }
+
         // a wholesale line saved as BÁN HÀNG 1 does
         static string LuuSi(string ncc, string kh, string ca, decimal sl, decimal gia, int ngay)
         {
@@ -301,6 +324,34 @@ namespace Erp.Tests
             }
             Assert.Equal(new[] { 2m, 4m }, Cot($"select SL from Tbl_GIAODICH_LE where ID_KhachHang = '{Kh2}' order by SL"));
             Assert.Equal(4 * 50000m + 2 * 120000m - 100000m, Tien($"select sum(Tien) from Tbl_CONGNO where ID_KhachHang = '{Kh2}' and NguonPhatSinh = 'LE'"));
+        }
+
+        [Fact]
+        public void BanHang2_BamChuotVaoLaiKhac_ChonLaiDo()
+        {
+            // two traders of Lai's group, first in the list, for this test alone
+            Main_Form m = Mo();
+            string x = Id(), y = Id();
+            Ghi($"insert into Tbl_NCC (ID, Name, _ID1) select '{x}', N'0 NL Lái X {Ten}', _ID1 from Tbl_NCC where ID = '{Lai}' union all select '{y}', N'0 NL Lái Y {Ten}', _ID1 from Tbl_NCC where ID = '{Lai}'");
+            Ghi($"insert into BanLe (NCC_ID, Hang_ID, Note) values ('{x}', null, 1), ('{x}', '{Ca1}', 1), ('{y}', null, 1), ('{y}', '{Ca2}', 1)");
+            Do(() => Goi(m, "load_nhapSi"));
+            var cua = Cua("Menu_NhapLe", "frmLeFormsContainer", f => f is BL.ChonNhom_Form_Le c && Bam(c, () => Ok(c)));
+            var le = (BL.Le_Forms)cua.Controls[0];
+            var d = SoLieu.Luoi(GV(le, "gv_thuonglai"));
+            // a click on X's name, then one on Y's: the program's focus is elsewhere by then
+            foreach (string lai in new[] { x, y })
+                Do(() =>
+                {
+                    int r = Enumerable.Range(0, d.RowCount).First(i => Equals(d[0, i].Value, (lai == x ? "0 NL Lái X " : "0 NL Lái Y ") + Ten));
+                    var o = d.GetCellDisplayRectangle(0, r, true);
+                    var xy = (IntPtr)((o.Top + o.Height / 2) << 16 | (o.Left + 10));
+                    foreach (int thongDiep in new[] { 0x201, 0x202 })
+                        Goi(d, "WndProc", Message.Create(d.Handle, thongDiep, (IntPtr)(thongDiep == 0x201 ? 1 : 0), xy));
+                });
+            Assert.Equal(y, Do(() => Ch<string>(le, "select_thuonglai_id")));
+            Dong(cua);
+            Ghi($"delete from BanLe where NCC_ID in ('{x}', '{y}')");
+            Do(() => Goi(m, "load_nhapSi"));
         }
 
         [Fact]
