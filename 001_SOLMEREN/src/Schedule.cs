@@ -67,12 +67,6 @@ public class Schedule
     private bool TryAssignSkillsToResources(EncodedActivity activity, int timeSlice)
     {
         Random rnd = new();
-        // Moves the start back over fully idle slots just before it, which can place it earlier
-        // than the predecessor bound.
-        while (timeSlice > 0 && this.ResourceUsage.GetTimeSlice(timeSlice - 1).All(x => x == 0))
-        {
-            --timeSlice;
-        }
         // Up to five randomized attempts, since skill order is shuffled each time.
         for (int i = 0; i < 5; ++i)
         {

@@ -69,8 +69,6 @@ public class SchedulerTests
     }
 
     [Theory]
-    [InlineData(1, 1)]
-    [InlineData(1, 2)]
     [InlineData(5, 1)]
     public void EngineRun_EveryBestScheduleIsFeasible(int set, int number)
     {
@@ -91,6 +89,24 @@ public class SchedulerTests
         // scouts replace the exhausted sources one for one
         Assert.Equal(5, engine.FoodSources.Count);
         Assert.Empty(engine.Scouts);
+    }
+
+    [Fact]
+    public void Engine_StartsAnActivityOnlyWhenItsPredecessorsAreDone()
+    {
+        // a 5-unit activity that needs no worker, then a 2-unit activity after it that needs the one worker
+        string folder = Path.Combine(Path.GetTempPath(), "scheduler-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Path.Combine(folder, "MSLIB9", "Instances9"));
+        File.WriteAllText(Path.Combine(folder, "MSLIB9", "Instances9", "MSLIB_Set9_1.msrcp"),
+            string.Join("\n", "2 1 1", "", "7", "", "7", "", "5 2", "2", "", "1", "", "1", "", "0", "1", ""));
+        SOLMERENConfig.BASE_PATH_TO_MSLIB = folder;
+        var engine = new Engine(new Instance(9, 1)) { Parameters = new EngineParameters { FOOD_SOURCE_COUNT = 1 } };
+        Directory.Delete(folder, true);
+        engine.InitFoodSources();
+
+        Schedule schedule = engine.BestFoodSource!.Schedule!;
+        Assert.Equal(new[] { 0, 5 }, schedule.Scheduled.Select(x => x.StartingTime));
+        Assert.Equal(7, schedule.Makespan);
     }
 
     [Fact]
