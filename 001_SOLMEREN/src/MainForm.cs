@@ -2121,8 +2121,8 @@ namespace SOLMEREN
 				/// <summary>
 				/// Reads the box in the current unit, rounds to three decimals of that unit and
 				/// returns GHz. For example 433.3333 in MHz gives 433333.3, rounded to 433333, then
-				/// 433.333, then 0.433333 GHz. Unreadable text falls back to 500 MHz, which is
-				/// treated as MHz in either mode.
+				/// 433.333, then 0.433333 GHz. Unreadable text falls back to 500 MHz in either mode,
+				/// shown in the box in the current unit (500, or 0.5 in GHz mode).
 				/// </summary>
 				private double ValidF() // Validation des valeurs saisies  Idem précédent
 				{
@@ -2130,8 +2130,8 @@ namespace SOLMEREN
 					
 					try{val = Convert.ToDouble(InputF.Text.Replace(",",SeparateurDecimal).Replace(".",SeparateurDecimal));} // Obligation de remplacer la virgule par un point ou l'inverse selon les réglages PC
 					catch(System.FormatException){ val = 500; // C'est 500 MHz qui seront utlisés pour la validation en cas d'erreur
-						if (!is_mhz) // Pour éviter les décimales de trop dans l'unité choisie
-							InputF.Text = (val/1E3).ToString(); // Set les valeur de la textbox avec la nouvelle valeur validée.
+						if (!is_mhz) // En GHz, 500 MHz valent 0,5 GHz
+							val = val/1E3;
 						InputF.Text = val.ToString();
 					}
 					
