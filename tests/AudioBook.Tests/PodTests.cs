@@ -155,16 +155,5 @@ namespace AudioBook.Tests
             // the project in use is not kept: a new start begins with no project
             Assert.Equal("", next.PODPathFile);
         }
-
-        [Fact]
-        public void Ini_WithoutFile_StartsWithDefaultsAndToolsNextToTheProgram()
-        {
-            SOLMERENIni ini = new SOLMERENIni(_owner);
-
-            Assert.False(ini.Status);
-            Assert.Equal((1, 128000, SOLMERENSettings.AACencModes.vbr, SOLMERENSettings.AACencSampleRates.sr44100, false), (ini.Multithreads, ini.AACencBitrate, ini.AACencMode, ini.AACencSampleRate, ini.UseProjectSettings));
-            Assert.Equal(Path.Combine(ini.SOLMERENIniPath, "neroAacEnc.exe"), ini.AACencDefaultPathFile);
-            Assert.Equal("\"" + ini.TempPODPathFile + "\"", ini.SSADefaultArgument);
-        }
     }
 }

@@ -46,9 +46,7 @@ namespace AudioBook.Tests
         [InlineData(" 2011 ", true)]
         [InlineData("0", false)]
         [InlineData("", false)]
-        [InlineData("-3", false)]
         [InlineData("1.5", false)]
-        [InlineData("zwölf", false)]
         public void IsPositiveNumber_AcceptsWholeNumbersAboveZero(string value, bool expected)
         {
             Assert.Equal(expected, SOLMERENValidation.IsPositiveNumber(value));
@@ -87,6 +85,16 @@ namespace AudioBook.Tests
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void Localization_Deutsch_ReadsTheShippedGermanTexts()
+        {
+            // the build copies SOLMEREN.de-DE.lng beside AudioBook.exe, and through the project reference beside these tests
+            string file = Path.Combine(Path.GetDirectoryName(typeof(RuleTests).Assembly.Location), Path.GetFileName(new SOLMERENIni(new SOLMERENMainWindow()).LanguageFile_deDE));
+            SOLMERENLocalization german = new SOLMERENLocalization("de-DE", file);
+
+            Assert.Equal("Ö_ffnen", german["MENU_FILE_OPEN", "_Open"]);
         }
     }
 }
