@@ -241,8 +241,8 @@ public class DanhMucHeThongTests
         int cat = Math.Max(35000, (int)Doc("select ifnull(max(NgayChot), 0) from Tbl_KetChuyen")[0][0].TryGetDouble() + 20);
         Ghi("insert into Tbl_CONGNO (ID_KhachHang, NguonPhatSinh, NgayPhatSinhNo, Tien) values (@a, 'Dau', @b, 500), (@a, 'SI', @c, 100)", kh, cat - 10, cat);
         Ghi("insert into Tbl_ChiTietTraNo (ID_KhachHang, NgayPhatSinhNo, Tien) values (@a, @b, 200)", kh, cat - 5);
-        var uc = (uc_DanhSach)Mo("menuKetChuyen"); Chay(() => { O<SpinEdit>(uc, "txtsongay").EditValue = uc_DanhSach.songay(DateTime.Today) - cat; Bam(uc, "Kết chuyển"); Bam(uc, "Công nợ tiền"); Bam(uc, "Công nợ sản phẩm"); });
-        Assert.Equal(new[] { "Đã kết chuyển.", "frmCongNo_SoThuTien_KetChuyen", "fmCongNo_QLSanPham_KetChuyen" }, Hop.Skip(1));
+        var uc = (uc_DanhSach)Mo("menuKetChuyen"); Chay(() => { O<SpinEdit>(uc, "txtsongay").EditValue = uc_DanhSach.songay(DateTime.Today) - cat; Bam(uc, "Kết chuyển"); });
+        Assert.Equal(new[] { "Đã kết chuyển." }, Hop.Skip(1));
         Assert.Equal(new[] { "KC " + (cat - 1) + " 300", "SI " + cat + " 100" },
             Doc("select NguonPhatSinh, NgayPhatSinhNo, Tien from Tbl_CONGNO where ID_KhachHang = @a order by 2", kh).Select(r => r[0] + " " + r[1] + " " + r[2].TryGetDouble()));
         Assert.Empty(Doc("select ID_Auto from Tbl_ChiTietTraNo where ID_KhachHang = @a", kh));

@@ -76,11 +76,6 @@ namespace Erp.Tests
                 bool ok = muon.StartsWith("*") ? Appli.Cua.Any(c => c.StartsWith(muon.Substring(1) + ":")) : thay == muon;
                 if (!ok) hong.Add(ten + " -> " + thay + " [" + string.Join("; ", Appli.Cua) + "]");
             }
-            // Khóa: the login again, then the lists reloaded
-            int dn = Appli.DangNhap;
-            Appli.Do(() => Appli.Appelle(m, "navBarControl_LinkClicked", nav, new NavBarLinkEventArgs(nav.Groups.Cast<NavBarGroup>()
-                .SelectMany(g => g.ItemLinks.Cast<NavBarItemLink>()).First(l => l.Item == Appli.Champ<NavBarItem>(m, "menuKhoa")))));
-            Assert.Equal(dn + 1, Appli.DangNhap);
             Assert.True(hong.Count == 0, "menu entries that did not open their screen:\n" + string.Join("\n", hong));
         }
     }

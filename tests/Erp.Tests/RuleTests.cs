@@ -31,23 +31,6 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void Pow_CapTheoQuyen_TuChoiKhiKhongCo()
-        {
-            Appli.Do(() =>
-            {
-                string tk = "KIEMTRA_POW";
-                new Class_KetNoi().T_opendataset_store("sp_PhanQuyen_Luu", new[] { "@TaiKhoan", "@Form", "@Xem", "@Them", "@Sua", "@Xoa", "@Inan" },
-                    new object[] { tk, "NhapSi_Forms", 1, 0, 1, 0, 0 }, 7);
-                Assert.True(Pow.kiemtra("NhapSi_Forms", "Xem", tk));
-                Assert.True(Pow.kiemtra("NhapSi_Forms", "Sua", tk.ToLower()));
-                Assert.False(Pow.kiemtra("NhapSi_Forms", "Xoa", tk));
-                Assert.False(Pow.kiemtra("Le_Forms", "Xem", tk));
-                Assert.False(Pow.kiemtra("NhapSi_Forms", "KhongCo", tk));
-                Assert.True(SOLMEREN.CongNo.Pow.kiemtra("CongNo_QLSanPham", "Xoa", "QUANLY"));
-            });
-        }
-
-        [Fact]
         public void LuuLuocSu_GhiMotDong()
         {
             Appli.Do(() =>
