@@ -106,9 +106,8 @@ namespace SOLMEREN.CongNo
                 {
                     string sqltra = "Tbl_TraKet_insert ";
                     sqltra = sqltra + "N'" + focusRow["ID_KhachHang"].ToString().ToUpper().Replace("'", "''") + "',";
-                    // The repayment is booked on NgayTinhNo_ket, not on the day this screen was
-                    // opened for.
-                    sqltra = sqltra + "N'" + SOLMEREN.File.Get_CauHinh.NgayTinhNo_ket + "',";
+                    // The repayment is booked on NgayTinhNo, which this screen sets when it loads.
+                    sqltra = sqltra + "N'" + SOLMEREN.File.Get_CauHinh.NgayTinhNo + "',";
                     // The amount is sent as text exactly as typed. It is compared against TongNo
                     // above before it reaches the procedure.
                     sqltra = sqltra + "N'" + e.Value?.ToString().Replace("'", "''") + "'";

@@ -125,9 +125,9 @@ namespace SOLMEREN.CongNo
                         {
                             string storproc_trano = "Tbl_TraSot_insert ";
                             storproc_trano += "N'" + sql_chuoi(dr["ID_KhachHang"].ToString().ToUpper()) + "',";
-                            // Every return is recorded against the configured NgayTinhNo_ket date,
+                            // Every return is recorded against NgayTinhNo, set when this form loads,
                             // not the row's NgayChot.
-                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo_ket.ToString()) + "',";
+                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo.ToString()) + "',";
                             storproc_trano += "N'" + sql_chuoi(e.Value?.ToString()) + "'";
                             db.T_exc(storproc_trano);
                         }
@@ -145,7 +145,7 @@ namespace SOLMEREN.CongNo
                         {
                             string storproc_trano = "Tbl_TraKet_insert ";
                             storproc_trano += "N'" + sql_chuoi(dr["ID_KhachHang"].ToString().ToUpper()) + "',";
-                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo_ket.ToString()) + "',";
+                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo.ToString()) + "',";
                             storproc_trano += "N'" + sql_chuoi(e.Value?.ToString()) + "'";
                             db.T_exc(storproc_trano);
                         }
@@ -163,7 +163,7 @@ namespace SOLMEREN.CongNo
                         {
                             string storproc_trano = "Tbl_TraLu_insert ";
                             storproc_trano += "N'" + sql_chuoi(dr["ID_KhachHang"].ToString().ToUpper()) + "',";
-                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo_ket.ToString()) + "',";
+                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo.ToString()) + "',";
                             storproc_trano += "N'" + sql_chuoi(e.Value?.ToString()) + "'";
                             db.T_exc(storproc_trano);
                         }
@@ -181,7 +181,7 @@ namespace SOLMEREN.CongNo
                         {
                             string storproc_trano = "Tbl_TraCat_insert ";
                             storproc_trano += "N'" + sql_chuoi(dr["ID_KhachHang"].ToString().ToUpper()) + "',";
-                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo_ket.ToString()) + "',";
+                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo.ToString()) + "',";
                             storproc_trano += "N'" + sql_chuoi(e.Value?.ToString()) + "'";
                             db.T_exc(storproc_trano);
                         }
@@ -199,7 +199,7 @@ namespace SOLMEREN.CongNo
                         {
                             string storproc_trano = "Tbl_TraBom_insert ";
                             storproc_trano += "N'" + sql_chuoi(dr["ID_KhachHang"].ToString().ToUpper()) + "',";
-                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo_ket.ToString()) + "',";
+                            storproc_trano += "N'" + sql_chuoi(File.Get_CauHinh.NgayTinhNo.ToString()) + "',";
                             storproc_trano += "N'" + sql_chuoi(e.Value?.ToString()) + "'";
                             db.T_exc(storproc_trano);
                         }
