@@ -390,13 +390,33 @@ namespace SOLMEREN.BaoCao
         {
             if (Pow.kiemtra("BaoCao_ToaLe", "Inan", SOLMEREN.File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()))
             {
-
+                // The day's lines, each with its invoice's customer, as BaoCao_ToaSi prints the day.
+                DataSet ds_1 = DuLieu.ToaLe_Full.Copy();
+                ds_1.Tables[1].Columns.Add("Tbl_KhachHang_Name", typeof(string), "Parent(Orders).Tbl_KhachHang_Name");
+                SOLMEREN.Report.T_PhieuXuat report = new SOLMEREN.Report.T_PhieuXuat();
+                report.DataSource = ds_1.Tables[1];
+                report.ShowRibbonPreview();
             }
         }
-        public void print_bill() // chưa có kết nối
+        /// <summary>
+        /// Prints the bill of each ticked invoice, as Le_Forms prints one slip.
+        /// </summary>
+        public void print_bill()
         {
             if (Pow.kiemtra("BaoCao_ToaLe", "Inan", SOLMEREN.File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()))
             {
+                foreach (DataRow hd in DuLieu.ToaLe_Full.Tables[0].Select("Select = " + true.ToString()))
+                {
+                    SOLMEREN.Report.INTOALE.KH = hd["Tbl_KhachHang_Name"].ToString();
+                    SOLMEREN.Report.INTOALE.TOA = hd["ToaLe"].ToString();
+                    DataView dv = new DataView(DuLieu.ToaLe_Full.Tables[1]);
+                    dv.RowFilter = "_ID_HD_LE = '" + sql_text(hd["_ID_HD_LE"].ToString()) + "'";
+                    DataTable dt = dv.ToTable();
+                    dt.Columns["Gia_1"].ColumnName = "Gia";
+                    SOLMEREN.Report.T_billle report = new SOLMEREN.Report.T_billle();
+                    report.DataSource = dt;
+                    report.Print("");
+                }
             }
         }
         public void event_click()

@@ -233,8 +233,19 @@ namespace SOLMEREN.Toa
         {
             if (Pow.kiemtra("Toa_ThongKeTongHop", "Inan"))
             {
-
+                T_TL1 report = in_toa(gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle));
+                report.ShowRibbonPreview();
             }
+        }
+        /// <summary>The printout of one bill, as Làm toa prints a saved bill: its row in T_TL1.</summary>
+        T_TL1 in_toa(DataRow drcc)
+        {
+            DataTable t = DuLieu.ThongKeToa_tonghop.Tables[0].Clone();
+            t.ImportRow(drcc);
+            Get_CauHinh.thongketoatonghop = "Toa " + drcc["TOA1"] + " - " + drcc["Tbl_NCC_Name"] + " - Ngày " + Convert.ToDateTime(drcc["NGAY"]).ToShortDateString();
+            T_TL1 report = new T_TL1();
+            report.DataSource = t;
+            return report;
         }
         public void xuatpdf()
         {
@@ -247,7 +258,19 @@ namespace SOLMEREN.Toa
 
             if (Pow.kiemtra("Toa_ThongKeTongHop", "Inan"))
             {
-
+                // The PDF folder of the account, set in Cấu hình File.
+                string Fordel = Main_Form._dtCauHinh.Rows.Count > 0 ? Main_Form._dtCauHinh.Rows[0]["ThuMucPDF2"].ToString() : "";
+                if (!System.IO.Directory.Exists(Fordel))
+                {
+                    msgbox.dialog_OK_warning("Không tìm thấy thư mục " + Fordel + " \n Vui lòng kiểm tra lại");
+                    return;
+                }
+                DataRow drcc = gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle);
+                string MyDocPath = System.IO.Path.Combine(Fordel, Get_CauHinh.ngay_text.Replace("\\", "_").Replace("-", "_").Replace("/", "_"));
+                check_va_taothumuc(MyDocPath);
+                T_TL1 report = in_toa(drcc);
+                report.ExportToPdf(System.IO.Path.Combine(MyDocPath, "TOA " + drcc["TOA1"] + ".pdf"));
+                msgbox.dialog_OK_info("Đã xuất pdf.");
             }
         }
         public void check_va_taothumuc(string pa)
