@@ -339,10 +339,10 @@ CREATE OR REPLACE PROCEDURE sp_LamToa_DuLieu(IN p_Ngay INT, IN p_NCC_ID VARCHAR(
 BEGIN
   SELECT d.ID, d.NguonGoc, CAST(DATE_ADD(DATE '1900-01-01', INTERVAL d.Date_Num_Final_UpDate DAY) AS DATETIME) AS Ngay, n.Name AS Tbl_NCC_Name, h.Name AS Tbl_Hang_Name,
     IFNULL(d._ID1, h._ID1) AS Toa_NhomHang_ID, IFNULL(g.Name, h.Name) AS Toa_NhomHang_Ten,
-    d.SL AS SLG, d.Gia_1, IFNULL(d.Toa_SL, d.SL) AS Toa_SL, IFNULL(d.Toa_Gia, d.Gia_1) AS Toa_Gia
-  FROM (SELECT ID, 'SI' AS NguonGoc, Date_Num_Final_UpDate, ID_NCC, ID_Hang, SL, Gia_1, Toa_ID, Toa_SL, Toa_Gia, _ID1 FROM Tbl_GIAODICH
+    d.SL AS SLG, d.Gia_1, IFNULL(d.Toa_SL, d.SL) AS Toa_SL, IFNULL(d.Toa_Gia, d.Gia_1) AS Toa_Gia, IFNULL(d.Toa_HHSL, 0) AS HHSL, d.Toa_HHPC
+  FROM (SELECT ID, 'SI' AS NguonGoc, Date_Num_Final_UpDate, ID_NCC, ID_Hang, SL, Gia_1, Toa_ID, Toa_SL, Toa_Gia, Toa_HHSL, Toa_HHPC, _ID1 FROM Tbl_GIAODICH
         UNION ALL
-        SELECT ID, 'LE', Date_Num_Final_UpDate, ID_NCC, ID_Hang, SL, Gia_1, Toa_ID, Toa_SL, Toa_Gia, _ID1 FROM Tbl_GIAODICH_LE) d
+        SELECT ID, 'LE', Date_Num_Final_UpDate, ID_NCC, ID_Hang, SL, Gia_1, Toa_ID, Toa_SL, Toa_Gia, Toa_HHSL, Toa_HHPC, _ID1 FROM Tbl_GIAODICH_LE) d
     LEFT JOIN Tbl_NCC n ON n.ID = d.ID_NCC LEFT JOIN Tbl_Hang h ON h.ID = d.ID_Hang
     LEFT JOIN Tbl_NhomHang g ON g.ID = IFNULL(d._ID1, h._ID1)
     LEFT JOIN TOA t ON t.ID = d.Toa_ID

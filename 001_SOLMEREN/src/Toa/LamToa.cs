@@ -70,7 +70,7 @@ namespace SOLMEREN.Toa
             Toa_Class.tenlai_in_toa = Look_tenlai.Text;
             Toa_Class.Table_deleted = bang("Deleted", "ID");
             DataTable t0 = bang("Table", "ID", "NguonGoc", "Ngay", "Tbl_NCC_Name", "Tbl_Hang_Name", "Toa_NhomHang_ID", "Toa_NhomHang_ID_an", "Toa_NhomHang_Ten",
-                "#SLG", "#Gia_1", "#ThanhTienG", "#Toa_SL", "#Toa_Gia", "#Toa_Gia_an", "#ThanhTien", "#HHSL", "#HHPC", "#TienHoaHong", "#ID_Auto");
+                "#SLG", "#Gia_1", "#ThanhTienG", "#Toa_SL", "#Toa_Gia", "#Toa_Gia_an", "#ThanhTien", "#HHSL", "#HHPC", "#TienHoaHong", "#ID_Auto", "#Toa_HHPC");
             t0.Columns.Add("chon", typeof(bool));
             if (Look_tenlai.EditValue != null)
                 foreach (DataRow r in doc("sp_LamToa_DuLieu", "@Ngay", ngay1, "@NCC_ID", Look_tenlai.EditValue.ToString()).Rows)
@@ -91,7 +91,7 @@ namespace SOLMEREN.Toa
                         if (x.Table.Columns.Contains(c) && x[c] != DBNull.Value) n[c] = t0.Columns[c].DataType == typeof(double) ? Convert.ToDouble(x[c], System.Globalization.CultureInfo.InvariantCulture) : x[c];
             Toa_Class.Table_Data = new DataSet();
             Toa_Class.Table_Data.Tables.Add(t0);
-            Toa_Class.Table_Data.Tables.Add(bang("Table1", "Toa_NhomHang_ID", "Toa_NhomHang_ID_an", "Toa_NhomHang_Ten", "#Gia", "#Sum_SL", "#Sum_ThanhTien", "#Sum_TienHoaHong", "#MHHSL", "#MHHPC"));
+            Toa_Class.Table_Data.Tables.Add(bang("Table1", "Toa_NhomHang_ID", "Toa_NhomHang_ID_an", "Toa_NhomHang_Ten", "#Gia", "#Sum_SL", "#Sum_ThanhTien", "#Sum_TienHoaHong", "#MHHSL", "#MHHPC", "#Gia_an"));
             Toa_Class.Table_Data.Tables.Add(bang("Table2", "Toa_NhomHang_ID", "Toa_NhomHang_Ten", "#Gia", "#Sum_SL", "#Sum_ThanhTien", "#Sum_ThanhTien_Goc", "#Lech", "#Sum_TienHoaHong", "#MHHSL", "#MHHPC"));
             tinh();
         }
@@ -102,23 +102,24 @@ namespace SOLMEREN.Toa
             DataTable t0 = Toa_Class.Table_Data.Tables[0], t1 = Toa_Class.Table_Data.Tables[1], t2 = Toa_Class.Table_Data.Tables[2];
             t1.Rows.Clear(); t2.Rows.Clear();
             double hhpc = so("HHPC");
-            DuLieu._DST = DuLieu._SLT = DuLieu.T_HH = DuLieu._DSG = DuLieu._SLG = 0;
             foreach (DataRow r in t0.Rows)
             {
                 double sl = (double)r["Toa_SL"], gia = (double)r["Toa_Gia"], tt = sl * gia;
-                r["ThanhTien"] = tt; r["HHSL"] = 0; r["HHPC"] = hhpc; r["TienHoaHong"] = tt * hhpc / 100;
+                r["ThanhTien"] = tt;
+                // The line's own commission: per unit (HHSL, the sale's Toa_HHSL), else its Toa_HHPC or the bill's percentage.
+                r["HHPC"] = r["Toa_HHPC"] != DBNull.Value ? r["Toa_HHPC"] : hhpc;
+                double hh = (double)r["HHSL"] != 0 ? sl * (double)r["HHSL"] : tt * (double)r["HHPC"] / 100;
+                r["TienHoaHong"] = hh;
                 string nhom = r["Toa_NhomHang_ID"].ToString();
                 DataRow g1 = Array.Find(t1.Select("Toa_NhomHang_ID = '" + nhom.Replace("'", "''") + "'"), x => (double)x["Gia"] == gia);
-                if (g1 == null) g1 = t1.Rows.Add(nhom, nhom, r["Toa_NhomHang_Ten"], gia, 0, 0, 0, 0, hhpc);
+                if (g1 == null) g1 = t1.Rows.Add(nhom, nhom, r["Toa_NhomHang_Ten"], gia, 0, 0, 0, r["HHSL"], r["HHPC"], gia);
                 g1["Sum_SL"] = (double)g1["Sum_SL"] + sl; g1["Sum_ThanhTien"] = (double)g1["Sum_ThanhTien"] + tt;
-                g1["Sum_TienHoaHong"] = (double)g1["Sum_TienHoaHong"] + tt * hhpc / 100;
+                g1["Sum_TienHoaHong"] = (double)g1["Sum_TienHoaHong"] + hh;
                 DataRow[] g2s = t2.Select("Toa_NhomHang_ID = '" + nhom.Replace("'", "''") + "'");
-                DataRow g2 = g2s.Length > 0 ? g2s[0] : t2.Rows.Add(nhom, r["Toa_NhomHang_Ten"], 0, 0, 0, 0, 0, 0, 0, hhpc);
+                DataRow g2 = g2s.Length > 0 ? g2s[0] : t2.Rows.Add(nhom, r["Toa_NhomHang_Ten"], 0, 0, 0, 0, 0, 0, r["HHSL"], r["HHPC"]);
                 g2["Sum_SL"] = (double)g2["Sum_SL"] + sl; g2["Sum_ThanhTien"] = (double)g2["Sum_ThanhTien"] + tt;
                 g2["Sum_ThanhTien_Goc"] = (double)g2["Sum_ThanhTien_Goc"] + (double)r["ThanhTienG"];
-                g2["Sum_TienHoaHong"] = (double)g2["Sum_TienHoaHong"] + tt * hhpc / 100;
-                DuLieu._DST += tt; DuLieu._SLT += sl; DuLieu.T_HH += tt * hhpc / 100;
-                DuLieu._DSG += (double)r["ThanhTienG"]; DuLieu._SLG += (double)r["SLG"];
+                g2["Sum_TienHoaHong"] = (double)g2["Sum_TienHoaHong"] + hh;
             }
             foreach (DataRow g2 in t2.Rows)
             {
@@ -126,6 +127,21 @@ namespace SOLMEREN.Toa
                 g2["Lech"] = (double)g2["Sum_ThanhTien_Goc"] - (double)g2["Sum_ThanhTien"];
             }
             t0.AcceptChanges(); t1.AcceptChanges(); t2.AcceptChanges();
+            tong();
+        }
+        /// <summary>The DuLieu totals of the lines as they stand (after tinh or the check dialog), the costs, the day's draft.</summary>
+        void tong()
+        {
+            DataTable t0 = Toa_Class.Table_Data.Tables[0];
+            DuLieu._DST = DuLieu._SLT = DuLieu.T_HH = DuLieu._DSG = DuLieu._SLG = 0;
+            foreach (DataRow r in t0.Rows)
+            {
+                DuLieu._DST += (double)r["ThanhTien"];
+                DuLieu._SLT += (double)r["Toa_SL"];
+                DuLieu.T_HH += (double)r["TienHoaHong"];
+                DuLieu._DSG += (double)r["ThanhTienG"];
+                DuLieu._SLG += (double)r["SLG"];
+            }
             if (t0.Rows.Count > 0) using (var w = new System.IO.StreamWriter(Toa_Class._xmlfile)) t0.WriteXml(w);   // draft of the bill being made
             else if (DuLieu.DS_Toa_XML.Tables[0].Rows.Count == 0) System.IO.File.Delete(Toa_Class._xmlfile);
             DuLieu._GiaT = DuLieu._SLT == 0 ? 0 : DuLieu._DST / DuLieu._SLT;
@@ -136,19 +152,20 @@ namespace SOLMEREN.Toa
             lbtong.Text = "Số lượng : " + DuLieu._SLT.ToString("#,0.##") + "\nDoanh số : " + DuLieu._DST.ToString("#,0") + "\nHoa hồng : " + DuLieu.T_HH.ToString("#,0")
                 + "\nChi phí : " + (DuLieu.TongchiPhi + DuLieu.ChiPhikhac).ToString("#,0") + "\nGiá có phí : " + DuLieu._GiaT_cophi.ToString("#,0.##")
                 + "\nLệch bán : " + DuLieu._DSLech.ToString("#,0") + "\n\nPHẢI TRẢ : " + DuLieu.PhaiTra.ToString("#,0");
-            hienthi(t2);
+            hienthi(Toa_Class.Table_Data.Tables[2]);
         }
         void kiemtra_dulieu()
         {
             if (Toa_Class.Table_Data == null || Toa_Class.Table_Data.Tables[0].Rows.Count == 0) return;
+            tinh();
             kiemtra f = new kiemtra();
             f.ShowDialog();
-            tinh();
+            tong();
         }
         /// <summary>The printout of a saved bill: its row of THONGKETOA_TONGHOP (goods, commission, costs, payable) in T_TL1.</summary>
         void in_toa(string id, string toa1)
         {
-            DataSet ds = db.T_opendataset("THONGKETOA_TONGHOP " + ngay1 + "," + ngay1 + ",'" + Look_tenlai.EditValue.ToString().Replace("'", "''") + "',NULL,NULL");
+            DataSet ds = goi("THONGKETOA_TONGHOP", "@ng", ngay1, "@ng2", ngay1, "@NCC_ID", Look_tenlai.EditValue.ToString());
             foreach (DataRow r in ds.Tables[0].Select("ID <> '" + id + "'")) ds.Tables[0].Rows.Remove(r);
             File.Get_CauHinh.thongketoatonghop = "Toa " + toa1 + " - " + Toa_Class.tenlai_in_toa + " - Ngày " + Toa_Class.ngay_in_toa;
             DuLieu.ThongKeToa_tonghop = ds;
@@ -167,7 +184,14 @@ namespace SOLMEREN.Toa
             tinh();
             if (msgbox.dialog_yes_no("Lưu toa " + Look_tenlai.Text + " phải trả " + DuLieu.PhaiTra.ToString("#,0") + " ?") != DialogResult.Yes) return;
             string kytu = "T";
-            try { kytu = _Toa_Class.load_xml_kytu(); } catch (Exception) { }
+            try
+            {
+                kytu = _Toa_Class.load_xml_kytu();
+            }
+            catch (Exception ex)
+            {
+                msgbox.dialog_OK_warning("Không đọc được ký tự toa (Toa\\DataToa\\KyTu.xml), toa lấy ký tự T.\n" + ex.Message);
+            }
             string id = Guid.NewGuid().ToString().ToUpper();
             DataTable kq = doc("sp_Toa_Luu", "@ID", id, "@NCC_ID", Look_tenlai.EditValue.ToString(), "@Ngay", ngay1, "@KyTu", kytu,
                 "@TTHANG", DuLieu._DST, "@TIENHH", DuLieu.T_HH, "@TKHIEN", DuLieu.TKHIEN, "@TNUOC", DuLieu.TNUOC, "@TUNG", DuLieu.TUNG,
