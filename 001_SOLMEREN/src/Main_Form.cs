@@ -161,20 +161,18 @@ namespace SOLMEREN
         }
         /// <summary>
         /// Login_Form reports Cancel unless the password was right, so any exit other than a
-        /// successful login closes the whole main form.
+        /// successful login ends the program.
         /// </summary>
         private void _Login_Form_FormClosed(object sender, FormClosedEventArgs e)
         {
             //Biến Cancel : Mặc định ở Login = Cancel. Chỉ khi dúng mật khẩu thì _DialogResult=Ok;
             if (_Login_Form.DialogResult == DialogResult.Cancel)
             {
-                this.Close();
+                System.Environment.Exit(0);
                 
             }
             else
             {
-                // The flag is never reset to false, so after one successful login a later
-                // cancelled lock dialog still lets khoa reload the data.
                 dangnhapthanhcong = true;
             }
         }
