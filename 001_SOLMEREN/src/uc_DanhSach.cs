@@ -107,7 +107,9 @@ namespace SOLMEREN
             }
             if (tong)
             {
-                c.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(SummaryItemType.Sum, field, "{0:#,#}") });
+                // Weights (#,0.##) are summed to a tenth of a kg, as the first commit's screens sum them.
+                string dang = format == "#,0.##" ? "{0:N1}" : "{0:#,#}";
+                c.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(SummaryItemType.Sum, field, dang) });
                 gv.OptionsView.ShowFooter = true;
             }
             gv.Columns.AddRange(new GridColumn[] { c });
@@ -270,6 +272,16 @@ namespace SOLMEREN
         bool hople()
         {
             if (this[truongs[0][0]].ToString() == "") { msgbox.dialog_OK_warning("Bạn chưa nhập " + truongs[0][1] + "."); return false; }
+            foreach (string[] t in truongs)
+            {
+                decimal d;
+                // A number field must hold a number (check_so of Bán Lẻ).
+                if (t[2] == "S" && !decimal.TryParse(((TextEdit)o[t[0]]).Text.Trim().Replace(",", ""), out d))
+                {
+                    msgbox.dialog_OK_error("Nhập sai định dạng số");
+                    return false;
+                }
+            }
             return kiemtra == null || kiemtra(this);
         }
     }
