@@ -2,7 +2,9 @@
  * Starts the ERP once, the way Erp_Program.Main joins it (Data.dat read, then Main_Form, whose Load shows
  * the login), on a thread of its own. Data.dat goes to Application.StartupPath, which under the test runner
  * is the runner's folder. A timer on the program's thread answers the login with the seeded account and
- * closes every other window the program opens (message boxes, dialogs), keeping what it saw.
+ * closes every other window the program opens (message boxes, dialogs), keeping what it saw. An error the
+ * program shows (the SQL error dialog, a message box with the error icon) that the test did not declare with
+ * Cho fails the test at the end of its Appli.Do.
  */
 using System;
 using System.Collections.Generic;
@@ -31,6 +33,9 @@ namespace Erp.Tests
         public static int DangNhap;
         /// <summary>Set by a test: sees each window before the timer closes it; true = the test answered it.</summary>
         public static Func<Form, bool> TraLoi;
+        /// <summary>Parts of the error messages the running test expects (see Cho).</summary>
+        public static readonly List<string> ChoLoi = new List<string>();
+        static readonly List<string> loi = new List<string>();
 
         public static Main_Form Main { get { Demarre(); return main; } }
 
@@ -85,6 +90,7 @@ namespace Erp.Tests
                         ((IButtonControl)lf.AcceptButton).PerformClick();
                         continue;
                     }
+                    XemLoi(f);
                     if (TraLoi != null && TraLoi(f)) continue;   // a test answers this window itself
                     Cua.Add(f.GetType().Name + ": " + f.Text);
                     // An answered error dialog retries the statement; Cancel would end the process.
@@ -106,7 +112,29 @@ namespace Erp.Tests
                 throw new TimeoutException("the program's thread did not answer");
             T res = (T)m.EndInvoke(r);
             if (erreurUi != null) throw new Exception("error on the program's thread", erreurUi);
+            string[] thay;
+            lock (loi) { thay = loi.ToArray(); loi.Clear(); }
+            if (thay.Length > 0) throw new Exception("the program showed an error the test did not expect: " + string.Join(" | ", thay));
             return res;
+        }
+
+        /// <summary>Keeps the text of an error window (Error_Form, a message box with the error icon) unless the test expects it.</summary>
+        public static void XemLoi(Form f)
+        {
+            string text = null;
+            if (f is SOLMEREN.KetNoi.Error_Form) text = "Error_Form: " + Champ<TextBox>(f, "txt").Text;
+            else if (f.GetType().Name == "MessageBoxForm" && ReferenceEquals(Champ<System.Drawing.Icon>(f, "icon_image"), System.Drawing.SystemIcons.Error))
+                text = Champ<string>(f, "msgbox_text");
+            if (text == null || ChoLoi.Any(c => text.Contains(c))) return;
+            lock (loi) loi.Add(text);
+        }
+
+        /// <summary>Runs a, a part of the program that is to show the error message loi.</summary>
+        public static void Cho(string loi, Action a)
+        {
+            ChoLoi.Add(loi);
+            try { a(); }
+            finally { ChoLoi.Remove(loi); }
         }
 
         public static void Do(Action a) => Do<object>(() => { a(); return null; });

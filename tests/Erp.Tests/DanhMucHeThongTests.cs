@@ -46,6 +46,7 @@ public class DanhMucHeThongTests
         foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
         {
             if (f is Main_Form || !f.Visible || f is DevExpress.XtraWaitForm.WaitForm || !Da.Add(f)) continue;
+            Appli.XemLoi(f);
             FieldInfo t = f.GetType().GetField("msgbox_text", Moi);
             Button[] b = f.Controls.OfType<Button>().ToArray();
             if (t != null) Hop.Add((string)t.GetValue(f));
@@ -188,7 +189,7 @@ public class DanhMucHeThongTests
             Assert.Equal(new[] { "Bạn không có quyền sử dụng chức năng này." }, Hop);
             Assert.Null(Mo("Menu_PhanQuyen")); Assert.Equal(new[] { "Xin lỗi ! chức năng này chỉ dùng cho Admin." }, Hop);
             VeQuanLy(); dat(false); DangNhap(tk);
-            Assert.Null(Mo("Menu_NCC")); Assert.Equal(new[] { "Bạn chưa được phân quyền để truy cập tính năng này" }, Hop);
+            Appli.Cho("Bạn chưa được phân quyền", () => Assert.Null(Mo("Menu_NCC"))); Assert.Equal(new[] { "Bạn chưa được phân quyền để truy cập tính năng này" }, Hop);
         }
         finally { VeQuanLy(); }
     }

@@ -325,7 +325,7 @@ namespace Erp.Tests
                 Goi(le, "Link_chonLai_Click", Bt);
                 Goi(le, "btn_setupca_Click_1", Bt);   // THÊM CÁ
                 int h = Dong(gvc, r => S(r, "Hang_ID") == Ca2);
-                Assert.Equal(0m, (decimal)Goi(le, "check_so", "x1"));   // a weight not a number
+                Appli.Cho("Nhập sai định dạng số", () => Assert.Equal(0m, (decimal)Goi(le, "check_so", "x1")));   // a weight not a number
                 Go(gvc, h, "SL", "4"); Go(gvc, h, "Gia", "25");
                 Goi(le, "btn_ghichu_Click", Bt);   // GHI CHÚ
             });
