@@ -7,10 +7,22 @@ namespace SOLMEREN
     /// <summary>Hộp thông báo of the program (caption "Thông báo").</summary>
     public static class msgbox
     {
-        public static void dialog_OK_warning(string noidung) { MessageBox.Show(noidung, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
-        public static void dialog_OK_info(string noidung) { MessageBox.Show(noidung, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information); }
-        public static void dialog_OK_error(string noidung) { MessageBox.Show(noidung, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error); }
-        public static DialogResult dialog_yes_no(string noidung) { return MessageBox.Show(noidung, "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question); }
+        public static void dialog_OK_warning(string noidung)
+        {
+            MessageBox.Show(noidung, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+        public static void dialog_OK_info(string noidung)
+        {
+            MessageBox.Show(noidung, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+        public static void dialog_OK_error(string noidung)
+        {
+            MessageBox.Show(noidung, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+        public static DialogResult dialog_yes_no(string noidung)
+        {
+            return MessageBox.Show(noidung, "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        }
     }
 
     /// <summary>Screens kept open between uses.</summary>
@@ -60,9 +72,18 @@ namespace SOLMEREN
         public static void Unregister()
         {
             dung();
-            OK = "OK"; Cancel = "Cancel";
+            OK = "OK";
+            Cancel = "Cancel";
         }
-        static void dung() { if (hen != null) { hen.Stop(); hen.Dispose(); hen = null; } }
+        static void dung()
+        {
+            if (hen != null)
+            {
+                hen.Stop();
+                hen.Dispose();
+                hen = null;
+            }
+        }
     }
 
     /// <summary>Reads a cell value as a number or a date; empty or unreadable gives 0 / DateTime.MinValue.</summary>
@@ -72,7 +93,11 @@ namespace SOLMEREN
         {
             double d;
             if (giatri == null || giatri == DBNull.Value) return 0;
-            if (giatri is IConvertible && !(giatri is string)) try { return Convert.ToDouble(giatri); } catch { return 0; }
+            if (giatri is IConvertible && !(giatri is string))
+            {
+                try { return Convert.ToDouble(giatri); }
+                catch { return 0; }
+            }
             return double.TryParse(giatri.ToString(), NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? d : 0;
         }
         public static DateTime TryGetDateTime(this object giatri)
@@ -85,8 +110,18 @@ namespace SOLMEREN
 }
 
 // Namespaces that only using lines name.
-namespace SOLMEREN.Fun { }
-namespace SOLMEREN.Class { }
-namespace SOLMEREN.Forms.ThongBao { }
-namespace SOLMEREN.TraNo.DuLieu { }
-namespace SOLMEREN.CongNo.frmdmcongno { }
+namespace SOLMEREN.Fun
+{
+}
+namespace SOLMEREN.Class
+{
+}
+namespace SOLMEREN.Forms.ThongBao
+{
+}
+namespace SOLMEREN.TraNo.DuLieu
+{
+}
+namespace SOLMEREN.CongNo.frmdmcongno
+{
+}

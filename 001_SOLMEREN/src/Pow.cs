@@ -31,7 +31,13 @@ namespace SOLMEREN.CongNo
     /// <summary>The rights check as the debt screens name it.</summary>
     public static class Pow
     {
-        public static bool kiemtra(string form, string quyen, string taikhoan) { return SOLMEREN.Pow.kiemtra(form, quyen, taikhoan); }
-        public static bool kiemtra(string form, string quyen) { return SOLMEREN.Pow.kiemtra(form, quyen); }
+        public static bool kiemtra(string form, string quyen, string taikhoan)
+        {
+            return SOLMEREN.Pow.kiemtra(form, quyen, taikhoan);
+        }
+        public static bool kiemtra(string form, string quyen)
+        {
+            return SOLMEREN.Pow.kiemtra(form, quyen);
+        }
     }
 }

@@ -10,12 +10,24 @@ namespace SOLMEREN
     {
         public T_Update()
         {
-            TopLevel = false; FormBorderStyle = FormBorderStyle.None; Visible = true;
-            Label l = new Label(); l.AutoSize = true; l.Location = new Point(20, 20);
+            TopLevel = false;
+            FormBorderStyle = FormBorderStyle.None;
+            Visible = true;
+            Label l = new Label();
+            l.AutoSize = true;
+            l.Location = new Point(20, 20);
             l.Text = "Phiên bản: " + Application.ProductVersion + "\nThư mục chương trình: " + Application.StartupPath;
-            Button b = new Button(); b.Text = "Khởi động lại"; b.Location = new Point(20, 70); b.Width = 140;
-            b.Click += (s, e) => { DialogResult = DialogResult.OK; Close(); };
-            Controls.Add(l); Controls.Add(b);
+            Button b = new Button();
+            b.Text = "Khởi động lại";
+            b.Location = new Point(20, 70);
+            b.Width = 140;
+            b.Click += (s, e) =>
+            {
+                DialogResult = DialogResult.OK;
+                Close();
+            };
+            Controls.Add(l);
+            Controls.Add(b);
         }
     }
 
@@ -25,7 +37,9 @@ namespace SOLMEREN
     {
         public T_Share()
         {
-            Label l = new Label(); l.AutoSize = true; l.Location = new Point(20, 20);
+            Label l = new Label();
+            l.AutoSize = true;
+            l.Location = new Point(20, 20);
             System.Data.DataTable d = File.Get_CauHinh.Dt_DAT;
             l.Text = d == null || d.Rows.Count == 0 ? "Chưa có cấu hình Data.dat."
                 : "Máy chủ: " + d.Rows[0]["SerVer"] + "\nCơ sở dữ liệu: " + d.Rows[0]["Data"] + "\nTài khoản SQL: " + d.Rows[0]["User"];
