@@ -20,7 +20,11 @@ namespace SOLMEREN.BanLe
             cbo.SelectedItem = NhapLe_Class._nhom != null && cbo.Items.Contains(NhapLe_Class._nhom.ToUpper()) ? NhapLe_Class._nhom.ToUpper() : "All";
             dong("Nhóm", cbo);
             nut("Đóng", DialogResult.Cancel);
-            AcceptButton = nut("Chọn", DialogResult.OK, (s, e) => { NhapLe_Class._nhom = cbo.SelectedItem.ToString(); dong_lai(DialogResult.OK); });
+            AcceptButton = nut("Chọn", DialogResult.OK, (s, e) =>
+            {
+                NhapLe_Class._nhom = cbo.SelectedItem.ToString();
+                dong_lai(DialogResult.OK);
+            });
         }
     }
 
@@ -41,15 +45,27 @@ namespace SOLMEREN.BanLe
             Label tong = dong("Tổng tiền", new Label());
             dong("Khách hàng", look_kh);
             dong("Tiền mặt", txt_tienmat);
-            Shown += (s, e) => { tong.Text = DuLieu.Le_TongTien.ToString("#,0"); txt_tienmat.Text = DuLieu.Le_TongTien.ToString("0"); };
+            Shown += (s, e) =>
+            {
+                tong.Text = DuLieu.Le_TongTien.ToString("#,0");
+                txt_tienmat.Text = DuLieu.Le_TongTien.ToString("0");
+            };
             nut("Đóng", DialogResult.Cancel);
             AcceptButton = nut("Thanh toán", DialogResult.OK, (s, e) => { if (xong()) dong_lai(DialogResult.OK); });
         }
         public bool xong()
         {
             decimal? tm = so(txt_tienmat.Text);
-            if (tm == null || tm < 0 || tm > DuLieu.Le_TongTien) { msgbox.dialog_OK_warning("Tiền mặt không hợp lệ."); return false; }
-            if (look_kh.EditValue == null && tm != DuLieu.Le_TongTien) { msgbox.dialog_OK_warning("Khách vãng lai phải trả đủ tiền toa."); return false; }
+            if (tm == null || tm < 0 || tm > DuLieu.Le_TongTien)
+            {
+                msgbox.dialog_OK_warning("Tiền mặt không hợp lệ.");
+                return false;
+            }
+            if (look_kh.EditValue == null && tm != DuLieu.Le_TongTien)
+            {
+                msgbox.dialog_OK_warning("Khách vãng lai phải trả đủ tiền toa.");
+                return false;
+            }
             TienMat = tm.Value;
             ID_KH = look_kh.EditValue == null ? "" : look_kh.EditValue.ToString().ToUpper();
             Ten_KH = look_kh.EditValue == null ? "Vãng Lai" : look_kh.Text;
@@ -61,7 +77,10 @@ namespace SOLMEREN.BanLe
     public class GhiChu_Le : HopThoai
     {
         public TextBox txt = new TextBox();
-        public string GhiChu { get { return txt.Text.Trim(); } }
+        public string GhiChu
+        {
+            get { return txt.Text.Trim(); }
+        }
         public GhiChu_Le() : base("Ghi chú")
         {
             dong("Ghi chú", txt);
@@ -146,7 +165,8 @@ namespace SOLMEREN.BanLe
         public LookUpEdit look_kh = tra_cuu(DuLieu.List_KhachHang.Tables[0]);
         public Sua_KH() : base("Đổi khách hàng")
         {
-            luoi.ReadOnly = true; luoi.AllowUserToAddRows = false;
+            luoi.ReadOnly = true;
+            luoi.AllowUserToAddRows = false;
             ca_dong(luoi, 200);
             dong("Khách hàng mới", look_kh);
             Shown += (s, e) => { luoi.DataSource = dtr_ds_toa; };
@@ -155,7 +175,11 @@ namespace SOLMEREN.BanLe
         }
         public bool luu()
         {
-            if (dtr_ds_toa == null || look_kh.EditValue == null) { msgbox.dialog_OK_warning("Chọn khách hàng mới."); return false; }
+            if (dtr_ds_toa == null || look_kh.EditValue == null)
+            {
+                msgbox.dialog_OK_warning("Chọn khách hàng mới.");
+                return false;
+            }
             string moi = look_kh.EditValue.ToString().ToUpper();
             KetNoi.Class_KetNoi db = new KetNoi.Class_KetNoi();
             foreach (DataRow r in dtr_ds_toa.Rows)
@@ -165,7 +189,8 @@ namespace SOLMEREN.BanLe
                 DataRow[] nhap = dtr_ds_toa.Columns.Contains("_ID_HD_LE") ? new DataRow[0] : DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + hd + "'");
                 if (nhap.Length > 0)
                 {   // a slip of the retail book not yet on the server: its header in the day's draft
-                    nhap[0]["Tbl_KhachHang_ID"] = moi; nhap[0]["Tbl_KhachHang_Name"] = look_kh.Text;
+                    nhap[0]["Tbl_KhachHang_ID"] = moi;
+                    nhap[0]["Tbl_KhachHang_Name"] = look_kh.Text;
                     new Xml_control().delete_xml_node(NhapLe_Class._xmlfile, nhap[0]["ID"].ToString());
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                     doc.Load(NhapLe_Class._xmlfile);

@@ -14,6 +14,9 @@ namespace SOLMEREN.BaoCao
             cot("DoanhSo_Le", "Doanh số lẻ", 140, "#,0", true);
             cot("DoanhSo", "Tổng doanh số", 150, "#,0", true);
         }
-        public override void tailai() { hienthi(doc("sp_BaoCao_DoanhSo", "@ng", ngay1, "@ng2", ngay2)); }
+        public override void tailai()
+        {
+            hienthi(doc("sp_BaoCao_DoanhSo", "@ng", ngay1, "@ng2", ngay2));
+        }
     }
 }

@@ -24,7 +24,8 @@ namespace SOLMEREN.BaoCao
         public DataGridView luoi = new DataGridView();
         public frmChiTietKH(int ngay, string idKhachHang) : base("Chi tiết khách hàng - " + new DateTime(1900, 1, 1).AddDays(ngay).ToShortDateString())
         {
-            luoi.ReadOnly = true; luoi.AllowUserToAddRows = false;
+            luoi.ReadOnly = true;
+            luoi.AllowUserToAddRows = false;
             ca_dong(luoi, 320);
             nut("Đóng", DialogResult.Cancel);
             DataSet ds = new clsConnect().LoadTable("select NguonDL, Tbl_KhachHang_Name, Tbl_Hang_Name, SL, Gia, ThanhTien, tk_Can from DuLieu_SI_LE_Extend_KH where ID_KhachHang = @kh and Date_Num_Final_UpDate = @ngay",
@@ -42,7 +43,8 @@ namespace SOLMEREN.DanhMuc
         public DataGridView luoi = new DataGridView();
         public frmPreview(string sql) : base("Xem trước")
         {
-            luoi.ReadOnly = true; luoi.AllowUserToAddRows = false;
+            luoi.ReadOnly = true;
+            luoi.AllowUserToAddRows = false;
             ca_dong(luoi, 260);
             nut("Đóng", DialogResult.Cancel);
             DataSet ds = new KetNoi.Class_KetNoi().T_opendataset(sql);
@@ -54,5 +56,7 @@ namespace SOLMEREN.DanhMuc
 namespace SOLMEREN.Toa
 {
     /// <summary>Toa mới: the bill-making window (LamToa in its container).</summary>
-    public class Toa_New : frmLamToaContainer { }
+    public class Toa_New : frmLamToaContainer
+    {
+    }
 }

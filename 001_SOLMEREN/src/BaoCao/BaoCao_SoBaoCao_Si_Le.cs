@@ -12,7 +12,11 @@ namespace SOLMEREN.BaoCao
             hai_ngay(true);
             lool_nhomLai = loc("Nhóm lái", DuLieu.List_Nhom_NCC.Tables[0]);
             nut("Xem", (s, e) => tailai());
-            nut("Tất cả", (s, e) => { lool_nhomLai.EditValue = null; tailai(); });
+            nut("Tất cả", (s, e) =>
+            {
+                lool_nhomLai.EditValue = null;
+                tailai();
+            });
             cot("Ngay", "Ngày", 90, "d");
             cot("Tbl_NCC_Name", "Thương lái", 160);
             cot("NguonDL", "Nguồn", 60);
