@@ -24,21 +24,33 @@ namespace SOLMEREN.CongNo
             look_kh = no != null ? tra_cuu(no, "ID_KhachHang", "Tbl_KhachHang_Name") : tra_cuu(DuLieu.List_KhachHang.Tables[0]);
             dong("Khách hàng", look_kh);
             dong("Tiền trả (nghìn đồng)", txt_tien);
-            look_kh.EditValueChanged += (s, e) => { select_khachhang_name = look_kh.Text; Text = "Tiền trả - " + select_khachhang_name; };
+            look_kh.EditValueChanged += (s, e) =>
+            {
+                select_khachhang_name = look_kh.Text;
+                Text = "Tiền trả - " + select_khachhang_name;
+            };
             nut("Đóng", DialogResult.Cancel);
             AcceptButton = nut("Lưu", DialogResult.OK, (s, e) => { if (luu()) dong_lai(DialogResult.OK); });
         }
         public bool luu()
         {
             decimal? tien = so(txt_tien.Text);
-            if (look_kh.EditValue == null || tien == null || tien <= 0) { msgbox.dialog_OK_warning("Chọn khách hàng và nhập số tiền trả."); return false; }
+            if (look_kh.EditValue == null || tien == null || tien <= 0)
+            {
+                msgbox.dialog_OK_warning("Chọn khách hàng và nhập số tiền trả.");
+                return false;
+            }
             string kh = look_kh.EditValue.ToString().ToUpper();
             decimal tientra = tien.Value * 1000;
             if (no != null)
             {
                 DataRow[] r = no.Select("ID_KhachHang = '" + kh.Replace("'", "''") + "'");
                 decimal tongno;
-                if (r.Length > 0 && decimal.TryParse(r[0]["TongNo"].ToString(), out tongno) && tientra > tongno) { msgbox.dialog_OK_warning("Tiền trả vược mức tiền nợ."); return false; }
+                if (r.Length > 0 && decimal.TryParse(r[0]["TongNo"].ToString(), out tongno) && tientra > tongno)
+                {
+                    msgbox.dialog_OK_warning("Tiền trả vược mức tiền nợ.");
+                    return false;
+                }
             }
             int ngay = Get_CauHinh.NgayTinhNo != 0 ? Get_CauHinh.NgayTinhNo : Get_CauHinh.Ngay_DN;
             string luc = DateTime.Now.Hour + " giờ " + DateTime.Now.Minute + " phút " + DateTime.Now.Second + " giây " + DateTime.Now.Date.ToShortDateString();
@@ -68,7 +80,11 @@ namespace SOLMEREN.CongNo
         public bool luu()
         {
             decimal? tien = so(txt_tien.Text);
-            if (look_kh.EditValue == null || tien == null) { msgbox.dialog_OK_warning("Chọn khách hàng và nhập số tiền."); return false; }
+            if (look_kh.EditValue == null || tien == null)
+            {
+                msgbox.dialog_OK_warning("Chọn khách hàng và nhập số tiền.");
+                return false;
+            }
             string kh = look_kh.EditValue.ToString().ToUpper();
             new KetNoi.Class_KetNoi().T_opendataset_store("sp_CongNo_KhaiBao", new[] { "@ID_KhachHang", "@Ngay", "@Tien", "@UserName" },
                 new object[] { kh, songay(txt_ngay.Value), tien.Value, Main_Form._tk }, 4);
@@ -89,7 +105,9 @@ namespace SOLMEREN.CongNo
         public TextBox txt_sl = new TextBox(), txt_ghichu = new TextBox();
         public DateTimePicker txt_ngay = new DateTimePicker();
         protected string nguon = "Dau";
-        public T_KhaiBaoCongNo_Sot() : this("Khai báo nợ sản phẩm đầu", "Sot") { }
+        public T_KhaiBaoCongNo_Sot() : this("Khai báo nợ sản phẩm đầu", "Sot")
+        {
+        }
         public T_KhaiBaoCongNo_Sot(string tieude, string loai) : base(tieude)
         {
             cbo_loai.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -108,7 +126,11 @@ namespace SOLMEREN.CongNo
         public bool luu()
         {
             decimal? sl = so(txt_sl.Text);
-            if (look_kh.EditValue == null || sl == null || cbo_loai.SelectedIndex < 0) { msgbox.dialog_OK_warning("Chọn khách hàng, loại và nhập số lượng."); return false; }
+            if (look_kh.EditValue == null || sl == null || cbo_loai.SelectedIndex < 0)
+            {
+                msgbox.dialog_OK_warning("Chọn khách hàng, loại và nhập số lượng.");
+                return false;
+            }
             string kh = look_kh.EditValue.ToString().ToUpper();
             new KetNoi.Class_KetNoi().T_opendataset_store("sp_CongNoSP_KhaiBao",
                 new[] { "@ID_KhachHang", "@Loai", "@Ngay", "@SoLuong", "@NguonPhatSinh", "@GhiChu", "@UserName" },
@@ -120,19 +142,35 @@ namespace SOLMEREN.CongNo
     /// <summary>Opening crate (két) debt.</summary>
     public class T_KhaiBaoCongNo_Ket : T_KhaiBaoCongNo_Sot
     {
-        public T_KhaiBaoCongNo_Ket() : base("Khai báo nợ két đầu", "Ket") { }
+        public T_KhaiBaoCongNo_Ket() : base("Khai báo nợ két đầu", "Ket")
+        {
+        }
     }
     /// <summary>Cho mượn: containers lent to a customer on the viewed day (ngaymuon, date text).</summary>
     public class MuonSot : T_KhaiBaoCongNo_Sot
     {
-        public string ngaymuon { set { DateTime d; if (DateTime.TryParse(value, out d)) txt_ngay.Value = d; } }
-        public MuonSot() : this("Cho mượn sọt", "Sot") { }
-        protected MuonSot(string tieude, string loai) : base(tieude, loai) { nguon = "Muon"; }
+        public string ngaymuon
+        {
+            set
+            {
+                DateTime d;
+                if (DateTime.TryParse(value, out d)) txt_ngay.Value = d;
+            }
+        }
+        public MuonSot() : this("Cho mượn sọt", "Sot")
+        {
+        }
+        protected MuonSot(string tieude, string loai) : base(tieude, loai)
+        {
+            nguon = "Muon";
+        }
     }
     /// <summary>Crates lent to a customer.</summary>
     public class MuonKet : MuonSot
     {
-        public MuonKet() : base("Cho mượn két", "Ket") { }
+        public MuonKet() : base("Cho mượn két", "Ket")
+        {
+        }
     }
 
     /// <summary>
@@ -142,10 +180,19 @@ namespace SOLMEREN.CongNo
     {
         public DataGridView luoi = new DataGridView();
         int ngay = -1;
-        public int ngayxem { set { ngay = value; tailai(); } }
+        public int ngayxem
+        {
+            set
+            {
+                ngay = value;
+                tailai();
+            }
+        }
         public T_KhaiBaoCongNo_SotM() : base("Quản lý mượn")
         {
-            luoi.ReadOnly = true; luoi.AllowUserToAddRows = false; luoi.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            luoi.ReadOnly = true;
+            luoi.AllowUserToAddRows = false;
+            luoi.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             ca_dong(luoi, 300);
             nut("Đóng", DialogResult.Cancel);
             nut("Xóa dòng", DialogResult.None, (s, e) => xoa());
@@ -167,7 +214,9 @@ namespace SOLMEREN.CongNo
         }
     }
     /// <summary>Crate loans of one day.</summary>
-    public class T_KhaiBaoCongNo_KetM1 : T_KhaiBaoCongNo_SotM { }
+    public class T_KhaiBaoCongNo_KetM1 : T_KhaiBaoCongNo_SotM
+    {
+    }
 
     /// <summary>Chi tiết mượn: every loan recorded, by day, customer and kind.</summary>
     public class ChiTietMuonSot : HopThoai
@@ -175,7 +224,8 @@ namespace SOLMEREN.CongNo
         public DataGridView luoi = new DataGridView();
         public ChiTietMuonSot() : base("Chi tiết mượn")
         {
-            luoi.ReadOnly = true; luoi.AllowUserToAddRows = false;
+            luoi.ReadOnly = true;
+            luoi.AllowUserToAddRows = false;
             ca_dong(luoi, 320);
             nut("Đóng", DialogResult.Cancel);
             DataSet ds = new KetNoi.Class_KetNoi().T_opendataset_store("sp_CongNoSP_TheoNgay", new[] { "@Ngay", "@NguonPhatSinh" }, new object[] { DBNull.Value, "Muon" }, 2);
@@ -191,11 +241,16 @@ namespace SOLMEREN.CongNo
         public frmChonIn() : base("Chọn máy in")
         {
             cbo.DropDownStyle = ComboBoxStyle.DropDownList;
-            try { foreach (string p in PrinterSettings.InstalledPrinters) cbo.Items.Add(p); } catch { }
+            try { foreach (string p in PrinterSettings.InstalledPrinters) cbo.Items.Add(p); }
+            catch { }
             if (MayIn != null && cbo.Items.Contains(MayIn)) cbo.SelectedItem = MayIn;
             else if (cbo.Items.Count > 0) cbo.SelectedIndex = 0;
             dong("Máy in", cbo);
-            AcceptButton = nut("Chọn", DialogResult.OK, (s, e) => { MayIn = cbo.SelectedItem as string; dong_lai(DialogResult.OK); });
+            AcceptButton = nut("Chọn", DialogResult.OK, (s, e) =>
+            {
+                MayIn = cbo.SelectedItem as string;
+                dong_lai(DialogResult.OK);
+            });
         }
     }
 }

@@ -5,7 +5,12 @@ namespace SOLMEREN.CongNo
     /// <summary>Quản lý Két: each customer's Két debt of a day and its repayments (TraNo_CongNo_SoThuKet).</summary>
     public class CongNo_SoThuKet : CongNo_SoThuSP
     {
-        public CongNo_SoThuKet() : base("CongNo_SoThuKet", "XemNo_1Ngay_Ket") { }
-        public override Form tao(string ngay, string sql) { return new TraNo_CongNo_SoThuKet(ngay, DuLieu.CongNo_1Ngay_Ket, sql); }
+        public CongNo_SoThuKet() : base("CongNo_SoThuKet", "XemNo_1Ngay_Ket")
+        {
+        }
+        public override Form tao(string ngay, string sql)
+        {
+            return new TraNo_CongNo_SoThuKet(ngay, DuLieu.CongNo_1Ngay_Ket, sql);
+        }
     }
 }

@@ -16,7 +16,8 @@ namespace SOLMEREN.CongNo
             proc = xemno;
             Controls.Remove(gc);
             host.Dock = DockStyle.Fill;
-            Controls.Add(host); host.BringToFront();
+            Controls.Add(host);
+            host.BringToFront();
             hai_ngay(false);
             nut("Xem", (s, e) => tailai());
             // the TraNo form's own jobs, which it has no buttons for: lending, loans of the day, opening count, every loan
@@ -27,13 +28,18 @@ namespace SOLMEREN.CongNo
         /// <summary>The TraNo form shown for the day.</summary>
         public Form tra;
         /// <summary>Builds the TraNo form for the day text and query.</summary>
-        public virtual Form tao(string ngay, string sql) { return null; }
+        public virtual Form tao(string ngay, string sql)
+        {
+            return null;
+        }
         public override void tailai()
         {
             foreach (Control c in host.Controls) c.Dispose();
             host.Controls.Clear();
             Form f = tra = tao(txtngay.Value.ToShortDateString(), proc + " " + ngay1.ToString() + ",NULL,NULL,NULL");
-            f.TopLevel = false; f.FormBorderStyle = FormBorderStyle.None; f.Dock = DockStyle.Fill;
+            f.TopLevel = false;
+            f.FormBorderStyle = FormBorderStyle.None;
+            f.Dock = DockStyle.Fill;
             host.Controls.Add(f);
             f.Show();
         }

@@ -5,7 +5,12 @@ namespace SOLMEREN.CongNo
     /// <summary>Quản lý Sọt: each customer's Sọt debt of a day and its repayments (TraNo_CongNo_SoThuSot).</summary>
     public class CongNo_SoThuSot : CongNo_SoThuSP
     {
-        public CongNo_SoThuSot() : base("CongNo_SoThuSot", "XemNo_1Ngay_Sot") { }
-        public override Form tao(string ngay, string sql) { return new TraNo_CongNo_SoThuSot(ngay, DuLieu.CongNo_1Ngay_Sot, sql); }
+        public CongNo_SoThuSot() : base("CongNo_SoThuSot", "XemNo_1Ngay_Sot")
+        {
+        }
+        public override Form tao(string ngay, string sql)
+        {
+            return new TraNo_CongNo_SoThuSot(ngay, DuLieu.CongNo_1Ngay_Sot, sql);
+        }
     }
 }
