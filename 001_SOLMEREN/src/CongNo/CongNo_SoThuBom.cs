@@ -12,5 +12,17 @@ namespace SOLMEREN.CongNo
         {
             return new TraNo_CongNo_SoThuBom(ngay, DuLieu.CongNo_1Ngay_Bom, sql);
         }
+        public override void muon()
+        {
+            ((TraNo_CongNo_SoThuBom)tra)?.muon();
+        }
+        public override void QL_Muon()
+        {
+            ((TraNo_CongNo_SoThuBom)tra)?.QL_Muon();
+        }
+        public override void khaibao_nodau()
+        {
+            ((TraNo_CongNo_SoThuBom)tra)?.khaibao_nodau();
+        }
     }
 }

@@ -12,5 +12,17 @@ namespace SOLMEREN.CongNo
         {
             return new TraNo_CongNo_SoThuCat(ngay, DuLieu.CongNo_1Ngay_Cat, sql);
         }
+        public override void muon()
+        {
+            ((TraNo_CongNo_SoThuCat)tra)?.muon();
+        }
+        public override void QL_Muon()
+        {
+            ((TraNo_CongNo_SoThuCat)tra)?.QL_Muon();
+        }
+        public override void khaibao_nodau()
+        {
+            ((TraNo_CongNo_SoThuCat)tra)?.khaibao_nodau();
+        }
     }
 }

@@ -12,5 +12,17 @@ namespace SOLMEREN.CongNo
         {
             return new TraNo_CongNo_SoThuKet(ngay, DuLieu.CongNo_1Ngay_Ket, sql);
         }
+        public override void muon()
+        {
+            ((TraNo_CongNo_SoThuKet)tra)?.muon();
+        }
+        public override void QL_Muon()
+        {
+            ((TraNo_CongNo_SoThuKet)tra)?.QL_Muon();
+        }
+        public override void khaibao_nodau()
+        {
+            ((TraNo_CongNo_SoThuKet)tra)?.khaibao_nodau();
+        }
     }
 }

@@ -12,5 +12,17 @@ namespace SOLMEREN.CongNo
         {
             return new TraNo_CongNo_SoThuLu(ngay, DuLieu.CongNo_1Ngay_Lu, sql);
         }
+        public override void muon()
+        {
+            ((TraNo_CongNo_SoThuLu)tra)?.muon();
+        }
+        public override void QL_Muon()
+        {
+            ((TraNo_CongNo_SoThuLu)tra)?.QL_Muon();
+        }
+        public override void khaibao_nodau()
+        {
+            ((TraNo_CongNo_SoThuLu)tra)?.khaibao_nodau();
+        }
     }
 }

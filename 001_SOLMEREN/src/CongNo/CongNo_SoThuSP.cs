@@ -21,8 +21,9 @@ namespace SOLMEREN.CongNo
             hai_ngay(false);
             nut("Xem", (s, e) => tailai());
             // the TraNo form's own jobs, which it has no buttons for: lending, loans of the day, opening count, every loan
-            foreach (string[] b in new[] { new[] { "Cho mượn", "muon" }, new[] { "Quản lý mượn", "QL_Muon" }, new[] { "Nợ đầu", "khaibao_nodau" } })
-                nut(b[0], (s, e) => tra?.GetType().GetMethod(b[1]).Invoke(tra, null));
+            nut("Cho mượn", (s, e) => muon());
+            nut("Quản lý mượn", (s, e) => QL_Muon());
+            nut("Nợ đầu", (s, e) => khaibao_nodau());
             nut("Chi tiết mượn", (s, e) => new ChiTietMuonSot().ShowDialog());
         }
         /// <summary>The TraNo form shown for the day.</summary>
@@ -31,6 +32,16 @@ namespace SOLMEREN.CongNo
         public virtual Form tao(string ngay, string sql)
         {
             return null;
+        }
+        /// <summary>The TraNo form's lending, loans of the day and opening count: each screen calls its own form's.</summary>
+        public virtual void muon()
+        {
+        }
+        public virtual void QL_Muon()
+        {
+        }
+        public virtual void khaibao_nodau()
+        {
         }
         public override void tailai()
         {

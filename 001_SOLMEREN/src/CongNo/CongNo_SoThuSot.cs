@@ -12,5 +12,17 @@ namespace SOLMEREN.CongNo
         {
             return new TraNo_CongNo_SoThuSot(ngay, DuLieu.CongNo_1Ngay_Sot, sql);
         }
+        public override void muon()
+        {
+            ((TraNo_CongNo_SoThuSot)tra)?.muon();
+        }
+        public override void QL_Muon()
+        {
+            ((TraNo_CongNo_SoThuSot)tra)?.QL_Muon();
+        }
+        public override void khaibao_nodau()
+        {
+            ((TraNo_CongNo_SoThuSot)tra)?.khaibao_nodau();
+        }
     }
 }
