@@ -11,7 +11,9 @@ namespace SOLMEREN.GiaoDich
     public class CapNhatGiaChiTiet : uc_DanhSach
     {
         string nhom;
-        public CapNhatGiaChiTiet() : this("CapNhatGiaChiTiet", null) { }
+        public CapNhatGiaChiTiet() : this("CapNhatGiaChiTiet", null)
+        {
+        }
         public CapNhatGiaChiTiet(string quyen, string nhom_ncc) : base(quyen)
         {
             nhom = nhom_ncc;
@@ -26,10 +28,14 @@ namespace SOLMEREN.GiaoDich
             GridColumn gia1 = cot("Gia_1", "Giá bán", 100, "#,0.##");
             cot("ThanhTien", "Thành tiền", 120, "#,0", true);
             gv.OptionsBehavior.Editable = true;
-            gia.OptionsColumn.AllowEdit = true; gia1.OptionsColumn.AllowEdit = true;
+            gia.OptionsColumn.AllowEdit = true;
+            gia1.OptionsColumn.AllowEdit = true;
             gv.CellValueChanged += gv_CellValueChanged;
         }
-        public override void tailai() { hienthi(doc("sp_CapNhatGia_Load", "@Ngay", ngay1, "@NHOM_NCC_ID", nhom)); }
+        public override void tailai()
+        {
+            hienthi(doc("sp_CapNhatGia_Load", "@Ngay", ngay1, "@NHOM_NCC_ID", nhom));
+        }
 
         private void gv_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
@@ -38,7 +44,8 @@ namespace SOLMEREN.GiaoDich
             decimal gia, gia1;
             if (!duoc("Sua") || !decimal.TryParse(dr["Gia"].ToString(), out gia) || !decimal.TryParse(dr["Gia_1"].ToString(), out gia1))
             {
-                tailai(); return;
+                tailai();
+                return;
             }
             string cu = dr["Tbl_Hang_Name"] + " " + dr["SL"] + " Gia=" + dr["Gia", DataRowVersion.Original] + " Gia_1=" + dr["Gia_1", DataRowVersion.Original];
             goi("sp_CapNhatGia_Luu", "@ID", dr["ID"].ToString(), "@Gia", gia, "@Gia_1", gia1);

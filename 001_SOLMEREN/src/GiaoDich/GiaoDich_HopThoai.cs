@@ -23,14 +23,32 @@ namespace SOLMEREN.GiaoDich
         {
             DataSet can = new KetNoi.Class_KetNoi().T_opendataset("select * from LichSu_NguoiCan");
             look_can = tra_cuu(can != null ? can.Tables[0] : new DataTable(), "MaCan", "HoTen");
-            dong("Thương lái", look_ncc); dong("Khách hàng", look_kh); dong("Cá", look_hang);
-            dong("Số lượng (kg)", txt_sl); dong("Giá", txt_gia);
-            dong("Sọt", txt_sot); dong("Két", txt_ket); dong("Lu", txt_lu); dong("Cắt", txt_cat); dong("Bơm", txt_bom);
+            dong("Thương lái", look_ncc);
+            dong("Khách hàng", look_kh);
+            dong("Cá", look_hang);
+            dong("Số lượng (kg)", txt_sl);
+            dong("Giá", txt_gia);
+            dong("Sọt", txt_sot);
+            dong("Két", txt_ket);
+            dong("Lu", txt_lu);
+            dong("Cắt", txt_cat);
+            dong("Bơm", txt_bom);
             dong("Người cân", look_can);
             nut("Đóng", DialogResult.Cancel);
-            AcceptButton = nut("Thêm", DialogResult.None, (s, e) => { if (them()) { txt_sl.Text = ""; txt_sl.Focus(); } });
+            AcceptButton = nut("Thêm", DialogResult.None, (s, e) =>
+            {
+                if (them())
+                {
+                    txt_sl.Text = "";
+                    txt_sl.Focus();
+                }
+            });
         }
-        static int dem_so(TextBox t) { decimal? d = so(t.Text); return d == null ? 0 : (int)d.Value; }
+        static int dem_so(TextBox t)
+        {
+            decimal? d = so(t.Text);
+            return d == null ? 0 : (int)d.Value;
+        }
         /// <summary>Adds the typed line to the draft; false (with a message) when a field is missing.</summary>
         public bool them()
         {
@@ -44,11 +62,20 @@ namespace SOLMEREN.GiaoDich
             DataRow r = dt.NewRow();
             r["ID"] = Guid.NewGuid().ToString().ToUpper();
             r["STT_Them"] = dt.Rows.Count + 1;
-            r["ID_NCC"] = look_ncc.EditValue.ToString().ToUpper(); r["Tbl_NCC_Name"] = look_ncc.Text;
-            r["ID_KhachHang"] = look_kh.EditValue.ToString().ToUpper(); r["Tbl_KhachHang_Name"] = look_kh.Text;
-            r["ID_Hang"] = look_hang.EditValue.ToString().ToUpper(); r["Tbl_Hang_Name"] = look_hang.Text;
-            r["SL"] = sl.Value; r["Gia_1"] = gia.Value; r["ThanhTien"] = sl.Value * gia.Value;
-            r["Sot"] = dem_so(txt_sot); r["Ket"] = dem_so(txt_ket); r["Lu"] = dem_so(txt_lu); r["Cat"] = dem_so(txt_cat); r["Bom"] = dem_so(txt_bom);
+            r["ID_NCC"] = look_ncc.EditValue.ToString().ToUpper();
+            r["Tbl_NCC_Name"] = look_ncc.Text;
+            r["ID_KhachHang"] = look_kh.EditValue.ToString().ToUpper();
+            r["Tbl_KhachHang_Name"] = look_kh.Text;
+            r["ID_Hang"] = look_hang.EditValue.ToString().ToUpper();
+            r["Tbl_Hang_Name"] = look_hang.Text;
+            r["SL"] = sl.Value;
+            r["Gia_1"] = gia.Value;
+            r["ThanhTien"] = sl.Value * gia.Value;
+            r["Sot"] = dem_so(txt_sot);
+            r["Ket"] = dem_so(txt_ket);
+            r["Lu"] = dem_so(txt_lu);
+            r["Cat"] = dem_so(txt_cat);
+            r["Bom"] = dem_so(txt_bom);
             r["tk_Can"] = look_can.EditValue == null ? "" : look_can.EditValue.ToString();
             r["tk_Login"] = Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper();
             r["Select"] = false;
@@ -96,7 +123,10 @@ namespace SOLMEREN.GiaoDich
     /// <summary>Sửa dòng đã lên toa: Yes re-enters the line and recomputes the bill, No edits it in place.</summary>
     public class Logic_Sua : Logic
     {
-        public Logic_Sua() { viec = "Sửa"; }
+        public Logic_Sua()
+        {
+            viec = "Sửa";
+        }
     }
     /// <summary>
     /// Sửa dòng lẻ đã lên toa: "Cập nhật toa" makes the retail book also change the bill
@@ -107,8 +137,16 @@ namespace SOLMEREN.GiaoDich
         public Logic_Sua_Le() : base("Dòng đã lên toa")
         {
             ca_dong(new Label { Text = "Dòng này đã lên toa. Cập nhật lại toa theo giá / số lượng mới?" }, 40);
-            nut("Không đổi toa", DialogResult.No, (s, e) => { BaoCao.BaoCao_SoBaoCao_Le._LoaiChon = 1; dong_lai(DialogResult.No); });
-            nut("Cập nhật toa", DialogResult.Yes, (s, e) => { BaoCao.BaoCao_SoBaoCao_Le._LoaiChon = 2; dong_lai(DialogResult.Yes); });
+            nut("Không đổi toa", DialogResult.No, (s, e) =>
+            {
+                BaoCao.BaoCao_SoBaoCao_Le._LoaiChon = 1;
+                dong_lai(DialogResult.No);
+            });
+            nut("Cập nhật toa", DialogResult.Yes, (s, e) =>
+            {
+                BaoCao.BaoCao_SoBaoCao_Le._LoaiChon = 2;
+                dong_lai(DialogResult.Yes);
+            });
         }
     }
 }

@@ -14,6 +14,9 @@ namespace SOLMEREN.HeThong
             truong("ChatId", "Chat ID");
             truong("IsActive", "Kích hoạt", "C", null, 80);
         }
-        public override DataTable nap() { return doc("sp_Telegram_Load"); }
+        public override DataTable nap()
+        {
+            return doc("sp_Telegram_Load");
+        }
     }
 }

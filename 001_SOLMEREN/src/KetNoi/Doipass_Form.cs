@@ -16,19 +16,35 @@ namespace SOLMEREN.KetNoi
             int y = 30;
             foreach (var o in new[] { new { t = txtcu, n = "Mật khẩu cũ" }, new { t = txtmoi, n = "Mật khẩu mới" }, new { t = txtmoi2, n = "Nhập lại mật khẩu mới" } })
             {
-                LabelControl l = new LabelControl(); l.Text = o.n; l.Location = new Point(30, y + 3);
-                o.t.PasswordChar = '*'; o.t.Location = new Point(200, y); o.t.Width = 220;
-                Controls.Add(l); Controls.Add(o.t);
+                LabelControl l = new LabelControl();
+                l.Text = o.n;
+                l.Location = new Point(30, y + 3);
+                o.t.PasswordChar = '*';
+                o.t.Location = new Point(200, y);
+                o.t.Width = 220;
+                Controls.Add(l);
+                Controls.Add(o.t);
                 y += 36;
             }
-            SimpleButton ok = new SimpleButton(); ok.Text = "Đổi mật khẩu"; ok.Location = new Point(200, y + 6); ok.Width = 120;
+            SimpleButton ok = new SimpleButton();
+            ok.Text = "Đổi mật khẩu";
+            ok.Location = new Point(200, y + 6);
+            ok.Width = 120;
             ok.Click += (s, e) => doi();
             Controls.Add(ok);
         }
         void doi()
         {
-            if (txtmoi.Text == "") { msgbox.dialog_OK_warning("Bạn chưa nhập mật khẩu mới."); return; }
-            if (txtmoi.Text != txtmoi2.Text) { msgbox.dialog_OK_warning("Mật khẩu nhập lại không khớp."); return; }
+            if (txtmoi.Text == "")
+            {
+                msgbox.dialog_OK_warning("Bạn chưa nhập mật khẩu mới.");
+                return;
+            }
+            if (txtmoi.Text != txtmoi2.Text)
+            {
+                msgbox.dialog_OK_warning("Mật khẩu nhập lại không khớp.");
+                return;
+            }
             string tk = uc_DanhSach.tk;
             DataSet ds = new Class_KetNoi().T_opendataset_store("sp_DoiMatKhau", new[] { "@TaiKhoan", "@MatKhauCu", "@MatKhauMoi" }, new object[] { tk, txtcu.Text, txtmoi.Text }, 3);
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0]["KetQua"].ToString() != "1")

@@ -27,9 +27,19 @@ namespace SOLMEREN.KetNoi
             AcceptButton = nut("Đăng nhập", DialogResult.OK, (s, e) =>
             {
                 if (dangnhap(txt_taikhoan.Text, txt_matkhau.Text, txt_ngay.Value)) dong_lai(DialogResult.OK);
-                else { msgbox.dialog_OK_warning("Sai tài khoản hoặc mật khẩu."); txt_matkhau.Text = ""; txt_matkhau.Focus(); }
+                else
+                {
+                    msgbox.dialog_OK_warning("Sai tài khoản hoặc mật khẩu.");
+                    txt_matkhau.Text = "";
+                    txt_matkhau.Focus();
+                }
             });
-            Shown += (s, e) => { DialogResult = DialogResult.None; txt_matkhau.Text = ""; txt_ngay.Value = DateTime.Today; };
+            Shown += (s, e) =>
+            {
+                DialogResult = DialogResult.None;
+                txt_matkhau.Text = "";
+                txt_ngay.Value = DateTime.Today;
+            };
         }
 
         /// <summary>Checks the account; on success fills the login state and returns true.</summary>
@@ -58,10 +68,15 @@ namespace SOLMEREN.KetNoi
     public class Error_Form : HopThoai
     {
         TextBox txt = new TextBox();
-        public string error_text { set { txt.Text = value; } }
+        public string error_text
+        {
+            set { txt.Text = value; }
+        }
         public Error_Form() : base("Lỗi kết nối cơ sở dữ liệu")
         {
-            txt.Multiline = true; txt.ReadOnly = true; txt.ScrollBars = ScrollBars.Vertical;
+            txt.Multiline = true;
+            txt.ReadOnly = true;
+            txt.ScrollBars = ScrollBars.Vertical;
             ca_dong(new Label { Text = "Không thực hiện được lệnh sau. Thử lại hoặc thoát chương trình." }, 20);
             ca_dong(txt, 120);
             nut("Thoát", DialogResult.Cancel);

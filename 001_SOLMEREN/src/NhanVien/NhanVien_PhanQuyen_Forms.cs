@@ -23,7 +23,10 @@ namespace SOLMEREN.NhanVien
             gv.OptionsBehavior.Editable = true;
             foreach (string q in quyens) cot(q, q, 70).OptionsColumn.AllowEdit = true;
         }
-        string taikhoan { get { return look_nv.EditValue == null ? "" : look_nv.EditValue.ToString().ToUpper(); } }
+        string taikhoan
+        {
+            get { return look_nv.EditValue == null ? "" : look_nv.EditValue.ToString().ToUpper(); }
+        }
         public override void tailai()
         {
             DataTable d = taikhoan == "" ? new DataTable() : doc("sp_PhanQuyen_Load", "@TaiKhoan", taikhoan);
@@ -32,7 +35,8 @@ namespace SOLMEREN.NhanVien
                 {
                     DataColumn c = d.Columns.Add(q + "_", typeof(bool));
                     foreach (DataRow r in d.Rows) r[c] = r[q] != DBNull.Value && Convert.ToInt32(r[q]) != 0;
-                    d.Columns.Remove(q); c.ColumnName = q;
+                    d.Columns.Remove(q);
+                    c.ColumnName = q;
                 }
             d.AcceptChanges();
             hienthi(d);

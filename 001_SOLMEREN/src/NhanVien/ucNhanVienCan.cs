@@ -14,7 +14,11 @@ namespace SOLMEREN.NhanVien
             hai_ngay(true);
             look_can = loc("Nhân viên cân", doc("sp_NguoiCan_Load"), "MaCan", "HoTen");
             nut("Xem", (s, e) => tailai());
-            nut("Tất cả", (s, e) => { look_can.EditValue = null; tailai(); });
+            nut("Tất cả", (s, e) =>
+            {
+                look_can.EditValue = null;
+                tailai();
+            });
             cot("HoTen", "Nhân viên cân", 150);
             cot("Ngay", "Ngày", 90, "d");
             cot("tk_Login", "Người nhập", 100);

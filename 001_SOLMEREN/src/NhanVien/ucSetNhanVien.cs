@@ -12,6 +12,9 @@ namespace SOLMEREN.NhanVien
             truong("MaCan", "Mã cân");
             truong("HoTen", "Họ tên", "T", null, 250);
         }
-        public override DataTable nap() { return doc("sp_NguoiCan_Load"); }
+        public override DataTable nap()
+        {
+            return doc("sp_NguoiCan_Load");
+        }
     }
 }

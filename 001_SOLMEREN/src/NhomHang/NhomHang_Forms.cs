@@ -20,7 +20,11 @@ namespace SOLMEREN.NhomHang
         }
         public override void sua(DataRow dr)
         {
-            if (dr != null) { base.sua(dr); return; }
+            if (dr != null)
+            {
+                base.sua(dr);
+                return;
+            }
             if (!duoc("Them")) return;
             NhomHang_Form f = new NhomHang_Form();
             f.FormClosed += (s, e) => tailai();
