@@ -10,7 +10,8 @@ namespace SOLMEREN.Report
             "Sum_SL|SL|1|{0:#,0.##}|+",
             "Sum_ThanhTien|Thành Tiền|1.5|{0:#,#}|+")
         {
-            sapxep("Tbl_NCC_Name"); sapxep("Tbl_Hang_Name");
+            sapxep("Tbl_NCC_Name");
+            sapxep("Tbl_Hang_Name");
         }
     }
 }

@@ -30,7 +30,8 @@ namespace SOLMEREN.Report
         {
             PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
             Margins = new System.Drawing.Printing.Margins(30, 30, 30, 30);
-            TopMargin.HeightF = 30F; BottomMargin.HeightF = 30F;
+            TopMargin.HeightF = 30F;
+            BottomMargin.HeightF = 30F;
             Bands.AddRange(new Band[] { TopMargin, ReportHeader, PageHeader, Detail, ReportFooter, PageFooter, BottomMargin });
             txtten = dong("", 14F, FontStyle.Bold, TextAlignment.MiddleLeft);
             txtdienthoai = dong("", 11F, FontStyle.Regular, TextAlignment.MiddleLeft);
@@ -61,8 +62,11 @@ namespace SOLMEREN.Report
                 if (c[0] == "#")
                 {
                     d.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Tbl_NhapLieu." + cot0(cots)) });
-                    XRSummary sttso = new XRSummary(); sttso.Func = SummaryFunc.RecordNumber; sttso.Running = SummaryRunning.Report;
-                    d.Summary = sttso; d.TextAlignment = TextAlignment.MiddleCenter;
+                    XRSummary sttso = new XRSummary();
+                    sttso.Func = SummaryFunc.RecordNumber;
+                    sttso.Running = SummaryRunning.Report;
+                    d.Summary = sttso;
+                    d.TextAlignment = TextAlignment.MiddleCenter;
                 }
                 else if (c[0] != "") d.DataBindings.AddRange(new XRBinding[] { fmt == null ? new XRBinding("Text", null, "Tbl_NhapLieu." + c[0]) : new XRBinding("Text", null, "Tbl_NhapLieu." + c[0], fmt) });
                 if (!System.Array.Exists(cots, x => x.EndsWith("|+"))) continue;
@@ -72,14 +76,21 @@ namespace SOLMEREN.Report
                 if (c.Length > 4 && c[4] == "+")
                 {
                     t.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Tbl_NhapLieu." + c[0]) });
-                    XRSummary s = new XRSummary(); s.Running = SummaryRunning.Report; s.FormatString = fmt ?? "{0:#,#}";
+                    XRSummary s = new XRSummary();
+                    s.Running = SummaryRunning.Report;
+                    s.FormatString = fmt ?? "{0:#,#}";
                     t.Summary = s;
                 }
             }
             XRPageInfo trang = new XRPageInfo();
-            trang.TextFormatString = "Trang : {0}"; trang.LocationFloat = new DevExpress.Utils.PointFloat(W - 150F, 0F); trang.SizeF = new SizeF(150F, 20F);
+            trang.TextFormatString = "Trang : {0}";
+            trang.LocationFloat = new DevExpress.Utils.PointFloat(W - 150F, 0F);
+            trang.SizeF = new SizeF(150F, 20F);
             XRPageInfo luc = new XRPageInfo();
-            luc.PageInfo = PageInfo.DateTime; luc.TextFormatString = "{0:dd-MM-yyyy HH:mm}"; luc.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F); luc.SizeF = new SizeF(200F, 20F);
+            luc.PageInfo = PageInfo.DateTime;
+            luc.TextFormatString = "{0:dd-MM-yyyy HH:mm}";
+            luc.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            luc.SizeF = new SizeF(200F, 20F);
             PageFooter.Controls.AddRange(new XRControl[] { trang, luc });
             PageFooter.HeightF = 24F;
         }
@@ -91,10 +102,13 @@ namespace SOLMEREN.Report
         XRTableRow hang(Band b, float y, float h)
         {
             XRTable t = new XRTable();
-            t.LocationFloat = new DevExpress.Utils.PointFloat(0F, y); t.SizeF = new SizeF(W, h);
-            t.Borders = BorderSide.All; t.BorderColor = Color.Black;
+            t.LocationFloat = new DevExpress.Utils.PointFloat(0F, y);
+            t.SizeF = new SizeF(W, h);
+            t.Borders = BorderSide.All;
+            t.BorderColor = Color.Black;
             t.Font = new Font("Times New Roman", 11F);
-            XRTableRow r = new XRTableRow(); r.Weight = 1D;
+            XRTableRow r = new XRTableRow();
+            r.Weight = 1D;
             t.Rows.AddRange(new XRTableRow[] { r });
             b.Controls.AddRange(new XRControl[] { t });
             b.HeightF = y + h;
@@ -103,7 +117,9 @@ namespace SOLMEREN.Report
         static XRTableCell o(XRTableRow r, string text, float w, TextAlignment a)
         {
             XRTableCell c = new XRTableCell();
-            c.Text = text; c.Weight = w; c.TextAlignment = a;
+            c.Text = text;
+            c.Weight = w;
+            c.TextAlignment = a;
             c.Padding = new PaddingInfo(3, 3, 0, 0, 100F);
             r.Cells.AddRange(new XRTableCell[] { c });
             return c;
@@ -112,20 +128,28 @@ namespace SOLMEREN.Report
         public XRLabel dong(string text, float co = 12F, FontStyle kieu = FontStyle.Regular, TextAlignment a = TextAlignment.MiddleLeft)
         {
             XRLabel l = new XRLabel();
-            l.Text = text; l.Font = new Font("Times New Roman", co, kieu); l.TextAlignment = a;
-            l.LocationFloat = new DevExpress.Utils.PointFloat(0F, y_dau); l.SizeF = new SizeF(W, co * 2F);
+            l.Text = text;
+            l.Font = new Font("Times New Roman", co, kieu);
+            l.TextAlignment = a;
+            l.LocationFloat = new DevExpress.Utils.PointFloat(0F, y_dau);
+            l.SizeF = new SizeF(W, co * 2F);
             ReportHeader.Controls.AddRange(new XRControl[] { l });
-            y_dau += co * 2F; ReportHeader.HeightF = y_dau + 6F;
+            y_dau += co * 2F;
+            ReportHeader.HeightF = y_dau + 6F;
             return l;
         }
         /// <summary>A line of text under the totals (balances, signatures ...).</summary>
         public XRLabel cuoi(string text)
         {
             XRLabel l = new XRLabel();
-            l.Text = text; l.Font = new Font("Times New Roman", 12F, FontStyle.Bold); l.TextAlignment = TextAlignment.MiddleRight;
-            l.LocationFloat = new DevExpress.Utils.PointFloat(0F, y_cuoi); l.SizeF = new SizeF(W, 22F);
+            l.Text = text;
+            l.Font = new Font("Times New Roman", 12F, FontStyle.Bold);
+            l.TextAlignment = TextAlignment.MiddleRight;
+            l.LocationFloat = new DevExpress.Utils.PointFloat(0F, y_cuoi);
+            l.SizeF = new SizeF(W, 22F);
             ReportFooter.Controls.AddRange(new XRControl[] { l });
-            y_cuoi += 22F; ReportFooter.HeightF = y_cuoi + 6F;
+            y_cuoi += 22F;
+            ReportFooter.HeightF = y_cuoi + 6F;
             return l;
         }
         /// <summary>Orders the detail rows by a column, as T_Tien_Lu_Moi orders by customer.</summary>

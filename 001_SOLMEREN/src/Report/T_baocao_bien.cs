@@ -11,7 +11,8 @@ namespace SOLMEREN.Report
             "Gia_1|Giá Bán|1.1|{0:#,#}",
             "ThanhTien|Thành Tiền|1.5|{0:#,#}|+")
         {
-            sapxep("Tbl_NCC_Name"); sapxep("Tbl_Hang_Name");
+            sapxep("Tbl_NCC_Name");
+            sapxep("Tbl_Hang_Name");
         }
     }
 }

@@ -12,7 +12,8 @@ namespace SOLMEREN.Report
             "Gia|Giá|1|{0:#,#}",
             "ThanhTien|Thành Tiền|1.4|{0:#,#}|+")
         {
-            sapxep("Tbl_NCC_Name"); sapxep("Ngay");
+            sapxep("Tbl_NCC_Name");
+            sapxep("Ngay");
         }
     }
 }

@@ -15,6 +15,9 @@ namespace SOLMEREN.Report
             cot("SL", "Tổng số lượng", 120, "#,0.##", true);
             cot("ThanhTien", "Tổng thành tiền", 140, "#,0", true);
         }
-        public override void tailai() { hienthi(doc("sp_ThongKe_HangHoa", "@ng", ngay1, "@ng2", ngay2)); }
+        public override void tailai()
+        {
+            hienthi(doc("sp_ThongKe_HangHoa", "@ng", ngay1, "@ng2", ngay2));
+        }
     }
 }

@@ -13,6 +13,9 @@ namespace SOLMEREN.Report
             cot("SL", "Số lượng", 110, "#,0.##", true);
             cot("ThanhTien", "Thành tiền", 140, "#,0", true);
         }
-        public override void tailai() { hienthi(doc("sp_ThongKe_KhachHang", "@ng", ngay1, "@ng2", ngay2)); }
+        public override void tailai()
+        {
+            hienthi(doc("sp_ThongKe_KhachHang", "@ng", ngay1, "@ng2", ngay2));
+        }
     }
 }

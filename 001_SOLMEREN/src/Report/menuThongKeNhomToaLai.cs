@@ -15,6 +15,9 @@ namespace SOLMEREN.Report
             cot("DaTra", "Đã trả", 140, "#,0", true);
             cot("ConLai", "Còn lại", 140, "#,0", true);
         }
-        public override void tailai() { hienthi(doc("sp_ThongKe_NhomToa", "@ng", ngay1, "@ng2", ngay2)); }
+        public override void tailai()
+        {
+            hienthi(doc("sp_ThongKe_NhomToa", "@ng", ngay1, "@ng2", ngay2));
+        }
     }
 }

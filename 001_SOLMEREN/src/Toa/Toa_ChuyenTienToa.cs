@@ -17,7 +17,8 @@ namespace SOLMEREN.Toa
             GridColumn chon = cot("Select", "Chọn", 50);
             GridColumn tra = cot("TraLan", "Trả lần này", 120, "#,0", true);
             gv.OptionsBehavior.Editable = true;
-            chon.OptionsColumn.AllowEdit = true; tra.OptionsColumn.AllowEdit = true;
+            chon.OptionsColumn.AllowEdit = true;
+            tra.OptionsColumn.AllowEdit = true;
         }
         public override void tailai()
         {
@@ -25,13 +26,21 @@ namespace SOLMEREN.Toa
             base.tailai();
             dt.Columns.Add("Select", typeof(bool));
             dt.Columns.Add("TraLan", typeof(decimal));
-            foreach (DataRow r in dt.Rows) { r["Select"] = false; r["TraLan"] = r["ConLai"]; }
+            foreach (DataRow r in dt.Rows)
+            {
+                r["Select"] = false;
+                r["TraLan"] = r["ConLai"];
+            }
         }
         void chuyentien()
         {
             gv.PostEditor();
             DataRow[] chon = dt.Select("Select = true and TraLan > 0");
-            if (chon.Length == 0) { msgbox.dialog_OK_warning("Vui lòng chọn toa cần chuyển tiền."); return; }
+            if (chon.Length == 0)
+            {
+                msgbox.dialog_OK_warning("Vui lòng chọn toa cần chuyển tiền.");
+                return;
+            }
             if (!duoc("Sua")) return;
             decimal tong = 0;
             foreach (DataRow r in chon) tong += Convert.ToDecimal(r["TraLan"]);

@@ -10,14 +10,20 @@ namespace SOLMEREN.Toa
         internal int tinhtrang;
         internal LookUpEdit Look_tenlai;
         internal object nhomtoa;
-        public Toa_NhungToaChuaTra() : this("Toa_NhungToaChuaTra", 1, false) { }
+        public Toa_NhungToaChuaTra() : this("Toa_NhungToaChuaTra", 1, false)
+        {
+        }
         public Toa_NhungToaChuaTra(string quyen, int tt, bool hai) : base(quyen)
         {
             tinhtrang = tt;
             hai_ngay(hai);
             Look_tenlai = loc("Thương lái", DuLieu.List_NCC.Tables[0]);
             nut("Xem", (s, e) => tailai());
-            nut("Tất cả", (s, e) => { Look_tenlai.EditValue = null; tailai(); });
+            nut("Tất cả", (s, e) =>
+            {
+                Look_tenlai.EditValue = null;
+                tailai();
+            });
             cot("TOA1", "Số toa", 90);
             cot("Ngay", "Ngày", 90, "d");
             cot("Tbl_NCC_Name", "Thương lái", 170);

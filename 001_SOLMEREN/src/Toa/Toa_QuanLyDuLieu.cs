@@ -31,7 +31,8 @@ namespace SOLMEREN.Toa
             GridColumn sl = cot("Toa_SL", "SL toa", 85, "#,0.##", true);
             GridColumn gia = cot("Toa_Gia", "Giá toa", 90, "#,0.##");
             gv.OptionsBehavior.Editable = true;
-            sl.OptionsColumn.AllowEdit = true; gia.OptionsColumn.AllowEdit = true;
+            sl.OptionsColumn.AllowEdit = true;
+            gia.OptionsColumn.AllowEdit = true;
             gv.CellValueChanged += gv_CellValueChanged;
         }
         public override void tailai()
@@ -44,7 +45,8 @@ namespace SOLMEREN.Toa
             decimal sl, gia;
             if (dr == null || !duoc("Sua") || !decimal.TryParse(dr["Toa_SL"].ToString(), out sl) || !decimal.TryParse(dr["Toa_Gia"].ToString(), out gia))
             {
-                tailai(); return;
+                tailai();
+                return;
             }
             goi("sp_Toa_SuaDong", "@ID", dr["ID"].ToString(), "@NguonGoc", dr["NguonGoc"].ToString(), "@Toa_SL", sl, "@Toa_Gia", gia);
             DuLieu.LuuLuocSu(Main_Form._tk, Name, "Toa_SL=" + dr["Toa_SL", DataRowVersion.Original] + ";Toa_Gia=" + dr["Toa_Gia", DataRowVersion.Original],
