@@ -16,24 +16,41 @@ namespace SOLMEREN.CongNo
             proc = xemno;
             Controls.Remove(gc);
             host.Dock = DockStyle.Fill;
-            Controls.Add(host); host.BringToFront();
+            Controls.Add(host);
+            host.BringToFront();
             hai_ngay(false);
             nut("Xem", (s, e) => tailai());
             // the TraNo form's own jobs, which it has no buttons for: lending, loans of the day, opening count, every loan
-            foreach (string[] b in new[] { new[] { "Cho mượn", "muon" }, new[] { "Quản lý mượn", "QL_Muon" }, new[] { "Nợ đầu", "khaibao_nodau" } })
-                nut(b[0], (s, e) => tra?.GetType().GetMethod(b[1]).Invoke(tra, null));
+            nut("Cho mượn", (s, e) => muon());
+            nut("Quản lý mượn", (s, e) => QL_Muon());
+            nut("Nợ đầu", (s, e) => khaibao_nodau());
             nut("Chi tiết mượn", (s, e) => new ChiTietMuonSot().ShowDialog());
         }
         /// <summary>The TraNo form shown for the day.</summary>
         public Form tra;
         /// <summary>Builds the TraNo form for the day text and query.</summary>
-        public virtual Form tao(string ngay, string sql) { return null; }
+        public virtual Form tao(string ngay, string sql)
+        {
+            return null;
+        }
+        /// <summary>The TraNo form's lending, loans of the day and opening count: each screen calls its own form's.</summary>
+        public virtual void muon()
+        {
+        }
+        public virtual void QL_Muon()
+        {
+        }
+        public virtual void khaibao_nodau()
+        {
+        }
         public override void tailai()
         {
             foreach (Control c in host.Controls) c.Dispose();
             host.Controls.Clear();
             Form f = tra = tao(txtngay.Value.ToShortDateString(), proc + " " + ngay1.ToString() + ",NULL,NULL,NULL");
-            f.TopLevel = false; f.FormBorderStyle = FormBorderStyle.None; f.Dock = DockStyle.Fill;
+            f.TopLevel = false;
+            f.FormBorderStyle = FormBorderStyle.None;
+            f.Dock = DockStyle.Fill;
             host.Controls.Add(f);
             f.Show();
         }
