@@ -144,6 +144,15 @@ public class DanhMucHeThongTests
     }
 
     [Fact]
+    public void DanhMuc_SoSaiDinhDang_KhongLuu()
+    {
+        var kh = (uc_DanhMuc)Mo("Menu_KhachHang");
+        Appli.Cho("Nhập sai định dạng số", () => Chay(() => Bam(kh, "Thêm"), Dien("Name", "KHS " + Duoi, "HanMuc", "abc")));
+        Assert.Equal(new[] { "Nhập sai định dạng số", "mở" }, Hop);
+        Assert.Empty(Doc("select ID from Tbl_KhachHang where Name = @a", "KHS " + Duoi));
+    }
+
+    [Fact]
     public void DanhMuc_XoaNhomDinhSanHoacDangDung_BiTuChoi()
     {
         var ntl = (uc_DanhMuc)Mo("Menu_NhomNCC"); Chay(() => { Chon(ntl.gv, "ID", Bien); Bam(ntl, "Xóa"); });

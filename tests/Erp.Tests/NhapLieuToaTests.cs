@@ -433,6 +433,50 @@ namespace Erp.Tests
             Assert.Equal(3, Convert.ToInt32(So($"select count(*) from Tbl_GIAODICH where Toa_ID = '{t["ID"]}'")));
         }
 
+        // the trader's lines of a day of their own in Làm toa
+        static TO.LamToa LamToa(int lui, Func<Form, bool> tra, out Form cua)
+        {
+            cua = Cua("menu_toa", "frmLamToaContainer", tra);
+            var lt = (TO.LamToa)cua.Controls[0];
+            Do(() => { lt.txtngay.Value = Hom(-lui); Ch<LookUpEdit>(lt, "Look_tenlai").EditValue = Lai2; lt.tailai(); });
+            return lt;
+        }
+
+        static DataSet BangToa() => (DataSet)typeof(TO.LamToa).Assembly.GetType("SOLMEREN.Toa.Toa_Class").GetField("Table_Data").GetValue(null);
+
+        [Fact]
+        public void ToaLai_KiemTra_SuaGia()
+        {
+            Mo();
+            int lui = 300 + new Random().Next(3000);
+            LuuSi(Lai2, Kh1, Ca1, 10, 20000, Ngay - lui); LuuSi(Lai2, Kh1, Ca2, 5, 30000, Ngay - lui);
+            var lt = LamToa(lui, f => f is TO.kiemtra k && Bam(k, () =>
+            {   // Ca2's price set to Ca1's: the line joins the 20,000 row
+                var g = GV(k, "gv");
+                Go(g, Dong(g, r => (double)r["Toa_Gia"] == 30000), "Toa_Gia", "20000");
+                k.Close();
+            }), out Form cua);
+            Do(() => Goi(lt, "kiemtra_dulieu"));
+            var t1 = Do(() => BangToa().Tables[1]);
+            Assert.Equal((15d, 300000d, 300000d), Do(() => ((double)t1.Rows[0]["Sum_SL"], (double)t1.Rows[0]["Sum_ThanhTien"], _DST)));
+            Assert.Equal(1, t1.Rows.Count);
+            Dong(cua);
+        }
+
+        [Fact]
+        public void ToaLai_LamToa_HoaHongTheoSoLuong()
+        {
+            Mo();
+            int lui = 300 + new Random().Next(3000);
+            string id = LuuSi(Lai2, Kh2, Ca1, 36.5m, 20000, Ngay - lui);
+            Ghi($"update Tbl_GIAODICH set Toa_HHSL = 500 where ID = '{id}'");   // the sale line's commission per unit
+            var lt = LamToa(lui, null, out Form cua);
+            var t0 = Do(() => BangToa().Tables[0]);
+            Assert.Equal((500d, 18250d, 18250d), Do(() => ((double)t0.Rows[0]["HHSL"], (double)t0.Rows[0]["TienHoaHong"], T_HH)));
+            Assert.Equal("36.5", Do(() => lt.gv.Columns.ColumnByFieldName("Sum_SL").SummaryText));   // the weight total to a tenth of a kg
+            Dong(cua);
+        }
+
         [Fact]
         public void TraToa_TraMotPhan_TraDu_DanhSach_Xoa()
         {
