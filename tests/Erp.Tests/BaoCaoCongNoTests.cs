@@ -222,6 +222,7 @@ namespace Erp.Tests
                 Go(G(s.tra), d.kh, "MoiTra", 1);
                 Equal(d.nocu + d.nomoi - 1, M(Dong(G(s.tra), d.kh)["Ton"]));
             }
+            Equal(1m, Q("select count(*) from Tbl_CongNoSP where ID_KhachHang = @p0 and Loai = 'Ket' and NguonPhatSinh = 'Tra' and Ngay = @p1", A, D2));   // the Két return on the screen's day
             // Cho mượn: 3 sọt to B
             var sot = (CN.CongNo_SoThuSP)Mo("Menu_CongNo_SoThuSot");
             decimal truoc = M(Dong(G(sot.tra), B)["NoMoi"]);
