@@ -336,6 +336,11 @@ namespace Erp.Tests
             DataRow r = DL.ToaLe_Full.Tables[0].Select("_ID_HD_LE = '" + HoaDon + "'").Single();
             Equal(30000m, r["TongTien"]); Equal(10000m, r["TienMat"]); Equal(20000m, r["Tien_No"]);
             Single(r.GetChildRows("Orders"));
+            Contains(TenA, In(() => Bam(s, "btn_in_Click")));   // In: the day's lines
+            DateTime luc = DateTime.Now.AddSeconds(-1);
+            Go(G(s), HoaDon, "Select", true, "_ID_HD_LE"); Bam(s, "btn_bill_Click");   // In Bill: the ticked invoice's bill, printed
+            Go(G(s), HoaDon, "Select", false, "_ID_HD_LE");
+            Contains(Directory.GetFiles(Path.GetTempPath(), "*.pdf"), f => System.IO.File.GetLastWriteTime(f) >= luc);
             foreach (decimal tm in new[] { 15000m, 10000m })   // cash edited, debt follows; put back
             {
                 Go(G(s), HoaDon, "TienMat", tm, "_ID_HD_LE");
