@@ -527,6 +527,17 @@ namespace Erp.Tests
                 Goi(th, "tailai");
                 DataRow r = ThongKeToa_tonghop.Tables[0].Select($"ID = '{id}'").Single();
                 Assert.Equal((150000m, 100000m - 150000), (Convert.ToDecimal(r["SSTHANHTIENUD"]), Convert.ToDecimal(r["KhoanThuKhac"])));   // sold for less than the bill
+                // the row's In and PDF: its printout, the PDF in the account's folder
+                var gv = GV(th, "gv_daluu");
+                gv.FocusedRowHandle = Dong(gv, x => x["ID"].ToString() == id);
+                Assert.Contains("N" + Ten, SoLieu.In(() => Goi(th, "link_in_Click", Bt)));
+                DataTable cauHinh = Main_Form._dtCauHinh.Copy();   // the account's folders (Cấu hình File), put back after
+                string thu = IO.Directory.CreateDirectory(IO.Path.GetTempPath() + "NL" + Ten).FullName;
+                if (Main_Form._dtCauHinh.Rows.Count == 0) Main_Form._dtCauHinh.Rows.Add();
+                Main_Form._dtCauHinh.Rows[0]["ThuMucPDF2"] = thu;
+                Goi(th, "xuatpdf");
+                Main_Form._dtCauHinh = cauHinh;
+                Assert.Single(IO.Directory.GetFiles(thu, "TOA N" + Ten + ".pdf", IO.SearchOption.AllDirectories));
             });
             var ct = (uc_DanhSach)Menu("Menu_Toa_ThongKeChiTiet");
             Do(() => { ct.txtngay.Value = Hom(-6); ct.tailai(); Assert.Equal(150000m, Convert.ToDecimal(ct.dt.Select($"TOA1 = 'N{Ten}'").Single()["ThanhTien"])); });
