@@ -284,7 +284,7 @@ namespace Erp.Tests
         public void KetChuyen_CongNoTienVaSanPham_TuMenu() => NgayD2(() =>
         {
             // on the close day: C pays 2 000, B gives back 1 sọt in the window (then put back)
-            int chot = D1 - 30, ket = Get_CauHinh.NgayTinhNo_ket;
+            int chot = D1 - 30;
             new Class_KetNoi().T_exc("Tbl_ChiTietTraNo_insert N'" + C + "',N'kc',N'" + chot + "',N'2000'");
             var thay = new Dictionary<string, DataRow>(); var tra = (0m, 0m);
             Appli.TraLoi = f =>
@@ -295,9 +295,9 @@ namespace Erp.Tests
                 return false;
             };
             var k = (uc_DanhSach)Mo("menuKetChuyen");
-            Get_CauHinh.NgayTinhNo_ket = chot;
+            Get_CauHinh.Ngay_DN = chot;   // the windows book on the day they open for (NgayTinhNo)
             try { Nut(k, "Công nợ tiền"); Nut(k, "Công nợ sản phẩm"); }
-            finally { Get_CauHinh.NgayTinhNo_ket = ket; new Class_KetNoi().T_exc("Tbl_ChiTietTraNo_XoaChiTiet N'" + C + "',N'kc',N'" + chot + "'"); }
+            finally { Get_CauHinh.Ngay_DN = D2; new Class_KetNoi().T_exc("Tbl_ChiTietTraNo_XoaChiTiet N'" + C + "',N'kc',N'" + chot + "'"); }
             DataRow tien = thay["frmCongNo_SoThuTien_KetChuyen"];
             Equal((7000m, 2000m, 5000m), (M(tien["NoCu"]), M(tien["MoiTra"]), M(tien["Ton"])));
             Equal((1m, 3m), tra);
