@@ -32,17 +32,28 @@ namespace SOLMEREN.Toa
             nut("Kiểm tra", (s, e) => kiemtra_dulieu());
             nut("Tính lại", (s, e) => tinh());
             nut("Lưu toa", (s, e) => luu());
-            pn_phi.Dock = DockStyle.Right; pn_phi.Width = 300;
-            Controls.Add(pn_phi); pn_phi.BringToFront(); gc.BringToFront();
+            pn_phi.Dock = DockStyle.Right;
+            pn_phi.Width = 300;
+            Controls.Add(pn_phi);
+            pn_phi.BringToFront();
+            gc.BringToFront();
             int y = 10;
             foreach (string[] p in cacphi)
             {
-                LabelControl l = new LabelControl(); l.Text = p[1]; l.Location = new Point(10, y + 3);
-                TextEdit t = new TextEdit(); t.EditValue = "0"; t.Location = new Point(130, y); t.Width = 150;
-                pn_phi.Controls.Add(l); pn_phi.Controls.Add(t); phi[p[0]] = t;
+                LabelControl l = new LabelControl();
+                l.Text = p[1];
+                l.Location = new Point(10, y + 3);
+                TextEdit t = new TextEdit();
+                t.EditValue = "0";
+                t.Location = new Point(130, y);
+                t.Width = 150;
+                pn_phi.Controls.Add(l);
+                pn_phi.Controls.Add(t);
+                phi[p[0]] = t;
                 y += 30;
             }
-            lbtong.Location = new Point(10, y + 10); lbtong.AutoSize = true;
+            lbtong.Location = new Point(10, y + 10);
+            lbtong.AutoSize = true;
             pn_phi.Controls.Add(lbtong);
             cot("Toa_NhomHang_Ten", "Nhóm cá", 170);
             cot("Sum_SL", "Số lượng", 100, "#,0.##", true);
@@ -78,8 +89,10 @@ namespace SOLMEREN.Toa
                     DataRow n = t0.NewRow();
                     foreach (DataColumn c in t0.Columns)
                         if (r.Table.Columns.Contains(c.ColumnName) && r[c.ColumnName] != DBNull.Value) n[c] = c.DataType == typeof(double) ? Convert.ToDouble(r[c.ColumnName]) : r[c.ColumnName];
-                    n["ID_Auto"] = t0.Rows.Count + 1; n["chon"] = false;
-                    n["Toa_NhomHang_ID_an"] = n["Toa_NhomHang_ID"]; n["Toa_Gia_an"] = n["Toa_Gia"];
+                    n["ID_Auto"] = t0.Rows.Count + 1;
+                    n["chon"] = false;
+                    n["Toa_NhomHang_ID_an"] = n["Toa_NhomHang_ID"];
+                    n["Toa_Gia_an"] = n["Toa_Gia"];
                     n["ThanhTienG"] = (double)n["SLG"] * (double)n["Gia_1"];
                     t0.Rows.Add(n);
                 }
@@ -100,7 +113,8 @@ namespace SOLMEREN.Toa
         {
             if (Toa_Class.Table_Data == null) return;
             DataTable t0 = Toa_Class.Table_Data.Tables[0], t1 = Toa_Class.Table_Data.Tables[1], t2 = Toa_Class.Table_Data.Tables[2];
-            t1.Rows.Clear(); t2.Rows.Clear();
+            t1.Rows.Clear();
+            t2.Rows.Clear();
             double hhpc = so("HHPC");
             foreach (DataRow r in t0.Rows)
             {
@@ -113,11 +127,13 @@ namespace SOLMEREN.Toa
                 string nhom = r["Toa_NhomHang_ID"].ToString();
                 DataRow g1 = Array.Find(t1.Select("Toa_NhomHang_ID = '" + nhom.Replace("'", "''") + "'"), x => (double)x["Gia"] == gia);
                 if (g1 == null) g1 = t1.Rows.Add(nhom, nhom, r["Toa_NhomHang_Ten"], gia, 0, 0, 0, r["HHSL"], r["HHPC"], gia);
-                g1["Sum_SL"] = (double)g1["Sum_SL"] + sl; g1["Sum_ThanhTien"] = (double)g1["Sum_ThanhTien"] + tt;
+                g1["Sum_SL"] = (double)g1["Sum_SL"] + sl;
+                g1["Sum_ThanhTien"] = (double)g1["Sum_ThanhTien"] + tt;
                 g1["Sum_TienHoaHong"] = (double)g1["Sum_TienHoaHong"] + hh;
                 DataRow[] g2s = t2.Select("Toa_NhomHang_ID = '" + nhom.Replace("'", "''") + "'");
                 DataRow g2 = g2s.Length > 0 ? g2s[0] : t2.Rows.Add(nhom, r["Toa_NhomHang_Ten"], 0, 0, 0, 0, 0, 0, r["HHSL"], r["HHPC"]);
-                g2["Sum_SL"] = (double)g2["Sum_SL"] + sl; g2["Sum_ThanhTien"] = (double)g2["Sum_ThanhTien"] + tt;
+                g2["Sum_SL"] = (double)g2["Sum_SL"] + sl;
+                g2["Sum_ThanhTien"] = (double)g2["Sum_ThanhTien"] + tt;
                 g2["Sum_ThanhTien_Goc"] = (double)g2["Sum_ThanhTien_Goc"] + (double)r["ThanhTienG"];
                 g2["Sum_TienHoaHong"] = (double)g2["Sum_TienHoaHong"] + hh;
             }
@@ -126,7 +142,9 @@ namespace SOLMEREN.Toa
                 g2["Gia"] = (double)g2["Sum_SL"] == 0 ? 0 : (double)g2["Sum_ThanhTien"] / (double)g2["Sum_SL"];
                 g2["Lech"] = (double)g2["Sum_ThanhTien_Goc"] - (double)g2["Sum_ThanhTien"];
             }
-            t0.AcceptChanges(); t1.AcceptChanges(); t2.AcceptChanges();
+            t0.AcceptChanges();
+            t1.AcceptChanges();
+            t2.AcceptChanges();
             tong();
         }
         /// <summary>The DuLieu totals of the lines as they stand (after tinh or the check dialog), the costs, the day's draft.</summary>
@@ -146,8 +164,14 @@ namespace SOLMEREN.Toa
             else if (DuLieu.DS_Toa_XML.Tables[0].Rows.Count == 0) System.IO.File.Delete(Toa_Class._xmlfile);
             DuLieu._GiaT = DuLieu._SLT == 0 ? 0 : DuLieu._DST / DuLieu._SLT;
             DuLieu._GiaG = DuLieu._SLG == 0 ? 0 : DuLieu._DSG / DuLieu._SLG;
-            DuLieu.TKHIEN = so("TKHIEN"); DuLieu.TNUOC = so("TNUOC"); DuLieu.TUNG = so("TUNG"); DuLieu.TXE = so("TXE"); DuLieu.TKY = so("TKY");
-            DuLieu.TTHEM1 = so("TTHEM1"); DuLieu.TTHEM2 = so("TTHEM2"); DuLieu.TTHEM3 = so("TTHEM3");
+            DuLieu.TKHIEN = so("TKHIEN");
+            DuLieu.TNUOC = so("TNUOC");
+            DuLieu.TUNG = so("TUNG");
+            DuLieu.TXE = so("TXE");
+            DuLieu.TKY = so("TKY");
+            DuLieu.TTHEM1 = so("TTHEM1");
+            DuLieu.TTHEM2 = so("TTHEM2");
+            DuLieu.TTHEM3 = so("TTHEM3");
             _Toa_Class.fu_tinhchiphi();
             lbtong.Text = "Số lượng : " + DuLieu._SLT.ToString("#,0.##") + "\nDoanh số : " + DuLieu._DST.ToString("#,0") + "\nHoa hồng : " + DuLieu.T_HH.ToString("#,0")
                 + "\nChi phí : " + (DuLieu.TongchiPhi + DuLieu.ChiPhikhac).ToString("#,0") + "\nGiá có phí : " + DuLieu._GiaT_cophi.ToString("#,0.##")
