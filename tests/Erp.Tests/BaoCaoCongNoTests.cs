@@ -213,6 +213,7 @@ namespace Erp.Tests
                 ("Menu_CongNo_SoThuSot", B, 5, 0), ("Menu_CongNo_SoThuKet", A, 1, 0), ("Menu_CongNo_SoThuLu", B, 1, 0),
                 ("Menu_CongNo_SoThuCat", A, 0, 2), ("Menu_CongNo_SoThuBom", B, 0, 1),
             };
+            Get_CauHinh.NgayTinhNo_ket = 0;   // as at the start: no Bill Nợ yet, whose day the Két window is not to book on
             foreach (var d in ds)
             {
                 var s = (CN.CongNo_SoThuSP)Mo(d.menu);

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -242,6 +243,41 @@ public class DanhMucHeThongTests
         Mo("menuKhoa", Vao(Appli.TaiKhoan, Appli.MatKhau));
         Assert.Single(DuLieu.List_KhachHang.Tables[0].Select("ID = 'KHK-" + Duoi + "'"));
         Assert.Same(DuLieu.List_KhachHang.Tables[0], Main_Form._dtKH);
+    }
+
+    // Thoát on the login ends the program, at its start and after Khóa: a second ERP in a process of its own, clicked and typed into by xdotool
+    [Fact]
+    public void DangNhap_Thoat_KetThucChuongTrinh()
+    {
+        foreach (bool khoa in new[] { false, true })
+        {
+            var psi = new ProcessStartInfo("mono", "Erp.exe") { WorkingDirectory = Path.GetDirectoryName(typeof(Appli).Assembly.Location), UseShellExecute = false };
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process p = Process.Start(psi))
+                try
+                {
+                    string tim = "search --onlyvisible --pid " + p.Id + " --name ", thoat = "\"^Tho.+t$\"";
+                    if (khoa)
+                    {
+                        X(tim.Replace("search", "search --sync") + "\"^T.+i kho.+n$\" mousemove --window %1 160 8 click 1 type " + Appli.TaiKhoan);
+                        X("key Tab type " + Appli.MatKhau);
+                        X("key Return");
+                        for (int i = 0; i < 300 && X(tim + thoat) == 0; i++) System.Threading.Thread.Sleep(100);
+                        for (int i = 0; i < 300 && X(tim + thoat) != 0; i++) X(tim + "\"^ *Kh.+a$\" mousemove --window %1 10 8 click 1 sleep 0.2");   // the menu is off until the lists are loaded
+                    }
+                    X(tim.Replace("search", "search --sync") + thoat + " mousemove --window %1 10 10 click 1");
+                    Assert.True(p.WaitForExit(20000), "Thoát left the program running" + (khoa ? " after Khóa" : ""));
+                }
+                finally { if (!p.HasExited) p.Kill(); }
+        }
+    }
+    static int X(string lenh)
+    {
+        using (Process x = Process.Start(new ProcessStartInfo("xdotool", lenh) { UseShellExecute = false, RedirectStandardOutput = true }))
+        {
+            if (!x.WaitForExit(60000)) { x.Kill(); throw new TimeoutException("xdotool " + lenh); }
+            return x.ExitCode;
+        }
     }
 
     [Fact]

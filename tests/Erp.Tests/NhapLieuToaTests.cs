@@ -377,7 +377,10 @@ namespace Erp.Tests
                 Goi(le, "btn_setupca_Click_1", Bt);   // THÊM CÁ
                 int h = Dong(gvc, r => S(r, "Hang_ID") == Ca2);
                 Appli.Cho("Nhập sai định dạng số", () => Assert.Equal(0m, (decimal)Goi(le, "check_so", "x1")));   // a weight not a number
-                Go(gvc, h, "SL", "4"); Go(gvc, h, "Gia", "25");
+                Go(gvc, h, "SL", "4");
+                var gia = Con(gvc.GridControl).OfType<DataGridView>().First().EditingControl;   // the weight taken, the price's editor opens
+                Assert.Equal("Gia", gvc.FocusedColumn.FieldName);
+                gia.Text = "25"; gvc.CloseEditor();
                 Goi(le, "btn_ghichu_Click", Bt);   // GHI CHÚ
             });
             Assert.Equal(1m, Tien($"select count(*) from BanLe where NCC_ID = '{Lai2}' and Hang_ID = '{Ca2}' and SD is null"));
