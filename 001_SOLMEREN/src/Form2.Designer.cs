@@ -398,6 +398,7 @@ namespace SOLMEREN
 			this.pictureBox1.Size = new System.Drawing.Size(300, 175);
 			this.pictureBox1.TabIndex = 0;
 			this.pictureBox1.TabStop = false;
+			this.pictureBox1.WaitOnLoad = true;
 			// 
 			// groupBox4
 			// 

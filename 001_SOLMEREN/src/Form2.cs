@@ -553,14 +553,14 @@ namespace SOLMEREN
 			{
 				trunc_name+=name[j];
 			}
-			string imagename=Initial_Path+"\\Data\\type_"+trunc_name+".jpg";
+			string imagename=Path.Combine(Initial_Path,"Data","type_"+trunc_name+".jpg");
 			if(File.Exists(imagename))
 			{
 				pictureBox1.ImageLocation=imagename;
 			}
 			else 
 			{
-				pictureBox1.ImageLocation=Initial_Path+"\\Data\\chip.jpg";
+				pictureBox1.ImageLocation=Path.Combine(Initial_Path,"Data","chip.jpg");
 			}
 		}
 
@@ -761,7 +761,7 @@ namespace SOLMEREN
 			ind_serie=MainForm.ind_serie;
 			def_termi=MainForm.def_termi;
 			Initial_Path=MainForm.Initial_Path;
-			pictureBox1.ImageLocation=Initial_Path+"\\Data\\chip.jpg";
+			pictureBox1.ImageLocation=Path.Combine(Initial_Path,"Data","chip.jpg");
 			InputC.Text=current_Cr.ToString();
 			// Runs the series-change handler, which on the first run only loads the dimensions and
 			// range. Recup_MIL must then run before InitOptions and MAJ_MIL, because both read

@@ -237,15 +237,8 @@ namespace Capacitor.Tests
 				Dialogue = f =>
 				{
 					var f2 = (Form2)f;
-					// Mono's picture box loads each picture asynchronously and refuses a new one while the last
-					// is loading: events run before each reading, as between a user's clicks.
 					string PN()
 					{
-						for (int i = 0; i < 20; i++)
-						{
-							Application.DoEvents();
-							System.Threading.Thread.Sleep(10);
-						}
 						return Texte(f2, "PNBox") + " " + Texte(f2, "MILBox");
 					}
 					vu.Add(PN());
@@ -253,8 +246,10 @@ namespace Capacitor.Tests
 					serie.SelectedIndex = serie.Items.IndexOf("DEF");
 					vu.Add(PN());
 					serie.SelectedIndex = serie.Items.IndexOf("ABC");
-					PN();
 					var config = Champ<ComboBox>(f2, "comboBox2");
+					// quick changes, as the mouse wheel makes them: each one loads its picture
+					for (int i = 0; i < 50; i++)
+						config.SelectedIndex = i % config.Items.Count;
 					config.SelectedIndex = 1;	// T_top
 					vu.Add(PN());
 					Champ<RadioButton>(f2, "TolB").Checked = true;
