@@ -52,7 +52,7 @@ namespace Erp.Tests
             new KhachHang_Class().get_store("sp_KhachHang_Load"); new NCC_Class().get_store("sp_NhaCC_Load"); new Hang_Class().get_store("sp_Hang_Load");
         }
         static string Id() => Guid.NewGuid().ToString().ToUpper();
-        static string Them(string bang, string ten, string cot, object v) { string id = Id(); Sql("insert into " + bang + "(ID, Name, " + cot + ") values(@p0, @p1, @p2)", id, ten, v); return id; }
+        public static string Them(string bang, string ten, string cot, object v) { string id = Id(); Sql("insert into " + bang + "(ID, Name, " + cot + ") values(@p0, @p1, @p2)", id, ten, v); return id; }
         // a retail invoice on D2 (sls kg × 10 000, tienmat cash), a wholesale line
         public static string Le(string kh, string lai, decimal tienmat, params decimal[] sls)
         {
@@ -242,6 +242,22 @@ namespace Erp.Tests
             Appli.Appelle(st, "tailai_sot");
             Equal((true, false), (DL.CongNo_1Ngay_Sot.Tables[0].Select(K(A)).Any(), DL.CongNo_1Ngay_Sot.Tables[0].Select(K(B)).Any()));
             NotEmpty(((uc_DanhSach)Mo("ucNhanVienLuocSu")).dt.Select("NoiDungMoi = 'Muon Sot " + B + "=3'"));   // Lược sử phần mềm
+        });
+
+        [Fact]
+        public void QuanLySot_NgayKetChuyen_ConLaiSauTraTrongNgay() => NgayD2(() =>
+        {
+            // 4 sọt sold before the close, carried forward by Kết chuyển; 2 returned in Quản lý Sọt of the close day
+            string kh = Them("Tbl_KhachHang", "BCCN KC " + Tag, "HanMuc", 0m);
+            int cat = (int)Math.Max(35000, Q("select IFNULL(MAX(NgayChot), 0) from Tbl_KetChuyen") + 20);
+            Si(kh, LaiX, cat - 10, 1, 1000, 4, 0, 0, 0, 0);
+            var k = (uc_DanhSach)Mo("menuKetChuyen");
+            Champ<SpinEdit>(k, "txtsongay").EditValue = uc_DanhSach.songay(DateTime.Today) - cat;
+            Appli.TraLoi = Co; Nut(k, "Kết chuyển");
+            var s = (CN.CongNo_SoThuSP)Mo("Menu_CongNo_SoThuSot");
+            s.txtngay.Value = Ngay(cat - 1); Nut(s, "Xem");
+            Go(G(s.tra), kh, "MoiTra", 2m);
+            Equal(2m, M(Dong(G(s.tra), kh)["Ton"]));
         });
 
         [Fact]

@@ -404,7 +404,7 @@ BEGIN
       + IFNULL((SELECT SUM(s.SoLuong) FROM Tbl_CongNoSP s WHERE s.ID_KhachHang = k.ID AND s.Loai = p_Loai
               AND s.NguonPhatSinh IN ('Dau', 'Muon') AND s.Ngay = p_Ngay AND p_Ngay >= v_tu), 0) AS NoMoi,
       IFNULL((SELECT SUM(s.SoLuong) FROM Tbl_CongNoSP s WHERE s.ID_KhachHang = k.ID AND s.Loai = p_Loai
-              AND s.NguonPhatSinh = 'Tra' AND s.Ngay = p_Ngay), 0) AS MoiTra,
+              AND s.NguonPhatSinh = 'Tra' AND s.Ngay = p_Ngay AND p_Ngay >= v_tu), 0) AS MoiTra,
       (SELECT MAX(s.Ngay) FROM Tbl_CongNoSP s WHERE s.ID_KhachHang = k.ID AND s.Loai = p_Loai AND s.NguonPhatSinh = 'Tra' AND s.Ngay <= p_Ngay) AS NgayTra
     FROM Tbl_KhachHang k
     WHERE (p_KyTu IS NULL OR k.Name LIKE CONCAT(p_KyTu, '%')) AND (p_ID_KhachHang IS NULL OR k.ID = p_ID_KhachHang)
