@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -129,6 +132,17 @@ namespace Erp.Tests
         public static decimal Sum(DataTable t, string loc, string cot) => t.Select(loc).Sum(r => M(r[cot]));
         public static string Pdf(string ten) => (string)(Get_CauHinh.Dt_DAT.Rows[0]["Fordel_pdf2"] = Directory.CreateDirectory(Path.GetTempPath() + ten + Tag).FullName);
         public static int Pdfs(string thu) => Directory.GetFiles(thu, "*.pdf", SearchOption.AllDirectories).Length;
+        // the lines of a PDF the stand-in wrote: its streams inflated, the glyphs read back through its ToUnicode map
+        public static string PdfText(string tep)
+        {
+            Encoding latin = Encoding.GetEncoding(28591);
+            string pdf = latin.GetString(System.IO.File.ReadAllBytes(tep));
+            string dong = string.Concat(Regex.Matches(pdf, @"/Length (\d+) /Filter /FlateDecode  >>\nstream\n").Cast<Match>().Select(m => new StreamReader(new DeflateStream(
+                new MemoryStream(latin.GetBytes(pdf.Substring(m.Index + m.Length + 2, int.Parse(m.Groups[1].Value) - 2))), CompressionMode.Decompress), latin).ReadToEnd()));
+            var chu = new Dictionary<string, char>();
+            foreach (Match m in Regex.Matches(dong, @"<([0-9A-F]{4})> <([0-9A-F]{4})>\n")) chu[m.Groups[1].Value] = (char)Convert.ToInt32(m.Groups[2].Value, 16);
+            return string.Join("\n", Regex.Matches(dong, @"<([0-9A-F]*)> Tj").Cast<Match>().Select(m => string.Concat(Regex.Matches(m.Groups[1].Value, "....").Cast<Match>().Select(g => chu[g.Value]))));
+        }
     }
 
     public class BaoCaoCongNoTests
@@ -263,14 +277,20 @@ namespace Erp.Tests
         [Fact]
         public void TraNo_VuotMucNoBiTuChoi_NhapLaiThayTienCu() => NgayD2(() =>
         {
-            // above TongNo refused; a new amount replaces the day's
+            // typed in the cell above TongNo: the program's message once, the amount refused; a new amount replaces the day's
             var gv = G(Mo("Menu_CongNo_SoThuTien"));
             Go(gv, B, "MoiTra", 30m);
-            Appli.Cua.Clear(); Go(gv, B, "MoiTra", 171m);
-            Contains(Appli.Cua, c => c.EndsWith(": Thông báo"));
+            var moiTra = gv.Columns.ColumnByFieldName("MoiTra");
+            Appli.Cua.Clear();
+            gv.FocusedRowHandle = H(gv, B); gv.FocusedColumn = moiTra; gv.ShowEditor();
+            Luoi(gv).EditingControl.Text = "171"; gv.CloseEditor();
+            Single(Appli.Cua, c => c.EndsWith(": Thông báo"));
             Equal(30000m, Tra(B));
             Go(gv, B, "MoiTra", 50m); Equal(50000m, Tra(B));
             Equal(1m, Q("select count(*) from Tbl_ChiTietTraNo where ID_KhachHang = @p0 and SuDung = 1", B));
+            // the unbound-typed column shows its field: the day's payments and their total
+            Equal(50000m, M(gv.GetRowCellValue(H(gv, B), moiTra)));
+            Equal(Sum(((DataView)gv.DataSource).ToTable(), "MoiTra is not null", "MoiTra").ToString("#,##"), moiTra.SummaryText);
             // containers: a return above the debt is refused
             var g = G(((CN.CongNo_SoThuSP)Mo("Menu_CongNo_SoThuSot")).tra);
             Go(g, A, "MoiTra", 0);
@@ -281,28 +301,11 @@ namespace Erp.Tests
         });
 
         [Fact]
-        public void SoThuTien_GoVuotMucNoVaoO_MotThongBao_TongTraDuoiLuoi() => NgayD2(() =>
-        {
-            // typed in the cell: the program's message once, the amount refused
-            var gv = G(Mo("Menu_CongNo_SoThuTien"));
-            Go(gv, B, "MoiTra", 30m);
-            var moiTra = gv.Columns.ColumnByFieldName("MoiTra");
-            Appli.Cua.Clear();
-            gv.FocusedRowHandle = H(gv, B); gv.FocusedColumn = moiTra; gv.ShowEditor();
-            Luoi(gv).EditingControl.Text = "171"; gv.CloseEditor();
-            Single(Appli.Cua, c => c.EndsWith(": Thông báo"));
-            Equal(30000m, Tra(B));
-            // the unbound-typed column shows its field: the day's payments and their total
-            Equal(30000m, M(gv.GetRowCellValue(H(gv, B), moiTra)));
-            Equal(Sum(((DataView)gv.DataSource).ToTable(), "MoiTra is not null", "MoiTra").ToString("#,##"), moiTra.SummaryText);
-        });
-
-        [Fact]
         public void KetChuyen_CongNoTienVaSanPham_TuMenu() => NgayD2(() =>
         {
             // on the close day: C pays 2 000, B gives back 1 sọt in the window (then put back)
             int chot = D1 - 30;
-            new Class_KetNoi().T_exc("Tbl_ChiTietTraNo_insert N'" + C + "',N'kc',N'" + chot + "',N'2000'");
+            Sql("Tbl_ChiTietTraNo_insert @p0, N'kc', @p1, N'2000'", C, chot);
             var thay = new Dictionary<string, DataRow>(); var tra = (0m, 0m);
             Appli.TraLoi = f =>
             {
@@ -314,7 +317,7 @@ namespace Erp.Tests
             var k = (uc_DanhSach)Mo("menuKetChuyen");
             Get_CauHinh.Ngay_DN = chot;   // the windows book on the day they open for (NgayTinhNo)
             try { Nut(k, "Công nợ tiền"); Nut(k, "Công nợ sản phẩm"); }
-            finally { Get_CauHinh.Ngay_DN = D2; new Class_KetNoi().T_exc("Tbl_ChiTietTraNo_XoaChiTiet N'" + C + "',N'kc',N'" + chot + "'"); }
+            finally { Get_CauHinh.Ngay_DN = D2; Sql("Tbl_ChiTietTraNo_XoaChiTiet @p0, N'kc', @p1", C, chot); }
             DataRow tien = thay["frmCongNo_SoThuTien_KetChuyen"];
             Equal((7000m, 2000m, 5000m), (M(tien["NoCu"]), M(tien["MoiTra"]), M(tien["Ton"])));
             Equal((1m, 3m), tra);
@@ -354,10 +357,12 @@ namespace Erp.Tests
             Equal(30000m, r["TongTien"]); Equal(10000m, r["TienMat"]); Equal(20000m, r["Tien_No"]);
             Single(r.GetChildRows("Orders"));
             Contains(TenA, In(() => Bam(s, "btn_in_Click")));   // In: the day's lines
-            DateTime luc = DateTime.Now.AddSeconds(-1);
+            string bill = Path.Combine(Path.GetTempPath(), "T_billle.pdf");   // the stand-in's printer
+            System.IO.File.Delete(bill);
             Go(G(s), HoaDon, "Select", true, "_ID_HD_LE"); Bam(s, "btn_bill_Click");   // In Bill: the ticked invoice's bill, printed
             Go(G(s), HoaDon, "Select", false, "_ID_HD_LE");
-            Contains(Directory.GetFiles(Path.GetTempPath(), "*.pdf"), f => System.IO.File.GetLastWriteTime(f) >= luc);
+            string text = PdfText(bill);
+            Contains("Khách hàng : " + TenA, text); Contains(J("Cá " + Tag, 3, 10000, 30000), text);
             foreach (decimal tm in new[] { 15000m, 10000m })   // cash edited, debt follows; put back
             {
                 Go(G(s), HoaDon, "TienMat", tm, "_ID_HD_LE");
