@@ -350,28 +350,21 @@ public class DanhMucHeThongTests
     [Fact]
     public void Db_DoiTenCoSoDuLieuSauKhiDongY()
     {
-        _ = Appli.Main;     // the settings file ConfigManager rewrites: a copy
-        FieldInfo tep = typeof(ConfigManager).GetField("ConfigFilePath", Moi);
-        string that = (string)tep.GetValue(null), ban = Path.GetTempFileName();
-        byte[] goc = File.ReadAllBytes(that); File.WriteAllBytes(ban, goc);
+        _ = Appli.Main;     // the settings file beside the program, put back after
+        string tep = Path.Combine(Application.StartupPath, "Data.dat");
+        byte[] goc = File.ReadAllBytes(tep); var cu = ConfigManager.LoadConfiguration(); DataTable dn = SOLMEREN.File.Get_CauHinh.Dt_Login;
         try
         {
-            tep.SetValue(null, ban); Mo("Db", null, "No");
-            Assert.Equal(goc, File.ReadAllBytes(ban));
-            Mo("Db"); var moi = ConfigManager.LoadConfiguration(); tep.SetValue(null, that);
+            Mo("Db", null, "No");
+            Assert.Equal(goc, File.ReadAllBytes(tep));
+            Mo("Db"); var moi = ConfigManager.LoadConfiguration();
             Assert.Equal(new[] { " THÀNH CÔNG.", "fish" }, new[] { Hop.Last(), moi.Database });
-            moi.Database = ConfigManager.LoadConfiguration().Database;
-            Assert.Equivalent(ConfigManager.LoadConfiguration(), moi);
-            // the switched settings, as Class_KetNoi joins them: the same account logs in on fish
-            using (var c = new System.Data.SqlClient.SqlConnection(string.Format("server={0};database={1};uid={2};pwd={3}", moi.Server, "fish", moi.User, moi.Pass)))
-            {
-                c.Open();
-                var dn = new System.Data.SqlClient.SqlCommand("sp_DangNhap", c) { CommandType = CommandType.StoredProcedure };
-                dn.Parameters.AddWithValue("@TaiKhoan", Appli.TaiKhoan); dn.Parameters.AddWithValue("@MatKhau", Appli.MatKhau);
-                Assert.Equal("QUANLY", dn.ExecuteScalar());
-            }
+            moi.Database = cu.Database;
+            Assert.Equivalent(cu, moi);
+            // the next start's login, on the switched settings: the same account logs in on fish
+            Assert.True(Appli.Do(() => new Login_Form().dangnhap(Appli.TaiKhoan, Appli.MatKhau, DateTime.Today)));
         }
-        finally { tep.SetValue(null, that); File.Delete(ban); }
+        finally { File.WriteAllBytes(tep, goc); SOLMEREN.File.Get_CauHinh.Dt_Login = dn; }
     }
 
     [Fact]
