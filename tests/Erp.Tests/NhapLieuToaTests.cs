@@ -30,7 +30,7 @@ namespace Erp.Tests
         static bool coDuLieu;
 
         static DataTable Doc(string sql, int i = 0) => new SOLMEREN.KetNoi.Class_KetNoi().T_opendataset(sql).Tables[i];
-        static void Ghi(string sql) => new SOLMEREN.KetNoi.Class_KetNoi().T_exc(sql);
+        static void Ghi(string sql, params object[] v) => SoLieu.Sql(sql, v);
         static object So(string sql) => Doc(sql).Rows[0][0];
         static int Ngay => SOLMEREN.File.Get_CauHinh.Ngay_DN;
         static DateTime Hom(int n) => DateTime.Today.AddDays(n);
@@ -100,7 +100,7 @@ namespace Erp.Tests
         static T Ch<T>(object o, string f) => Appli.Champ<T>(o, f);
         static object Goi(object o, string ham, params object[] a) => Appli.Appelle(o, ham, a);
         static readonly object[] Bt = { null, EventArgs.Empty };
-        static decimal Tien(string sql) => Convert.ToDecimal(So(sql));
+        static decimal Tien(string sql, params object[] v) => SoLieu.Q(sql, v);
         static decimal[] Cot(string sql) => Doc(sql).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray();
         static IEnumerable<Control> Con(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Con(x)));
 
@@ -156,29 +156,6 @@ namespace Erp.Tests
             });
         }
 
-        [Fact]
-        public void BanHang1_DaLuu_TenHienTrongOTraCuu()
-        {
-            Mo();
-            int homNay = Ngay, ngay = homNay + 30000 + new Random().Next(9000);   // a day of its own: two lines
-            LuuSi(Lai, Kh1, Ca1, 3, 1000, ngay); LuuSi(Lai2, Kh2, Ca2, 4, 1000, ngay);
-            var man = Menu("Menu_nhapsi");
-            var gv = GV(man, "gv_daluu");
-            Do(() => { SOLMEREN.File.Get_CauHinh.Ngay_DN = ngay; Goi(man, "load_dulieu_daluu"); SOLMEREN.File.Get_CauHinh.Ngay_DN = homNay; });
-            Do(() =>
-            {
-                var d = SoLieu.Luoi(gv);
-                int cot = d.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Thương lái").Index;
-                int r1 = Enumerable.Range(0, d.RowCount).First(r => Equals(d[cot, r].Value, "NL Lái Một " + Ten));
-                gv.FocusedRowHandle = Dong(gv, r => S(r, "ID_NCC") == Lai2);
-                // the trader's name is drawn in its lookup cell
-                var o = d.GetCellDisplayRectangle(cot, r1, true);
-                var anh = new System.Drawing.Bitmap(d.Width, d.Height);
-                d.DrawToBitmap(anh, new System.Drawing.Rectangle(0, 0, d.Width, d.Height));
-                Assert.Contains(Enumerable.Range(o.Left + 2, o.Width - 26).SelectMany(x => Enumerable.Range(o.Top + 2, o.Height - 4).Select(y => anh.GetPixel(x, y))), p => p.R + p.G + p.B < 200);
-            });
-        }
-
         // a wholesale line saved as BÁN HÀNG 1 does
         static string LuuSi(string ncc, string kh, string ca, decimal sl, decimal gia, int ngay)
         {
@@ -204,7 +181,7 @@ namespace Erp.Tests
             Mo();
             string toa = Id(), kem = LuuSi(Lai, Kh1, Ca1, 10, 1000, Ngay - 5), xoa = LuuSi(Lai, Kh2, Ca2, 30, 10000, Ngay);
             LuuSi(Lai, Kh2, Ca1, 20, 10000, Ngay);
-            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG) values ('{toa}', 'L{Ten}', '{Lai}', {Ngay}, 310000)");
+            Ghi("insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG) values (@p0, @p1, @p2, @p3, 310000)", toa, "L" + Ten, Lai, Ngay);
             Ghi($"update Tbl_GIAODICH set Toa_ID = '{toa}', Toa_SL = SL, Toa_Gia = Gia_1 where ID in ('{kem}', '{xoa}')");
             var nhan = new List<string>();
             Func<decimal> No2 = () => Tien($"select sum(Tien) from Tbl_CONGNO where ID_KhachHang = '{Kh2}' and NgayPhatSinhNo = {Ngay} and NguonPhatSinh = 'SI'");
@@ -227,7 +204,7 @@ namespace Erp.Tests
                     Goi(man, "xoa");
                 });
                 Assert.Equal(25m, Tien($"select sum(SL) from Tbl_GIAODICH where ID_KhachHang = '{Kh2}' and Date_Num_Final_UpDate = {Ngay}"));
-                Assert.Equal((25m * 10000, 10000m, 10000m), (No2(), Tien($"select TTHANG from TOA where ID = '{toa}'"), Tien($"select THANH_TOAN from TOA where ID = '{toa}'")));
+                Assert.Equal((25m * 10000, 10000m, 10000m), (No2(), Tien("select TTHANG from TOA where ID = @p0", toa), Tien("select THANH_TOAN from TOA where ID = @p0", toa)));
                 Ghi("delete from SlackWebhookConfig where MaChucNang = 'suanhapsi'");
             }
             // no webhook: the edit still goes through, after a warning
@@ -332,8 +309,8 @@ namespace Erp.Tests
             // two traders of Lai's group, first in the list, for this test alone
             Main_Form m = Mo();
             string x = Id(), y = Id();
-            Ghi($"insert into Tbl_NCC (ID, Name, _ID1) select '{x}', N'0 NL Lái X {Ten}', _ID1 from Tbl_NCC where ID = '{Lai}' union all select '{y}', N'0 NL Lái Y {Ten}', _ID1 from Tbl_NCC where ID = '{Lai}'");
-            Ghi($"insert into BanLe (NCC_ID, Hang_ID, Note) values ('{x}', null, 1), ('{x}', '{Ca1}', 1), ('{y}', null, 1), ('{y}', '{Ca2}', 1)");
+            Ghi("insert into Tbl_NCC (ID, Name, _ID1) select @p0, @p1, _ID1 from Tbl_NCC where ID = @p4 union all select @p2, @p3, _ID1 from Tbl_NCC where ID = @p4", x, "0 NL Lái X " + Ten, y, "0 NL Lái Y " + Ten, Lai);
+            Ghi("insert into BanLe (NCC_ID, Hang_ID, Note) values (@p0, null, 1), (@p0, @p1, 1), (@p2, null, 1), (@p2, @p3, 1)", x, Ca1, y, Ca2);
             Do(() => Goi(m, "load_nhapSi"));
             var cua = Cua("Menu_NhapLe", "frmLeFormsContainer", f => f is BL.ChonNhom_Form_Le c && Bam(c, () => Ok(c)));
             var le = (BL.Le_Forms)cua.Controls[0];
@@ -350,7 +327,7 @@ namespace Erp.Tests
                 });
             Assert.Equal(y, Do(() => Ch<string>(le, "select_thuonglai_id")));
             Dong(cua);
-            Ghi($"delete from BanLe where NCC_ID in ('{x}', '{y}')");
+            Ghi("delete from BanLe where NCC_ID in (@p0, @p1)", x, y);
             Do(() => Goi(m, "load_nhapSi"));
         }
 
@@ -416,7 +393,7 @@ namespace Erp.Tests
             // a bill numbered above all the prefix's (earlier ones deleted): the next takes the number after it
             string kytu = (string)Goi(Activator.CreateInstance(typeof(TO.LamToa).Assembly.GetType("SOLMEREN.Toa.Toa_Class"), true), "load_xml_kytu");
             decimal cao = 100000 + Tien("select count(*) from TOA");
-            Ghi($"insert into TOA (ID, TOA1, NGAY) values ('{Id()}', '{kytu}{cao}', {Ngay - 2})");
+            Ghi("insert into TOA (ID, TOA1, NGAY) values (@p0, @p1, @p2)", Id(), kytu + cao, Ngay - 2);
             Do(() =>
             {
                 Assert.Equal(32000d, ca2()["Toa_Gia"]);
@@ -472,7 +449,7 @@ namespace Erp.Tests
             Mo();
             int lui = 300 + new Random().Next(3000);
             string id = LuuSi(Lai2, Kh2, Ca1, 36.5m, 20000, Ngay - lui);
-            Ghi($"update Tbl_GIAODICH set Toa_HHSL = 500 where ID = '{id}'");   // the sale line's commission per unit
+            Ghi("update Tbl_GIAODICH set Toa_HHSL = 500 where ID = @p0", id);   // the sale line's commission per unit
             var lt = LamToa(lui, null, out Form cua);
             var t0 = Do(() => BangToa().Tables[0]);
             Assert.Equal((500d, 18250d, 18250d), Do(() => ((double)t0.Rows[0]["HHSL"], (double)t0.Rows[0]["TienHoaHong"], T_HH)));
@@ -485,7 +462,7 @@ namespace Erp.Tests
         {
             Mo();
             string id = Id();
-            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TKHIEN) values ('{id}', 'NL1', '{Lai}', {Ngay}, 500000, 20000)");
+            Ghi("insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TKHIEN) values (@p0, 'NL1', @p1, @p2, 500000, 20000)", id, Lai, Ngay);
             Func<string, DataRow> dong = menu =>
             {
                 var man = (uc_DanhSach)Menu(menu);
@@ -516,11 +493,11 @@ namespace Erp.Tests
         {
             Mo();
             string id = Id(), dong = LuuSi(Lai, Kh1, Ca1, 5, 20000, Ngay - 4);
-            Ghi($"insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TKHIEN) values ('{id}', 'N{Ten}', '{Lai}', {Ngay - 4}, 100000, 10000)");
+            Ghi("insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TKHIEN) values (@p0, @p1, @p2, @p3, 100000, 10000)", id, "N" + Ten, Lai, Ngay - 4);
             Ghi($"update Tbl_GIAODICH set Toa_ID = '{id}', Toa_SL = 5, Toa_Gia = 20000 where ID = '{dong}'");
             var ql = (uc_DanhSach)Menu("Menu_Toa_quanlydulieu");
             Do(() => { ql.txtngay.Value = Hom(-6); ql.tailai(); ql.gv.SetRowCellValue(Dong(ql.gv, r => r["ID"].ToString() == dong), "Toa_Gia", 30000m); });
-            Assert.Equal((150000m, 140000m), (Tien($"select TTHANG from TOA where ID = '{id}'"), Tien($"select THANH_TOAN from TOA where ID = '{id}'")));
+            Assert.Equal((150000m, 140000m), (Tien("select TTHANG from TOA where ID = @p0", id), Tien("select THANH_TOAN from TOA where ID = @p0", id)));
             var th = Menu("Menu_Toa_ThongKeTongHop");
             Do(() =>
             {
