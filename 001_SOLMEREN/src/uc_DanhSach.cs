@@ -139,7 +139,7 @@ namespace SOLMEREN
             }
             if (tong)
             {
-                // Weights (#,0.##) are summed to a tenth of a kg, as the first commit's screens sum them.
+                // Weights (#,0.##) are summed to a tenth of a kg, other columns to whole numbers.
                 string dang = format == "#,0.##" ? "{0:N1}" : "{0:#,#}";
                 c.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(SummaryItemType.Sum, field, dang) });
                 gv.OptionsView.ShowFooter = true;

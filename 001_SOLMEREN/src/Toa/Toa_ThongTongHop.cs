@@ -237,8 +237,7 @@ namespace SOLMEREN.Toa
                 report.ShowRibbonPreview();
             }
         }
-        /// <summary>The printout of one bill, as Làm toa prints a saved bill: its row in T_TL1.</summary>
-        T_TL1 in_toa(DataRow drcc)
+        public T_TL1 in_toa(DataRow drcc)
         {
             DataTable t = DuLieu.ThongKeToa_tonghop.Tables[0].Clone();
             t.ImportRow(drcc);
