@@ -192,6 +192,12 @@ namespace DevExpress.XtraEditors
         public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
         RepositoryItem IBaseEdit.Properties => Properties;
         public event EventHandler EditValueChanged;
+        /// <summary>The number the box shows: Mono's NumericUpDown takes typed text as its value only on Enter or an arrow.</summary>
+        public new decimal Value
+        {
+            get { if (decimal.TryParse(Text, out var d) && d != base.Value) ValidateEditText(); return base.Value; }
+            set => base.Value = value;
+        }
         public object EditValue
         {
             get => Value;

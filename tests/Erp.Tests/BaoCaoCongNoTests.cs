@@ -236,10 +236,10 @@ namespace Erp.Tests
             };
             Nut(sot, "Cho mượn");
             Equal(truoc + 3, M(Dong(G(sot.tra), B)["NoMoi"]));
-            // Sổ thu tiền's sọt, debts not paid for 1 day: B returned one today, A never
+            // Sổ thu tiền's Bill Nợ, sọt not paid for the 1 day typed into the box: B returned one today, A never
             var st = Mo("Menu_CongNo_SoThuTien");
-            Champ<CheckEdit>(st, "checksongay").Checked = true; Champ<SpinEdit>(st, "txtsongay").Value = 1;
-            Appli.Appelle(st, "tailai_sot");
+            Champ<CheckEdit>(st, "checksongay").Checked = true; Champ<SpinEdit>(st, "txtsongay").Text = "1";
+            Bar(st, 3);
             Equal((true, false), (DL.CongNo_1Ngay_Sot.Tables[0].Select(K(A)).Any(), DL.CongNo_1Ngay_Sot.Tables[0].Select(K(B)).Any()));
             NotEmpty(((uc_DanhSach)Mo("ucNhanVienLuocSu")).dt.Select("NoiDungMoi = 'Muon Sot " + B + "=3'"));   // Lược sử phần mềm
         });
