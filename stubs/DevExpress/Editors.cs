@@ -82,18 +82,36 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
-    /// <summary>A button whose drop-down (a PopupMenu) opens on click.</summary>
+    /// <summary>A button whose drop-down (a PopupMenu) opens on click; a split button opens it from its arrow part
+    /// at the right only, the rest of it is a plain button.</summary>
     public class DropDownButton : SimpleButton
     {
+        const int ArrowWidth = 20;
+        bool onArrow;
         public DefaultBoolean AllowHtmlDraw { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public object DropDownControl { get; set; }
         public object MenuManager { get; set; }
+        bool Split => DropDownArrowStyle == DropDownArrowStyle.SplitButton;
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            onArrow = Split && e.X >= Width - ArrowWidth;
+            base.OnMouseDown(e);
+        }
         protected override void OnClick(EventArgs e)
         {
-            base.OnClick(e);
-            if (DropDownArrowStyle != DropDownArrowStyle.SplitButton && DropDownControl is XtraBars.PopupMenu menu) menu.ShowPopup(this, new Point(0, Height));
+            if (!onArrow) base.OnClick(e);
+            if ((onArrow || !Split) && DropDownControl is XtraBars.PopupMenu menu) menu.ShowPopup(this, new Point(0, Height));
+            onArrow = false;
+        }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!Split) return;
+            int x = Width - ArrowWidth, y = Height / 2;
+            e.Graphics.DrawLine(SystemPens.ControlDark, x, 4, x, Height - 5);
+            e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(x + 6, y - 2), new Point(x + 14, y - 2), new Point(x + 10, y + 2) });
         }
     }
 

@@ -230,6 +230,7 @@ namespace DevExpress.XtraGrid
             Dgv.CellValueNeeded += CellValueNeeded;
             Dgv.CellValuePushed += CellValuePushed;
             Dgv.CellFormatting += CellFormatting;
+            Dgv.CellPainting += CellPainting;
             Dgv.CurrentCellChanged += CurrentCellChanged;
             Dgv.CellMouseClick += CellMouseClick;
             Dgv.ColumnHeaderMouseClick += HeaderClick;
@@ -389,7 +390,7 @@ namespace DevExpress.XtraGrid
             if (view.IsGroupRow(h))
             {
                 if (Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) e.Value = false;
-                else e.Value = e.ColumnIndex == 0 ? new string(' ', 2 * view.GetRowLevel(h)) + view.GroupRowText(h, Gv?.GroupSummary ?? new GridGroupSummaryItemCollection()) : "";
+                else e.Value = e.ColumnIndex == 0 ? GroupText(h) : "";
                 return;
             }
             object v = view.GetRowCellValue(h, col);
@@ -482,6 +483,21 @@ namespace DevExpress.XtraGrid
                 var cs = new RowCellStyleEventArgs(h, col, g.GetRowCellValue(h, col), new AppearanceObject());
                 g.RaiseRowCellStyle(cs); Apply(e.CellStyle, cs.Appearance);
             }
+        }
+        string GroupText(int h) => new string(' ', 2 * view.GetRowLevel(h)) + view.GroupRowText(h, Gv?.GroupSummary ?? new GridGroupSummaryItemCollection());
+        /// <summary>A group row is one line across the whole row, as the grid draws it: each cell draws its part of the line.</summary>
+        void CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (rowsDirty || e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= cols.Count || !view.IsGroupRow(Handle(e.RowIndex))) return;
+            using (var b = new SolidBrush(e.CellStyle.BackColor)) e.Graphics.FillRectangle(b, e.CellBounds);
+            int x = e.CellBounds.X;
+            for (int i = 0; i < e.ColumnIndex; i++) x -= Dgv.Columns[i].Width;
+            var line = new Rectangle(x + 2, e.CellBounds.Y, Dgv.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width), e.CellBounds.Height);
+            var state = e.Graphics.Save();
+            e.Graphics.IntersectClip(e.CellBounds);
+            TextRenderer.DrawText(e.Graphics, GroupText(Handle(e.RowIndex)), e.CellStyle.Font, line, e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+            e.Graphics.Restore(state);
+            e.Handled = true;
         }
         void Apply(DataGridViewCellStyle style, AppearanceObject a)
         {
