@@ -545,7 +545,6 @@ namespace DevExpress.XtraWaitForm
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
-        public bool ShowCaption { get; set; } = true;
         public int ImageHorzOffset { get; set; }
         public bool AutoHeight { get; set; }
         public Image AnimationElementImage { get; set; }

@@ -432,17 +432,15 @@ namespace DevExpress.XtraEditors.Controls
             SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed,
             SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
         {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip;
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible;
+            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); ToolTip = toolTip; Tag = tag; SuperTip = superTip;
         }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public int Width { get; set; } = -1;
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool IsLeft { get; set; }
         public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
-        public KeyShortcut Shortcut { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public SuperToolTip SuperTip { get; set; }

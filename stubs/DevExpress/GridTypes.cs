@@ -98,8 +98,7 @@ namespace DevExpress.XtraGrid
     public class GridGroupSummaryItem : GridSummaryItem
     {
         public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(SummaryItemType type, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(type, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
+        public GridGroupSummaryItem(SummaryItemType type, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) : base(type, fieldName, displayFormat) { }
     }
 
     public class GridColumnSummaryItemCollection : List<GridSummaryItem>
@@ -136,24 +135,12 @@ namespace DevExpress.XtraGrid
         public FormatConditionEnum Condition { get; set; }
         public GridColumn Column { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
         public object Tag { get; set; }
         public bool ApplyToRow { get; set; }
-        public string Expression { get; set; }
         internal bool Matches(object v)
         {
             if (v == null || v == DBNull.Value) return false;
-            switch (Condition)
-            {
-                case FormatConditionEnum.Equal: return GridSummaryItem.CompareValues(v, Value1) == 0;
-                case FormatConditionEnum.NotEqual: return GridSummaryItem.CompareValues(v, Value1) != 0;
-                case FormatConditionEnum.Less: return GridSummaryItem.CompareValues(v, Value1) < 0;
-                case FormatConditionEnum.Greater: return GridSummaryItem.CompareValues(v, Value1) > 0;
-                case FormatConditionEnum.LessOrEqual: return GridSummaryItem.CompareValues(v, Value1) <= 0;
-                case FormatConditionEnum.GreaterOrEqual: return GridSummaryItem.CompareValues(v, Value1) >= 0;
-                case FormatConditionEnum.Between: return GridSummaryItem.CompareValues(v, Value1) >= 0 && GridSummaryItem.CompareValues(v, Value2) <= 0;
-                default: return false;
-            }
+            return Condition == FormatConditionEnum.Equal && GridSummaryItem.CompareValues(v, Value1) == 0;
         }
     }
     public class StyleFormatConditionCollection : List<StyleFormatCondition> { public void AddRange(StyleFormatCondition[] items) => base.AddRange(items); }
@@ -170,9 +157,6 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowSort { get; set; }
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool ShowCaption { get; set; } = true;
     }
     public class OptionsColumnFilter
     {
@@ -298,20 +282,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex, int groupRowHandle)
-        { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; GroupRowHandle = groupRowHandle; }
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex)
+        { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
         public GridColumn Column { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public int GroupRowHandle { get; }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);

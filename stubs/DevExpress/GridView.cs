@@ -263,7 +263,7 @@ namespace DevExpress.XtraGrid.Views.Base
             string text = FormatValue(column, value, rowHandle);
             if (CustomColumnDisplayText != null)
             {
-                var e = new CustomColumnDisplayTextEventArgs(column, value, text, GetDataSourceRowIndex(rowHandle), GridControl.InvalidRowHandle);
+                var e = new CustomColumnDisplayTextEventArgs(column, value, text, GetDataSourceRowIndex(rowHandle));
                 CustomColumnDisplayText(this, e);
                 text = e.DisplayText ?? "";
             }
@@ -361,14 +361,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 else if (IsValidRowHandle(value)) focused = value;
                 else focused = value >= n ? n - 1 : 0;
                 Host?.SyncFocus();
-                if (prev != focused) { edits.Clear(); FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused)); }
+                if (prev != focused) { edits.Clear(); FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(focused)); }
             }
         }
         internal void SetFocusFromUser(int handle, GridColumn column)
         {
             int prev = focused;
             focused = handle; if (column != null) focusedColumn = column;
-            if (prev != focused) { edits.Clear(); FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused)); }
+            if (prev != focused) { edits.Clear(); FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(focused)); }
         }
         public GridColumn FocusedColumn
         {
@@ -537,7 +537,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 {
     using DevExpress.XtraGrid.Views.Grid;
 
-    public class OptionsBand { public bool FixedWidth { get; set; } public bool AllowMove { get; set; } = true; public bool AllowSize { get; set; } = true; public bool ShowCaption { get; set; } = true; }
+    public class OptionsBand { public bool FixedWidth { get; set; } }
 
     public class BandedGridColumn : GridColumn
     {

@@ -79,9 +79,6 @@ namespace DevExpress.Spreadsheet
             else if (v.IsTimeSpan) value = v.GetTimeSpan();
             else value = v.ToString();
         }
-        public bool IsEmpty => value == null;
-        public bool IsBoolean => value is bool;
-        public bool IsDateTime => value is DateTime;
         public override string ToString() => value is double d ? d.ToString(CultureInfo.CurrentCulture) : Convert.ToString(value, CultureInfo.CurrentCulture) ?? "";
         TypeCode IConvertible.GetTypeCode() => value == null ? TypeCode.Empty : Type.GetTypeCode(value.GetType());
         bool IConvertible.ToBoolean(IFormatProvider p) => Convert.ToBoolean(value, p);

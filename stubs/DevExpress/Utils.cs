@@ -228,11 +228,10 @@ namespace DevExpress.Drawing
     {
         public DXFont(string name, float size) : this(name, size, DXFontStyle.Regular) { }
         public DXFont(string name, float size, DXFontStyle style, DXGraphicsUnit unit = DXGraphicsUnit.Point, params DXFontAdditionalProperty[] properties)
-        { Name = name; Size = size; Style = style; Unit = unit; }
+        { Name = name; Size = size; Style = style; }
         public string Name { get; }
         public float Size { get; }
         public DXFontStyle Style { get; }
-        public DXGraphicsUnit Unit { get; }
         public bool Bold => (Style & DXFontStyle.Bold) != 0;
         public static implicit operator DXFont(Font f) => f == null ? null : new DXFont(f.Name, f.SizeInPoints, (DXFontStyle)(int)f.Style);
     }
