@@ -17,7 +17,7 @@ namespace Erp.Tests
     public class NhapSiExcelTests : IDisposable
     {
         public void Dispose() => Appli.TraLoi = null;
-        static void Ghi(string sql) => new SOLMEREN.KetNoi.Class_KetNoi().T_exc(sql);
+        static void Ghi(string sql, params object[] v) => SoLieu.Sql(sql, v);
         static string Id() => Guid.NewGuid().ToString().ToUpper();
         static IEnumerable<Control> Con(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Con(x)));
 
@@ -27,13 +27,13 @@ namespace Erp.Tests
             Main_Form m = Appli.Main;
             string kh = Id(), ncc = Id(), ca = Id(), nhom = Id(), ten = "XL Khách " + kh.Substring(0, 6);
             int ngay = SOLMEREN.File.Get_CauHinh.Ngay_DN;
-            Ghi($"insert into Tbl_KhachHang (ID, Name, HanMuc) values ('{kh}', N'{ten}', 0)");
-            Ghi($"insert into Tbl_NCC (ID, Name) values ('{ncc}', N'XL Lái {ten}')");
-            Ghi($"insert into Tbl_NhomHang (ID, Name) values ('{nhom}', N'XL Nhóm {ten}')");
-            Ghi($"insert into Tbl_Hang (ID, Name, _ID1) values ('{ca}', N'XL Cá {ten}', '{nhom}')");
+            Ghi("insert into Tbl_KhachHang (ID, Name, HanMuc) values (@p0, @p1, 0)", kh, ten);
+            Ghi("insert into Tbl_NCC (ID, Name) values (@p0, @p1)", ncc, "XL Lái " + ten);
+            Ghi("insert into Tbl_NhomHang (ID, Name) values (@p0, @p1)", nhom, "XL Nhóm " + ten);
+            Ghi("insert into Tbl_Hang (ID, Name, _ID1) values (@p0, @p1, @p2)", ca, "XL Cá " + ten, nhom);
             foreach (var sl in new[] { "3", "4.5" })
-                Ghi($"NhapSi1 N'1',N'{Id()}',N'{ca}',N'{kh}',N'{ncc}',N'{ngay}',N'QUANLY',N'1',N'SI',N'{sl}',N'0',N'25000',N'0',N'0',N'0',N'0',"
-                    + string.Concat(Enumerable.Repeat("Null,", 15)) + "N'0',N'0',N'0',N'',N'QUANLY'");
+                Ghi("NhapSi1 N'1',@p0,@p1,@p2,@p3,@p4,N'QUANLY',N'1',N'SI',@p5,N'0',N'25000',N'0',N'0',N'0',N'0',"
+                    + string.Concat(Enumerable.Repeat("Null,", 15)) + "N'0',N'0',N'0',N'',N'QUANLY'", Id(), ca, kh, ncc, ngay.ToString(), sl);
             string tep = IO.Path.Combine(IO.Path.GetTempPath(), "nhapsi_" + Guid.NewGuid().ToString("N") + ".xlsx");
             var hop = new List<string>();
             var da = new HashSet<Form>();
