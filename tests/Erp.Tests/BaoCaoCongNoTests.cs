@@ -64,7 +64,7 @@ namespace Erp.Tests
                 Sql("insert into Tbl_GIAODICH_LE(ID, STT, ID_Hang, ID_KhachHang, ID_NCC, Date_Num_Final_UpDate, SL, Gia_1, _Num2, _SoHD_LE, _ID_HD_LE, _Node_LE)"
                     + " values(@p0, 1, @p1, @p2, @p3, @p4, @p5, 10000, @p6, @p8, @p7, 'A')", Id(), kh == C ? CaX : Ca, kh, lai, D2, sl, tienmat, hd, so);
             so++;
-            new Class_KetNoi().T_exc("NhapLe_TinhNo '" + hd + "'," + tienmat);
+            Sql("NhapLe_TinhNo @p0, @p1", hd, tienmat);
             return hd;
         }
         public static string Si(string kh, string lai, int ngay, decimal sl, decimal gia, int sot, int ket, int lu, int cat, int bom)
@@ -72,7 +72,7 @@ namespace Erp.Tests
             string id = Id();
             Sql("insert into Tbl_GIAODICH(ID, STT, ID_Hang, ID_KhachHang, ID_NCC, Date_Num_Final_UpDate, SL, Gia_0, Gia_1, Sot, Ket, Lu, Cat, Bom, tk_Can)"
                 + " values(@p0, 1, @p1, @p2, @p3, @p4, @p5, 0, @p6, @p7, @p8, @p9, @p10, @p11, 'CAN1')", id, kh == C ? CaX : Ca, kh, lai, ngay, sl, gia, sot, ket, lu, cat, bom);
-            new Class_KetNoi().T_exc("NhapSi_GhiNo '" + id + "'");
+            Sql("NhapSi_GhiNo @p0", id);
             return id;
         }
         public static void Sql(string sql, params object[] v) => new clsConnect().UpdateTable(sql, v.Select((x, i) => "@p" + i).ToArray(), v, v.Length);

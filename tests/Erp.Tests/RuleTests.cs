@@ -54,7 +54,7 @@ namespace Erp.Tests
         }
         static DataRow No(string kh, int ngay)
         {
-            DataSet ds = new Class_KetNoi().T_opendataset("XemNo_1Ngay " + ngay + ",NULL,NULL,NULL");
+            DataSet ds = new clsConnect().LoadTable("XemNo_1Ngay @ngay, NULL, NULL, NULL", new[] { "@ngay" }, new object[] { ngay }, 1);
             ds.Tables.Remove("Table");
             return ds.Tables[0].Select("ID_KhachHang = '" + kh + "'")[0];
         }
@@ -75,7 +75,7 @@ namespace Erp.Tests
                 DataRow r = No(kh, ngay);
                 Assert.Equal(500000m, r["NoCu"]); Assert.Equal(0m, r["NoMoi"]); Assert.Equal(500000m, r["TongNo"]);
 
-                DataSet ds = new Class_KetNoi().T_opendataset("XemNo_1Ngay " + ngay + ",NULL,NULL,NULL");
+                DataSet ds = new clsConnect().LoadTable("XemNo_1Ngay @ngay, NULL, NULL, NULL", new[] { "@ngay" }, new object[] { ngay }, 1);
                 ds.Tables.Remove("Table");
                 DuLieu.CongNo_1Ngay = ds;
                 SOLMEREN.File.Get_CauHinh.NgayTinhNo = ngay;
