@@ -235,7 +235,11 @@ namespace DevExpress.XtraGrid
             Dgv.ColumnHeaderMouseClick += HeaderClick;
             Dgv.CellBeginEdit += CellBeginEdit;
             Dgv.CellEndEdit += (s, e) => { if (editor != null) editor.TextChanged -= EditorTextChanged; editor = null; RaiseChanged(); };
-            Dgv.EditingControlShowing += (s, e) => { editor = e.Control; editor.TextChanged += EditorTextChanged; };
+            Dgv.EditingControlShowing += (s, e) =>
+            {
+                editor = e.Control; editor.TextChanged += EditorTextChanged;
+                if (editor is TextBoxBase tb) tb.ReadOnly = !CanEdit(cols[Dgv.CurrentCell.ColumnIndex]);
+            };
             Dgv.DoubleClick += (s, e) => view?.RaiseDoubleClick(e);
             Dgv.KeyPress += (s, e) => view?.RaiseKeyPress(e);
             Dgv.Click += (s, e) => view?.RaiseClick(e);
@@ -320,7 +324,8 @@ namespace DevExpress.XtraGrid
                     c.Width = Math.Max(col.MinWidth, col.Width > 0 ? col.Width : 75);
                     c.FillWeight = Math.Min(1000, Math.Max(1, c.Width));
                     c.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    c.ReadOnly = !CanEdit(col);
+                    // a column the grid may show its editor in gets one on a click, read-only where it can't be edited
+                    c.ReadOnly = !CanEdit(col) && (check || !ShowsEditor(col));
                     var a = col.AppearanceCell.TextOptions.HAlignment;
                     if (a == HorzAlignment.Center) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     else if (a == HorzAlignment.Far) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -356,7 +361,8 @@ namespace DevExpress.XtraGrid
             }
             finally { syncing = false; }
         }
-        bool CanEdit(GridColumn col) => (Gv == null || (Gv.OptionsBehavior.Editable && !Gv.OptionsBehavior.ReadOnly)) && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly;
+        bool CanEdit(GridColumn col) => ShowsEditor(col) && (Gv == null || !Gv.OptionsBehavior.ReadOnly) && !col.OptionsColumn.ReadOnly;
+        bool ShowsEditor(GridColumn col) => (Gv == null || Gv.OptionsBehavior.Editable) && col.OptionsColumn.AllowEdit;
 
         void RebuildRows()
         {
@@ -515,6 +521,8 @@ namespace DevExpress.XtraGrid
             var item = col.ColumnEdit;
             if (item is RepositoryItemHyperLinkEdit) item.RaiseClick(Dgv);
             else if (item is RepositoryItemButtonEdit be && item.GetType() == typeof(RepositoryItemButtonEdit)) be.RaiseButtonClick(Dgv, be.Buttons.FirstOrDefault() ?? new EditorButton());
+            // the clicked cell shows its editor, unless the click's handler moved the focus or the rows
+            else if (!(Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !rowsDirty && Dgv.ContainsFocus && Dgv.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex) && !Dgv.IsCurrentCellInEditMode) Dgv.BeginEdit(false);
         }
 
         void HeaderClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using SOLMEREN;
@@ -103,6 +104,15 @@ namespace Erp.Tests
         static decimal Tien(string sql) => Convert.ToDecimal(So(sql));
         static decimal[] Cot(string sql) => Doc(sql).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray();
         static IEnumerable<Control> Con(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Con(x)));
+
+        // a left click on a cell of the grid, the mouse's messages as the window gets them
+        static void Chuot(DataGridView d, int cot, int dong)
+        {
+            var o = d.GetCellDisplayRectangle(cot, dong, true);
+            var xy = (IntPtr)((o.Top + o.Height / 2) << 16 | (o.Left + 10));
+            foreach (int thongDiep in new[] { 0x201, 0x202 })
+                Goi(d, "WndProc", Message.Create(d.Handle, thongDiep, (IntPtr)(thongDiep == 0x201 ? 1 : 0), xy));
+        }
 
         static void Go(GridView gv, int h, string cot, string text)
         {
@@ -221,9 +231,11 @@ namespace Erp.Tests
                 Assert.Contains(nhan, n => n.Contains("25"));
                 Assert.Equal(new[] { 25m, 30m }, Cot($"select SL from Tbl_GIAODICH where ID_KhachHang = '{Kh2}' and Date_Num_Final_UpDate = {Ngay} order by SL"));
                 Do(() =>
-                {
+                {   // a click on the line's STT, then Xóa
                     int h = Dong(gv, r => S(r, "ID_KhachHang") == Kh2 && Convert.ToDecimal(r["SL"]) == 30);
-                    gv.FocusedRowHandle = h; gv.FocusedColumn = gv.Columns.ColumnByFieldName("SL"); gv.ShowEditor(); gv.HideEditor();
+                    var d = SoLieu.Luoi(gv);
+                    Func<string, int> cot = f => d.Columns.Cast<DataGridViewColumn>().First(c => ((GridColumn)c.Tag).FieldName == f).Index;
+                    Chuot(d, cot("STT"), Enumerable.Range(0, d.RowCount).First(i => new[] { "Tbl_KhachHang_Name", "SL" }.All(f => Equals(d[cot(f), i].Value, gv.GetRowCellDisplayText(h, f)))));
                     Goi(man, "xoa");
                 });
                 Assert.Equal(25m, Tien($"select sum(SL) from Tbl_GIAODICH where ID_KhachHang = '{Kh2}' and Date_Num_Final_UpDate = {Ngay}"));
@@ -343,10 +355,7 @@ namespace Erp.Tests
                 Do(() =>
                 {
                     int r = Enumerable.Range(0, d.RowCount).First(i => Equals(d[0, i].Value, (lai == x ? "0 NL Lái X " : "0 NL Lái Y ") + Ten));
-                    var o = d.GetCellDisplayRectangle(0, r, true);
-                    var xy = (IntPtr)((o.Top + o.Height / 2) << 16 | (o.Left + 10));
-                    foreach (int thongDiep in new[] { 0x201, 0x202 })
-                        Goi(d, "WndProc", Message.Create(d.Handle, thongDiep, (IntPtr)(thongDiep == 0x201 ? 1 : 0), xy));
+                    Chuot(d, 0, r);
                 });
             Assert.Equal(y, Do(() => Ch<string>(le, "select_thuonglai_id")));
             Dong(cua);
