@@ -408,25 +408,32 @@ namespace DevExpress.XtraGrid
         {
             int h = Handle(e.RowIndex); if (!view.IsDataRow(h) || e.ColumnIndex >= cols.Count) return;
             var col = cols[e.ColumnIndex];
-            object value = Parse(col, e.Value);
             object old = view.GetRowCellValue(h, col);
-            if (Equals(old, value) || (old == DBNull.Value && value == DBNull.Value)) return;
-            try { if (view.Store(h, col, value)) changed = (h, col, value); }
-            catch (Exception ex) { MessageBox.Show(ex.Message); }
+            try
+            {
+                object value = Parse(col, e.Value, true);
+                if (Equals(old, value) || (old == DBNull.Value && value == DBNull.Value)) return;
+                if (view.Store(h, col, value)) changed = (h, col, value);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is DataException)
+            {
+                // a value that doesn't fit the column is refused, the cell keeps its old value
+                MessageBox.Show("Invalid value", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         /// <summary>Raises CellValueChanged for the value the edit wrote, once the grid has closed the edit:
-        /// a message box in the handler then can't commit the same edit again.</summary>
+        /// a message box in the handler then can't commit the same edit again. What the handler throws goes on to the program.</summary>
         void RaiseChanged()
         {
             if (changed == null) return;
             var (h, col, value) = changed.Value;
             changed = null;
-            try { view.RaiseCellValueChanged(h, col, value); }
-            catch (Exception ex) { MessageBox.Show(ex.Message); }
+            view.RaiseCellValueChanged(h, col, value);
         }
 
-        /// <summary>Text typed in a cell back to a value of the column's type (lookup text back to its key).</summary>
-        object Parse(GridColumn col, object input)
+        /// <summary>Text typed in a cell back to a value of the column's type (lookup text back to its key);
+        /// a text that doesn't convert stays text, or throws when strict.</summary>
+        object Parse(GridColumn col, object input, bool strict = false)
         {
             if (input is bool b) return b;
             string text = Convert.ToString(input) ?? "";
@@ -447,7 +454,7 @@ namespace DevExpress.XtraGrid
                     return Convert.ChangeType(d, t, CultureInfo.InvariantCulture);
                 return Convert.ChangeType(text, t, CultureInfo.CurrentCulture);
             }
-            catch (Exception) { return text; }
+            catch (Exception) when (!strict) { return text; }
         }
 
         void EditorTextChanged(object sender, EventArgs e)

@@ -93,7 +93,8 @@ namespace Erp.Tests
         static T Do<T>(Func<T> f) => Appli.Do(f);
         static void Do(Action a) => Appli.Do(a);
         static void Dong(Form f) => Do(() => { f.Close(); f.Dispose(); });
-        static bool Bam(Form f, Action a) { f.BeginInvoke((MethodInvoker)(() => a())); return true; }
+        // a answers f; what the program throws meanwhile closes f and goes to Appli as the program's error
+        static bool Bam(Form f, Action a) { f.BeginInvoke((MethodInvoker)(() => { try { a(); } catch (Exception ex) { f.Close(); Application.OnThreadException(ex); } })); return true; }
         static void Ok(Form f) => ((IButtonControl)f.AcceptButton).PerformClick();
         static GridView GV(object o, string f) => Ch<GridView>(o, f);
         static string S(DataRow r, string c) => r[c].ToString().ToUpper();
@@ -226,6 +227,8 @@ namespace Erp.Tests
                 {
                     Ch<BackstageViewTabItem>(man, "tab_daluu").Selected = true;
                     int h = Dong(gv, r => S(r, "ID_KhachHang") == Kh2 && Convert.ToDecimal(r["SL"]) == 20);
+                    Appli.Cho("Invalid value", () => Go(gv, h, "SL", "x"));   // not a number: the grid refuses it, the weight kept
+                    Assert.Equal((true, 20m), (hop.Contains("Invalid value"), Convert.ToDecimal(gv.GetRowCellValue(h, "SL"))));
                     Go(gv, h, "SL", "25");
                 });
                 Assert.Contains(nhan, n => n.Contains("25"));
