@@ -226,7 +226,9 @@ namespace DevExpress.XtraGrid
             filter.AllowUserToAddRows = false; filter.ScrollBars = ScrollBars.None; filter.Visible = false; filter.BackgroundColor = SystemColors.Control;
             filter.CellValueChanged += (s, e) => { if (!syncing && e.RowIndex == 0 && e.ColumnIndex < cols.Count) view.SetAutoFilter(cols[e.ColumnIndex], Convert.ToString(filter[e.ColumnIndex, 0].Value)); };
             Panel.Controls.Add(Dgv); Panel.Controls.Add(footer); Panel.Controls.Add(filter);
-            Dgv.HandleCreated += (s, e) => Flush();
+            // Mono makes the form's binding context on first use and then ends the edit under way: the first
+            // lookup (combo) editor would close at once and write an empty value, so it is made here
+            Dgv.HandleCreated += (s, e) => { _ = Dgv.BindingContext; Flush(); };
             Dgv.CellValueNeeded += CellValueNeeded;
             Dgv.CellValuePushed += CellValuePushed;
             Dgv.CellFormatting += CellFormatting;
@@ -409,6 +411,7 @@ namespace DevExpress.XtraGrid
             int h = Handle(e.RowIndex); if (!view.IsDataRow(h) || e.ColumnIndex >= cols.Count) return;
             var col = cols[e.ColumnIndex];
             object old = view.GetRowCellValue(h, col);
+            if (Equals(e.Value, view.DisplayText(h, col, old))) return;   // the text shown, left as it was: Mono commits it all the same
             try
             {
                 object value = Parse(col, e.Value, true);

@@ -234,11 +234,11 @@ namespace Erp.Tests
                 Assert.Contains(nhan, n => n.Contains("25"));
                 Assert.Equal(new[] { 25m, 30m }, Cot($"select SL from Tbl_GIAODICH where ID_KhachHang = '{Kh2}' and Date_Num_Final_UpDate = {Ngay} order by SL"));
                 Do(() =>
-                {   // a click on the line's STT, then Xóa
+                {   // a click on the line's customer, then Xóa
                     int h = Dong(gv, r => S(r, "ID_KhachHang") == Kh2 && Convert.ToDecimal(r["SL"]) == 30);
                     var d = SoLieu.Luoi(gv);
                     Func<string, int> cot = f => d.Columns.Cast<DataGridViewColumn>().First(c => ((GridColumn)c.Tag).FieldName == f).Index;
-                    Chuot(d, cot("STT"), Enumerable.Range(0, d.RowCount).First(i => new[] { "Tbl_KhachHang_Name", "SL" }.All(f => Equals(d[cot(f), i].Value, gv.GetRowCellDisplayText(h, f)))));
+                    Chuot(d, cot("Tbl_KhachHang_Name"), Enumerable.Range(0, d.RowCount).First(i => new[] { "Tbl_KhachHang_Name", "SL" }.All(f => Equals(d[cot(f), i].Value, gv.GetRowCellDisplayText(h, f)))));
                     Goi(man, "xoa");
                 });
                 Assert.Equal(25m, Tien($"select sum(SL) from Tbl_GIAODICH where ID_KhachHang = '{Kh2}' and Date_Num_Final_UpDate = {Ngay}"));
