@@ -226,7 +226,9 @@ namespace DevExpress.XtraGrid
             filter.AllowUserToAddRows = false; filter.ScrollBars = ScrollBars.None; filter.Visible = false; filter.BackgroundColor = SystemColors.Control;
             filter.CellValueChanged += (s, e) => { if (!syncing && e.RowIndex == 0 && e.ColumnIndex < cols.Count) view.SetAutoFilter(cols[e.ColumnIndex], Convert.ToString(filter[e.ColumnIndex, 0].Value)); };
             Panel.Controls.Add(Dgv); Panel.Controls.Add(footer); Panel.Controls.Add(filter);
-            Dgv.HandleCreated += (s, e) => Flush();
+            // Mono makes the form's binding context on first use and then ends the edit under way: the first
+            // lookup (combo) editor would close at once and write an empty value, so it is made here
+            Dgv.HandleCreated += (s, e) => { _ = Dgv.BindingContext; Flush(); };
             Dgv.CellValueNeeded += CellValueNeeded;
             Dgv.CellValuePushed += CellValuePushed;
             Dgv.CellFormatting += CellFormatting;
@@ -236,7 +238,11 @@ namespace DevExpress.XtraGrid
             Dgv.ColumnHeaderMouseClick += HeaderClick;
             Dgv.CellBeginEdit += CellBeginEdit;
             Dgv.CellEndEdit += (s, e) => { if (editor != null) editor.TextChanged -= EditorTextChanged; editor = null; RaiseChanged(); };
-            Dgv.EditingControlShowing += (s, e) => { editor = e.Control; editor.TextChanged += EditorTextChanged; };
+            Dgv.EditingControlShowing += (s, e) =>
+            {
+                editor = e.Control; editor.TextChanged += EditorTextChanged;
+                if (editor is TextBoxBase tb) tb.ReadOnly = !CanEdit(cols[Dgv.CurrentCell.ColumnIndex]);
+            };
             Dgv.DoubleClick += (s, e) => view?.RaiseDoubleClick(e);
             Dgv.KeyPress += (s, e) => view?.RaiseKeyPress(e);
             Dgv.Click += (s, e) => view?.RaiseClick(e);
@@ -321,7 +327,8 @@ namespace DevExpress.XtraGrid
                     c.Width = Math.Max(col.MinWidth, col.Width > 0 ? col.Width : 75);
                     c.FillWeight = Math.Min(1000, Math.Max(1, c.Width));
                     c.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    c.ReadOnly = !CanEdit(col);
+                    // a column the grid may show its editor in gets one on a click, read-only where it can't be edited
+                    c.ReadOnly = !CanEdit(col) && (check || !ShowsEditor(col));
                     var a = col.AppearanceCell.TextOptions.HAlignment;
                     if (a == HorzAlignment.Center) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     else if (a == HorzAlignment.Far) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -357,7 +364,8 @@ namespace DevExpress.XtraGrid
             }
             finally { syncing = false; }
         }
-        bool CanEdit(GridColumn col) => (Gv == null || (Gv.OptionsBehavior.Editable && !Gv.OptionsBehavior.ReadOnly)) && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly;
+        bool CanEdit(GridColumn col) => ShowsEditor(col) && (Gv == null || !Gv.OptionsBehavior.ReadOnly) && !col.OptionsColumn.ReadOnly;
+        bool ShowsEditor(GridColumn col) => (Gv == null || Gv.OptionsBehavior.Editable) && col.OptionsColumn.AllowEdit;
 
         void RebuildRows()
         {
@@ -403,25 +411,33 @@ namespace DevExpress.XtraGrid
         {
             int h = Handle(e.RowIndex); if (!view.IsDataRow(h) || e.ColumnIndex >= cols.Count) return;
             var col = cols[e.ColumnIndex];
-            object value = Parse(col, e.Value);
             object old = view.GetRowCellValue(h, col);
-            if (Equals(old, value) || (old == DBNull.Value && value == DBNull.Value)) return;
-            try { if (view.Store(h, col, value)) changed = (h, col, value); }
-            catch (Exception ex) { MessageBox.Show(ex.Message); }
+            if (Equals(e.Value, view.DisplayText(h, col, old))) return;   // the text shown, left as it was: Mono commits it all the same
+            try
+            {
+                object value = Parse(col, e.Value, true);
+                if (Equals(old, value) || (old == DBNull.Value && value == DBNull.Value)) return;
+                if (view.Store(h, col, value)) changed = (h, col, value);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is DataException)
+            {
+                // a value that doesn't fit the column is refused, the cell keeps its old value
+                MessageBox.Show("Invalid value", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         /// <summary>Raises CellValueChanged for the value the edit wrote, once the grid has closed the edit:
-        /// a message box in the handler then can't commit the same edit again.</summary>
+        /// a message box in the handler then can't commit the same edit again. What the handler throws goes on to the program.</summary>
         void RaiseChanged()
         {
             if (changed == null) return;
             var (h, col, value) = changed.Value;
             changed = null;
-            try { view.RaiseCellValueChanged(h, col, value); }
-            catch (Exception ex) { MessageBox.Show(ex.Message); }
+            view.RaiseCellValueChanged(h, col, value);
         }
 
-        /// <summary>Text typed in a cell back to a value of the column's type (lookup text back to its key).</summary>
-        object Parse(GridColumn col, object input)
+        /// <summary>Text typed in a cell back to a value of the column's type (lookup text back to its key);
+        /// a text that doesn't convert stays text, or throws when strict.</summary>
+        object Parse(GridColumn col, object input, bool strict = false)
         {
             if (input is bool b) return b;
             string text = Convert.ToString(input) ?? "";
@@ -442,7 +458,7 @@ namespace DevExpress.XtraGrid
                     return Convert.ChangeType(d, t, CultureInfo.InvariantCulture);
                 return Convert.ChangeType(text, t, CultureInfo.CurrentCulture);
             }
-            catch (Exception) { return text; }
+            catch (Exception) when (!strict) { return text; }
         }
 
         void EditorTextChanged(object sender, EventArgs e)
@@ -531,6 +547,8 @@ namespace DevExpress.XtraGrid
             var item = col.ColumnEdit;
             if (item is RepositoryItemHyperLinkEdit) item.RaiseClick(Dgv);
             else if (item is RepositoryItemButtonEdit be && item.GetType() == typeof(RepositoryItemButtonEdit)) be.RaiseButtonClick(Dgv, be.Buttons.FirstOrDefault() ?? new EditorButton());
+            // the clicked cell shows its editor, unless the click's handler moved the focus or the rows
+            else if (!(Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !rowsDirty && Dgv.ContainsFocus && Dgv.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex) && !Dgv.IsCurrentCellInEditMode) Dgv.BeginEdit(false);
         }
 
         void HeaderClick(object sender, DataGridViewCellMouseEventArgs e)
