@@ -30,9 +30,9 @@ namespace Erp.Tests
         static readonly HashSet<Form> da = new HashSet<Form>();
         static bool coDuLieu;
 
-        static DataTable Doc(string sql, int i = 0) => new SOLMEREN.KetNoi.Class_KetNoi().T_opendataset(sql).Tables[i];
+        static DataTable Doc(string sql, int i, params object[] v) => new clsConnect().LoadTable(sql, v.Select((x, j) => "@p" + j).ToArray(), v, v.Length).Tables[i];
         static void Ghi(string sql, params object[] v) => SoLieu.Sql(sql, v);
-        static object So(string sql) => Doc(sql).Rows[0][0];
+        static object So(string sql, params object[] v) => Doc(sql, 0, v).Rows[0][0];
         static int Ngay => SOLMEREN.File.Get_CauHinh.Ngay_DN;
         static DateTime Hom(int n) => DateTime.Today.AddDays(n);
         static string Id() => Guid.NewGuid().ToString().ToUpper();
@@ -55,12 +55,12 @@ namespace Erp.Tests
                         IO.Directory.CreateDirectory(IO.Path.GetDirectoryName(dich));
                         IO.File.Copy(f, dich, true);
                     }
-                Ghi($"insert into Tbl_NhomToa (ID, Name) values ('{NhomToa}', N'NL Nhóm toa {Ten}')");
-                Ghi($"insert into Tbl_NCC (ID, Name, _ID1, _ID2) values ('{Lai}', N'NL Lái Một {Ten}', '{bien}', '{NhomToa}'), ('{Lai2}', N'NL Lái Hai {Ten}', '{bien}', '{NhomToa}')");
-                Ghi($"insert into Tbl_KhachHang (ID, Name, HanMuc) values ('{Kh1}', N'NL Khách Một {Ten}', 0), ('{Kh2}', N'NL Khách Hai {Ten}', 0)");
-                Ghi($"insert into Tbl_NhomHang (ID, Name) values ('{Nhom1}', N'NL Nhóm cá {Ten}')");
-                Ghi($"insert into Tbl_Hang (ID, Name, _ID1) values ('{Ca1}', N'NL Cá Thu {Ten}', '{Nhom1}'), ('{Ca2}', N'NL Cá Ngừ {Ten}', '{Nhom1}')");
-                Ghi($"insert into BanLe (NCC_ID, Hang_ID, Note) values ('{Lai}', null, 1), ('{Lai}', '{Ca1}', 1), ('{Lai}', '{Ca2}', 2)");
+                Ghi("insert into Tbl_NhomToa (ID, Name) values (@p0, @p1)", NhomToa, "NL Nhóm toa " + Ten);
+                Ghi("insert into Tbl_NCC (ID, Name, _ID1, _ID2) values (@p0, @p1, @p4, @p5), (@p2, @p3, @p4, @p5)", Lai, "NL Lái Một " + Ten, Lai2, "NL Lái Hai " + Ten, bien, NhomToa);
+                Ghi("insert into Tbl_KhachHang (ID, Name, HanMuc) values (@p0, @p1, 0), (@p2, @p3, 0)", Kh1, "NL Khách Một " + Ten, Kh2, "NL Khách Hai " + Ten);
+                Ghi("insert into Tbl_NhomHang (ID, Name) values (@p0, @p1)", Nhom1, "NL Nhóm cá " + Ten);
+                Ghi("insert into Tbl_Hang (ID, Name, _ID1) values (@p0, @p1, @p4), (@p2, @p3, @p4)", Ca1, "NL Cá Thu " + Ten, Ca2, "NL Cá Ngừ " + Ten, Nhom1);
+                Ghi("insert into BanLe (NCC_ID, Hang_ID, Note) values (@p0, null, 1), (@p0, @p1, 1), (@p0, @p2, 2)", Lai, Ca1, Ca2);
                 Do(() => { foreach (string f in new[] { "load_nhom_danhmuc", "load_danhmuc", "load_nhapSi" }) Appli.Appelle(m, f); });
             }
             return m;
@@ -103,7 +103,7 @@ namespace Erp.Tests
         static object Goi(object o, string ham, params object[] a) => Appli.Appelle(o, ham, a);
         static readonly object[] Bt = { null, EventArgs.Empty };
         static decimal Tien(string sql, params object[] v) => SoLieu.Q(sql, v);
-        static decimal[] Cot(string sql) => Doc(sql).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray();
+        static decimal[] Cot(string sql, params object[] v) => Doc(sql, 0, v).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray();
         static IEnumerable<Control> Con(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Con(x)));
 
         // a left click on a cell of the grid, the mouse's messages as the window gets them
@@ -148,10 +148,10 @@ namespace Erp.Tests
             Assert.Equal(2, ChuaLuu);
             Do(() => Goi(man, "save"));
             Assert.Contains(hop, h => h.Contains("Đã lưu"));
-            Assert.Equal(new[] { 7m, 12.5m }, Cot($"select SL from Tbl_GIAODICH where ID_KhachHang = '{Kh1}' and Date_Num_Final_UpDate = {Ngay} order by SL"));
-            Assert.Equal(12.5m * 40000 + 7 * 30000, Tien($"select sum(Tien) from Tbl_CONGNO where ID_KhachHang = '{Kh1}' and NgayPhatSinhNo = {Ngay}"));
+            Assert.Equal(new[] { 7m, 12.5m }, Cot("select SL from Tbl_GIAODICH where ID_KhachHang = @p0 and Date_Num_Final_UpDate = @p1 order by SL", Kh1, Ngay));
+            Assert.Equal(12.5m * 40000 + 7 * 30000, Tien("select sum(Tien) from Tbl_CONGNO where ID_KhachHang = @p0 and NgayPhatSinhNo = @p1", Kh1, Ngay));
             Assert.Equal(0, ChuaLuu);
-            Assert.Contains(Doc($"XemNo_1Ngay {Ngay},Null,Null,Null", 1).Rows.Cast<DataRow>(), r => S(r, "ID_KhachHang") == Kh1);
+            Assert.Contains(Doc("XemNo_1Ngay @p0, Null, Null, Null", 1, Ngay).Rows.Cast<DataRow>(), r => S(r, "ID_KhachHang") == Kh1);
             Do(() =>
             {   // Lọc from an earlier day, then Chọn / Bỏ chọn on the check tab
                 Ch<BackstageViewTabItem>(man, "tab_kiemtra").Selected = true;
@@ -171,8 +171,8 @@ namespace Erp.Tests
         static string LuuSi(string ncc, string kh, string ca, decimal sl, decimal gia, int ngay)
         {
             string id = Id();
-            Ghi($"NhapSi1 N'1',N'{id}',N'{ca}',N'{kh}',N'{ncc}',N'{ngay}',N'QUANLY',N'1',N'SI',N'{sl}',N'0',N'{gia}',N'0',N'0',N'0',N'0',"
-                + string.Concat(Enumerable.Repeat("Null,", 15)) + "N'0',N'0',N'0',N'',N'QUANLY'");
+            Ghi("NhapSi1 N'1',@p0,@p1,@p2,@p3,@p4,N'QUANLY',N'1',N'SI',@p5,N'0',@p6,N'0',N'0',N'0',N'0',"
+                + string.Concat(Enumerable.Repeat("Null,", 15)) + "N'0',N'0',N'0',N'',N'QUANLY'", id, ca, kh, ncc, ngay.ToString(), sl.ToString(), gia.ToString());
             return id;
         }
 
@@ -181,8 +181,8 @@ namespace Erp.Tests
             string url = $"http://127.0.0.1:{18000 + new Random().Next(2000)}/";
             var l = new HttpListener(); l.Prefixes.Add(url); l.Start();
             new Thread(() => { try { while (true) { var c = l.GetContext(); lock (nhan) nhan.Add(new IO.StreamReader(c.Request.InputStream).ReadToEnd()); c.Response.Close(); } } catch { } }) { IsBackground = true }.Start();
-            Ghi($"delete from SlackWebhookConfig where MaChucNang = '{ma}'");
-            Ghi($"insert into SlackWebhookConfig (MaChucNang, WebhookUrl, IsActive) values ('{ma}', '{url}', 1)");
+            Ghi("delete from SlackWebhookConfig where MaChucNang = @p0", ma);
+            Ghi("insert into SlackWebhookConfig (MaChucNang, WebhookUrl, IsActive) values (@p0, @p1, 1)", ma, url);
             return l;
         }
 
@@ -193,9 +193,9 @@ namespace Erp.Tests
             string toa = Id(), kem = LuuSi(Lai, Kh1, Ca1, 10, 1000, Ngay - 5), xoa = LuuSi(Lai, Kh2, Ca2, 30, 10000, Ngay);
             LuuSi(Lai, Kh2, Ca1, 20, 10000, Ngay);
             Ghi("insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG) values (@p0, @p1, @p2, @p3, 310000)", toa, "L" + Ten, Lai, Ngay);
-            Ghi($"update Tbl_GIAODICH set Toa_ID = '{toa}', Toa_SL = SL, Toa_Gia = Gia_1 where ID in ('{kem}', '{xoa}')");
+            Ghi("update Tbl_GIAODICH set Toa_ID = @p0, Toa_SL = SL, Toa_Gia = Gia_1 where ID in (@p1, @p2)", toa, kem, xoa);
             var nhan = new List<string>();
-            Func<decimal> No2 = () => Tien($"select sum(Tien) from Tbl_CONGNO where ID_KhachHang = '{Kh2}' and NgayPhatSinhNo = {Ngay} and NguonPhatSinh = 'SI'");
+            Func<decimal> No2 = () => Tien("select sum(Tien) from Tbl_CONGNO where ID_KhachHang = @p0 and NgayPhatSinhNo = @p1 and NguonPhatSinh = 'SI'", Kh2, Ngay);
             var man = Menu("Menu_nhapsi", f => f is GD.Logic lg && Bam(lg, () => lg.dong_lai(DialogResult.Yes)));   // a line on a bill
             var gv = GV(man, "gv_daluu");
             using (var l = Slack("suanhapsi", nhan))
@@ -209,7 +209,7 @@ namespace Erp.Tests
                     Go(gv, h, "SL", "25");
                 });
                 Assert.Contains(nhan, n => n.Contains("25"));
-                Assert.Equal(new[] { 25m, 30m }, Cot($"select SL from Tbl_GIAODICH where ID_KhachHang = '{Kh2}' and Date_Num_Final_UpDate = {Ngay} order by SL"));
+                Assert.Equal(new[] { 25m, 30m }, Cot("select SL from Tbl_GIAODICH where ID_KhachHang = @p0 and Date_Num_Final_UpDate = @p1 order by SL", Kh2, Ngay));
                 Do(() =>
                 {   // a click on the line's customer, then Xóa
                     int h = Dong(gv, r => S(r, "ID_KhachHang") == Kh2 && Convert.ToDecimal(r["SL"]) == 30);
@@ -218,7 +218,7 @@ namespace Erp.Tests
                     Chuot(d, cot("Tbl_KhachHang_Name"), Enumerable.Range(0, d.RowCount).First(i => new[] { "Tbl_KhachHang_Name", "SL" }.All(f => Equals(d[cot(f), i].Value, gv.GetRowCellDisplayText(h, f)))));
                     Goi(man, "xoa");
                 });
-                Assert.Equal(25m, Tien($"select sum(SL) from Tbl_GIAODICH where ID_KhachHang = '{Kh2}' and Date_Num_Final_UpDate = {Ngay}"));
+                Assert.Equal(25m, Tien("select sum(SL) from Tbl_GIAODICH where ID_KhachHang = @p0 and Date_Num_Final_UpDate = @p1", Kh2, Ngay));
                 Assert.Equal((25m * 10000, 10000m, 10000m), (No2(), Tien("select TTHANG from TOA where ID = @p0", toa), Tien("select THANH_TOAN from TOA where ID = @p0", toa)));
                 Ghi("delete from SlackWebhookConfig where MaChucNang = 'suanhapsi'");
             }
@@ -244,8 +244,8 @@ namespace Erp.Tests
                     int h = Dong(man.gv, r => r["Tbl_KhachHang_Name"].ToString() == "NL Khách Một " + Ten);
                     man.gv.SetRowCellValue(h, "Gia_1", moi);
                 });
-                Assert.Equal(moi, Tien($"select Gia_1 from Tbl_GIAODICH where ID_KhachHang = '{Kh1}' and Date_Num_Final_UpDate = {Ngay - 1}"));
-                Assert.Equal(moi * 10, Tien($"select sum(Tien) from Tbl_CONGNO where ID_KhachHang = '{Kh1}' and NgayPhatSinhNo = {Ngay - 1}"));
+                Assert.Equal(moi, Tien("select Gia_1 from Tbl_GIAODICH where ID_KhachHang = @p0 and Date_Num_Final_UpDate = @p1", Kh1, Ngay - 1));
+                Assert.Equal(moi * 10, Tien("select sum(Tien) from Tbl_CONGNO where ID_KhachHang = @p0 and NgayPhatSinhNo = @p1", Kh1, Ngay - 1));
             }
         }
 
@@ -314,8 +314,8 @@ namespace Erp.Tests
                 Assert.Contains(hop, h => h.Contains("ĐÃ LƯU"));
                 Dong(cua);
             }
-            Assert.Equal(new[] { 2m, 4m }, Cot($"select SL from Tbl_GIAODICH_LE where ID_KhachHang = '{Kh2}' order by SL"));
-            Assert.Equal(4 * 50000m + 2 * 120000m - 100000m, Tien($"select sum(Tien) from Tbl_CONGNO where ID_KhachHang = '{Kh2}' and NguonPhatSinh = 'LE'"));
+            Assert.Equal(new[] { 2m, 4m }, Cot("select SL from Tbl_GIAODICH_LE where ID_KhachHang = @p0 order by SL", Kh2));
+            Assert.Equal(4 * 50000m + 2 * 120000m - 100000m, Tien("select sum(Tien) from Tbl_CONGNO where ID_KhachHang = @p0 and NguonPhatSinh = 'LE'", Kh2));
         }
 
         [Fact]
@@ -372,7 +372,7 @@ namespace Erp.Tests
                 gia.Text = "25"; gvc.CloseEditor();
                 Goi(le, "btn_ghichu_Click", Bt);   // GHI CHÚ
             });
-            Assert.Equal(1m, Tien($"select count(*) from BanLe where NCC_ID = '{Lai2}' and Hang_ID = '{Ca2}' and SD is null"));
+            Assert.Equal(1m, Tien("select count(*) from BanLe where NCC_ID = @p0 and Hang_ID = @p1 and SD is null", Lai2, Ca2));
             Assert.Contains(hop, m => m.Contains("Nhập sai định dạng số"));
             DataRow toa = Do(() => List_NhapLe_HoaDon.Tables[0].Select($"Tbl_KhachHang_Name = '{ghichu}'").Single());
             Assert.Equal(100000m, Convert.ToDecimal(toa["TongTien"]));
@@ -418,11 +418,11 @@ namespace Erp.Tests
             });
             Thread.Sleep(400);   // check dialog, printout: closed by the timer
             Assert.True(Appli.Cua.Any(c => c.StartsWith("kiemtra")) && Appli.Cua.Any(c => c.Contains("T_TL1")));
-            DataRow t = Doc($"select * from TOA where NCC_ID = '{Lai2}'").Rows[0];
+            DataRow t = Doc("select * from TOA where NCC_ID = @p0", 0, Lai2).Rows[0];
             Assert.Equal((620000m, kytu + (cao + 1)), (Convert.ToDecimal(t["TTHANG"]), t["TOA1"]));
             Assert.Equal(620000m - 12400 - 10000 - 5000, Convert.ToDecimal(t["THANH_TOAN"]));
             Assert.False(IO.File.Exists(nhap));   // saved: draft cleared
-            Assert.Equal(3, Convert.ToInt32(So($"select count(*) from Tbl_GIAODICH where Toa_ID = '{t["ID"]}'")));
+            Assert.Equal(3, Convert.ToInt32(So("select count(*) from Tbl_GIAODICH where Toa_ID = @p0", t["ID"])));
         }
 
         // the trader's lines of a day of their own in Làm toa
@@ -497,7 +497,7 @@ namespace Erp.Tests
             }
             var ql = (uc_DanhSach)Menu("Menu_Toa_QuanLy");
             Do(() => { ql.tailai(); ql.gv.FocusedRowHandle = Array.IndexOf(ql.dt.Rows.Cast<DataRow>().ToArray(), ql.dt.Select($"ID = '{id}'")[0]); Goi(ql, "xoa"); });
-            Assert.Equal(0m, Tien($"select count(*) from TOA where ID = '{id}'"));
+            Assert.Equal(0m, Tien("select count(*) from TOA where ID = @p0", id));
         }
 
         [Fact]
@@ -506,7 +506,7 @@ namespace Erp.Tests
             Mo();
             string id = Id(), dong = LuuSi(Lai, Kh1, Ca1, 5, 20000, Ngay - 4);
             Ghi("insert into TOA (ID, TOA1, NCC_ID, NGAY, TTHANG, TKHIEN) values (@p0, @p1, @p2, @p3, 100000, 10000)", id, "N" + Ten, Lai, Ngay - 4);
-            Ghi($"update Tbl_GIAODICH set Toa_ID = '{id}', Toa_SL = 5, Toa_Gia = 20000 where ID = '{dong}'");
+            Ghi("update Tbl_GIAODICH set Toa_ID = @p0, Toa_SL = 5, Toa_Gia = 20000 where ID = @p1", id, dong);
             var ql = (uc_DanhSach)Menu("Menu_Toa_quanlydulieu");
             Do(() => { ql.txtngay.Value = Hom(-6); ql.tailai(); ql.gv.SetRowCellValue(Dong(ql.gv, r => r["ID"].ToString() == dong), "Toa_Gia", 30000m); });
             Assert.Equal((150000m, 140000m), (Tien("select TTHANG from TOA where ID = @p0", id), Tien("select THANH_TOAN from TOA where ID = @p0", id)));
