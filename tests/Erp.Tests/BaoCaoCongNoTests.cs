@@ -76,8 +76,8 @@ namespace Erp.Tests
             return id;
         }
         public static void Sql(string sql, params object[] v) => new clsConnect().UpdateTable(sql, v.Select((x, i) => "@p" + i).ToArray(), v, v.Length);
-        public static decimal Q(string sql, params object[] v) =>
-            M(new clsConnect().LoadTable(sql, v.Select((x, i) => "@p" + i).ToArray(), v, v.Length).Tables[0].Rows[0][0]);
+        public static DataSet Bang(string sql, params object[] v) => new clsConnect().LoadTable(sql, v.Select((x, i) => "@p" + i).ToArray(), v, v.Length);
+        public static decimal Q(string sql, params object[] v) => M(Bang(sql, v).Tables[0].Rows[0][0]);
         public static string K(string kh) => "ID_KhachHang = '" + kh + "'";
         public static decimal M(object o) => Convert.ToDecimal(o);
         public static DateTime Ngay(int n) => new DateTime(1900, 1, 1).AddDays(n);

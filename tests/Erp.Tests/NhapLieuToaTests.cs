@@ -30,9 +30,8 @@ namespace Erp.Tests
         static readonly HashSet<Form> da = new HashSet<Form>();
         static bool coDuLieu;
 
-        static DataTable Doc(string sql, int i, params object[] v) => new clsConnect().LoadTable(sql, v.Select((x, j) => "@p" + j).ToArray(), v, v.Length).Tables[i];
+        static DataTable Doc(string sql, int i, params object[] v) => SoLieu.Bang(sql, v).Tables[i];
         static void Ghi(string sql, params object[] v) => SoLieu.Sql(sql, v);
-        static object So(string sql, params object[] v) => Doc(sql, 0, v).Rows[0][0];
         static int Ngay => SOLMEREN.File.Get_CauHinh.Ngay_DN;
         static DateTime Hom(int n) => DateTime.Today.AddDays(n);
         static string Id() => Guid.NewGuid().ToString().ToUpper();
@@ -422,7 +421,7 @@ namespace Erp.Tests
             Assert.Equal((620000m, kytu + (cao + 1)), (Convert.ToDecimal(t["TTHANG"]), t["TOA1"]));
             Assert.Equal(620000m - 12400 - 10000 - 5000, Convert.ToDecimal(t["THANH_TOAN"]));
             Assert.False(IO.File.Exists(nhap));   // saved: draft cleared
-            Assert.Equal(3, Convert.ToInt32(So("select count(*) from Tbl_GIAODICH where Toa_ID = @p0", t["ID"])));
+            Assert.Equal(3m, Tien("select count(*) from Tbl_GIAODICH where Toa_ID = @p0", t["ID"]));
         }
 
         // the trader's lines of a day of their own in Làm toa
