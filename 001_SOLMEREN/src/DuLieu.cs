@@ -39,31 +39,3 @@ namespace SOLMEREN
         }
     }
 }
-
-namespace SOLMEREN.File
-{
-    /// <summary>The same shared data reached from the SOLMEREN.File namespace.</summary>
-    public static class DuLieu
-    {
-        public static DataSet List_NhapSi_ChuaLuu
-        {
-            get { return SOLMEREN.DuLieu.List_NhapSi_ChuaLuu; }
-            set { SOLMEREN.DuLieu.List_NhapSi_ChuaLuu = value; }
-        }
-        public static DataSet List_Hang
-        {
-            get { return SOLMEREN.DuLieu.List_Hang; }
-            set { SOLMEREN.DuLieu.List_Hang = value; }
-        }
-        public static DataSet List_KhachHang
-        {
-            get { return SOLMEREN.DuLieu.List_KhachHang; }
-            set { SOLMEREN.DuLieu.List_KhachHang = value; }
-        }
-        public static DataSet List_NCC
-        {
-            get { return SOLMEREN.DuLieu.List_NCC; }
-            set { SOLMEREN.DuLieu.List_NCC = value; }
-        }
-    }
-}

@@ -23,7 +23,6 @@ namespace SqlServerStandIn
 
         readonly MemoryStream ms = new MemoryStream();
 
-        public int Length => (int)ms.Length;
         public byte[] ToArray() => ms.ToArray();
 
         public void Byte(int b) => ms.WriteByte((byte)b);

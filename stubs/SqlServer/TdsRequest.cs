@@ -12,7 +12,6 @@ namespace SqlServerStandIn
         readonly byte[] d;
         public int Pos;
         public TdsReader(byte[] data, int pos = 0) { d = data; Pos = pos; }
-        public int Length => d.Length;
         public bool More => Pos < d.Length;
         public byte Peek() => d[Pos];
         public byte Byte() => d[Pos++];
