@@ -16,16 +16,10 @@ namespace DevExpress.XtraBars
 {
     public enum BarItemLinkAlignment { Default, Left, Right }
     public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
 
     public class BarItemImageOptions : ImageCollectionImageOptions { }
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item, object link) { Item = item; Link = link; }
-        public BarItem Item { get; }
-        public object Link { get; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class BarItem : Component
@@ -35,27 +29,24 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public bool Enabled { get; set; } = true;
-        public BarItemVisibility Visibility { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public object Tag { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public BorderStyles Border { get; set; }
-        public BarManager Manager { get; set; }
         public event ItemClickEventHandler ItemClick;
-        public void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
+        public void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs());
     }
-    public class BarButtonItem : BarItem { public BarButtonStyle ButtonStyle { get; set; } public PopupMenu DropDownControl { get; set; } }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
-    public class BarStaticItem : BarItem { public bool AutoSize { get; set; } = true; }
-    public class BarSubItem : BarItem { public LinksInfo LinksPersistInfo { get; } = new LinksInfo(); public void AddItem(BarItem item) => LinksPersistInfo.Add(new LinkPersistInfo(item)); }
-    public class BarListItem : BarItem { public List<string> Strings { get; } = new List<string>(); }
+    public class BarButtonItem : BarItem { }
+    public class BarStaticItem : BarItem { }
+    public class BarSubItem : BarItem { }
+    public class BarListItem : BarItem { }
     public class BarToolbarsListItem : BarItem { }
     public class BarDockingMenuItem : BarItem { }
-    public class BarEditItem : BarItem { public RepositoryItem Edit { get; set; } public object EditValue { get; set; } public int EditWidth { get; set; } }
+    public class BarEditItem : BarItem { public RepositoryItem Edit { get; set; } }
     public class SkinBarSubItem : BarSubItem { public DefaultBoolean AllowSerializeChildren { get; set; } }
     public class SkinDropDownButtonItem : BarButtonItem { public StateAppearances ItemInMenuAppearance { get; } = new StateAppearances(); }
-    public class StateAppearances { public AppearanceObject Normal { get; } = new AppearanceObject(); public AppearanceObject Hovered { get; } = new AppearanceObject(); public AppearanceObject Pressed { get; } = new AppearanceObject(); public AppearanceObject Disabled { get; } = new AppearanceObject(); }
+    public class StateAppearances { public AppearanceObject Pressed { get; } = new AppearanceObject(); }
     public class SkinPaletteDropDownButtonItem : BarButtonItem { }
 
     public class BarItems : List<BarItem>
@@ -100,7 +91,6 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public BarManager Manager { get; set; }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-        public void AddItem(BarItem item) => LinksPersistInfo.Add(new LinkPersistInfo(item));
         public void ShowPopup(Point screenPoint) => Menu().Show(screenPoint);
         public void ShowPopup(Control control, Point location) => Menu().Show(control, location);
         ContextMenuStrip Menu()
@@ -174,20 +164,13 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public ImageCollectionImageOptions ItemNormal { get; } = new ImageCollectionImageOptions();
     }
-    public class BackstageViewItemEventArgs : EventArgs
-    {
-        public BackstageViewItemEventArgs(BackstageViewItemBase item) { Item = item; }
-        public BackstageViewItemBase Item { get; }
-    }
+    public class BackstageViewItemEventArgs : EventArgs { }
     public delegate void BackstageViewItemEventHandler(object sender, BackstageViewItemEventArgs e);
 
     public class BackstageViewItemBase : Component
     {
         public string Name { get; set; }
         public virtual string Caption { get; set; } = "";
-        public object Tag { get; set; }
-        public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BackstageViewItemImageOptions ImageOptions { get; } = new BackstageViewItemImageOptions();
         public SuperToolTip SuperTip { get; set; }
@@ -197,7 +180,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class BackstageViewButtonItem : BackstageViewItemBase
     {
         public event BackstageViewItemEventHandler ItemClick;
-        internal void RaiseClick() => ItemClick?.Invoke(this, new BackstageViewItemEventArgs(this));
+        internal void RaiseClick() => ItemClick?.Invoke(this, new BackstageViewItemEventArgs());
     }
     public class BackstageViewTabItem : BackstageViewItemBase
     {
@@ -213,7 +196,7 @@ namespace DevExpress.XtraBars.Ribbon
                 selected = value;
                 if (value && Owner != null) foreach (var t in Owner.Items.OfType<BackstageViewTabItem>().Where(t => t != this)) t.Selected = false;
                 Owner?.ShowContent();
-                SelectedChanged?.Invoke(this, new BackstageViewItemEventArgs(this));
+                SelectedChanged?.Invoke(this, new BackstageViewItemEventArgs());
             }
         }
     }
@@ -234,7 +217,6 @@ namespace DevExpress.XtraBars.Ribbon
         public BackstageViewShowRibbonItems BackstageViewShowRibbonItems { get; set; }
         public RibbonControlColorScheme ColorScheme { get; set; }
         public BackstageViewPaintStyle PaintStyle { get; set; }
-        public object Ribbon { get; set; }
         public BackstageViewTabItem SelectedTab
         {
             get => Items.OfType<BackstageViewTabItem>().FirstOrDefault(t => t.Selected);
@@ -287,8 +269,6 @@ namespace DevExpress.XtraNavBar
         public SuperToolTip SuperTip { get; set; }
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public int SmallImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public event NavBarLinkEventHandler LinkClicked;
         internal void RaiseLinkClicked(object sender, NavBarLinkEventArgs e) => LinkClicked?.Invoke(sender, e);
     }
@@ -297,7 +277,6 @@ namespace DevExpress.XtraNavBar
         public NavBarItemLink(NavBarItem item) { Item = item; }
         public NavBarItem Item { get; }
         public NavBarGroup Group { get; internal set; }
-        public string Caption => Item.Caption;
     }
     public class NavBarLinkEventArgs : EventArgs
     {
@@ -311,7 +290,6 @@ namespace DevExpress.XtraNavBar
         readonly NavBarGroup group;
         public NavBarItemLinkCollection(NavBarGroup group) { this.group = group; }
         public void AddRange(NavBarItemLink[] links) { foreach (var l in links) l.Group = group; base.AddRange(links); group.Owner?.Build(); }
-        public NavBarItemLink Add(NavBarItem item) { var l = new NavBarItemLink(item) { Group = group }; base.Add(l); group.Owner?.Build(); return l; }
     }
     public class NavBarGroup : Component
     {
@@ -326,19 +304,15 @@ namespace DevExpress.XtraNavBar
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
         public NavBarGroupStyle GroupStyle { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public object Tag { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
     public class NavBarGroupCollection : List<NavBarGroup>
     {
         readonly NavBarControl owner;
         public NavBarGroupCollection(NavBarControl owner) { this.owner = owner; }
         public void AddRange(NavBarGroup[] groups) { foreach (var g in groups) g.Owner = owner; base.AddRange(groups); owner.Build(); }
-        public new NavBarGroup Add(NavBarGroup group) { group.Owner = owner; base.Add(group); owner.Build(); return group; }
     }
     public class NavBarItemCollection : List<NavBarItem> { public void AddRange(NavBarItem[] items) => base.AddRange(items); }
-    public class OptionsNavPane { public int ExpandedWidth { get; set; } public bool ShowOverflowPanel { get; set; } public bool ShowExpandButton { get; set; } public DevExpress.XtraNavBar.NavPaneState NavPaneState { get; set; } }
-    public enum NavPaneState { Expanded, Collapsed }
+    public class OptionsNavPane { public int ExpandedWidth { get; set; } }
 
     /// <summary>Groups with their links, one under the other; a click on a link raises LinkClicked with it.</summary>
     public class NavBarControl : FlowLayoutPanel, ISupportInitialize
@@ -358,8 +332,6 @@ namespace DevExpress.XtraNavBar
         public object SmallImages { get; set; }
         public OptionsNavPane OptionsNavPane { get; } = new OptionsNavPane();
         public object View { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event NavBarLinkEventHandler LinkClicked;
         public void BeginInit() { init = true; }
         public void EndInit() { init = false; Build(); }
@@ -409,7 +381,7 @@ namespace DevExpress.XtraNavBar
 
 namespace DevExpress.XtraNavBar.ViewInfo
 {
-    public class StandardSkinNavigationPaneViewInfoRegistrator { public StandardSkinNavigationPaneViewInfoRegistrator(string skinName) { SkinName = skinName; } public string SkinName { get; } }
+    public class StandardSkinNavigationPaneViewInfoRegistrator { public StandardSkinNavigationPaneViewInfoRegistrator(string skinName) { } }
 }
 
 namespace DevExpress.XtraTab
@@ -430,15 +402,9 @@ namespace DevExpress.XtraTab
         public PageAppearance Appearance { get; } = new PageAppearance();
         public XtraTabPageImageOptions ImageOptions { get; } = new XtraTabPageImageOptions();
         public DefaultBoolean ShowCloseButton { get; set; }
-        public SuperToolTip SuperTip { get; set; }
     }
 
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
-    }
+    public class TabPageChangedEventArgs : EventArgs { }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
     /// <summary>The tab control's pages as XtraTabPages.</summary>
@@ -453,12 +419,8 @@ namespace DevExpress.XtraTab
         public XtraTabPage Add(string text) { var p = new XtraTabPage { Text = text }; Add(p); return p; }
         public void Add(XtraTabPage page) { Base.Add(page); owner.PageAdded(); }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
-        public void Insert(int index, XtraTabPage page) { Base.Insert(index, page); owner.PageAdded(); }
-        public void Remove(XtraTabPage page) { Base.Remove(page); }
         public void RemoveAt(int index) { Base.RemoveAt(index); }
-        public void Clear() { Base.Clear(); }
         public int IndexOf(XtraTabPage page) => Base.IndexOf(page);
-        public bool Contains(XtraTabPage page) => Base.Contains(page);
         public IEnumerator<XtraTabPage> GetEnumerator() => Base.Cast<XtraTabPage>().GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -473,7 +435,6 @@ namespace DevExpress.XtraTab
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public DefaultBoolean HeaderAutoFill { get; set; }
         public BorderStyles BorderStyle { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public ClosePageButtonShowMode ClosePageButtonShowMode
         {
             get => closeMode;
@@ -489,8 +450,8 @@ namespace DevExpress.XtraTab
             base.OnSelectedIndexChanged(e);
             var now = SelectedTabPage;
             if (now == prev) return;
-            var was = prev; prev = now;
-            if (now != null) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(was, now));
+            prev = now;
+            if (now != null) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs());
         }
         bool HasClose(int i) => closeMode != ClosePageButtonShowMode.Default && i >= 0 && i < base.TabPages.Count && !(base.TabPages[i] is XtraTabPage p && p.ShowCloseButton == DefaultBoolean.False);
         Rectangle CloseBox(int i) { var r = GetTabRect(i); return new Rectangle(r.Right - 16, r.Top + (r.Height - 12) / 2, 12, 12); }
@@ -506,7 +467,7 @@ namespace DevExpress.XtraTab
         {
             base.OnMouseUp(e);
             for (int i = 0; i < base.TabPages.Count; i++)
-                if (HasClose(i) && CloseBox(i).Contains(e.Location)) { CloseButtonClick?.Invoke(this, new ViewInfo.ClosePageButtonEventArgs((XtraTabPage)base.TabPages[i], (XtraTabPage)base.TabPages[i])); return; }
+                if (HasClose(i) && CloseBox(i).Contains(e.Location)) { CloseButtonClick?.Invoke(this, new ViewInfo.ClosePageButtonEventArgs(base.TabPages[i])); return; }
         }
         public void BeginInit() { }
         public void EndInit() { prev = SelectedTabPage; }
@@ -517,8 +478,7 @@ namespace DevExpress.XtraTab.ViewInfo
 {
     public class ClosePageButtonEventArgs : EventArgs
     {
-        public ClosePageButtonEventArgs(object prevPage, object page) { PrevPage = prevPage; Page = page; }
-        public object PrevPage { get; }
+        public ClosePageButtonEventArgs(object page) { Page = page; }
         public object Page { get; }
     }
 }
@@ -553,17 +513,10 @@ namespace DevExpress.XtraWaitForm
 
 namespace DevExpress.XtraSplashScreen
 {
-    public class SplashScreen : XtraForm
-    {
-        public SplashScreen() { FormBorderStyle = FormBorderStyle.None; StartPosition = FormStartPosition.CenterScreen; ShowInTaskbar = false; TopMost = true; }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
-    }
-
     /// <summary>Shows one splash or wait form (created from its type) until CloseForm.</summary>
-    public class SplashScreenManager
+    public static class SplashScreenManager
     {
         static Form current;
-        public static SplashScreenManager Default { get; } = new SplashScreenManager();
         public static void ShowForm(Type type) => ShowForm(null, type, true, true);
         public static void ShowForm(Form parentForm, Type type) => ShowForm(parentForm, type, true, true);
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) => ShowForm(parentForm, type, useFadeIn, useFadeOut, false);

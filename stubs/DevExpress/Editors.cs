@@ -21,9 +21,7 @@ namespace DevExpress.XtraEditors
     public enum DropDownArrowStyle { Default, SplitButton, Show, Hide }
     public enum FilterCriteriaDisplayStyle { Default, Text, Visual }
 
-    public interface IStyleController { }
-
-    public class FormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public Utils.Svg.SvgImage SvgImage { get; set; } }
+    public class FormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } }
 
     /// <summary>A Form with the vendor's appearance members (stored, colours and font applied).</summary>
     public class XtraForm : Form
@@ -33,7 +31,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions => iconOptions;
         public FormBorderEffect FormBorderEffect { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         protected override void OnHandleCreated(EventArgs e)
         {
             if (iconOptions.Icon != null) Icon = iconOptions.Icon;
@@ -45,7 +42,6 @@ namespace DevExpress.XtraEditors
     {
         public XtraUserControl() { Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     public static class XtraMessageBox
@@ -78,8 +74,6 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
-        public string ToolTip { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     /// <summary>A button whose drop-down (a PopupMenu) opens on click; a split button opens it from its arrow part
@@ -121,18 +115,12 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool LineVisible { get; set; }
         public object StyleController { get; set; }
-        public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; } }
-        LabelAutoSizeMode autoSizeMode;
     }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public new BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
-        BorderStyles borderStyle;
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -143,11 +131,11 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>Two panels side by side (or one over the other) with a splitter between.</summary>
+    /// <summary>Two panels side by side with a splitter between.</summary>
     public class SplitContainerControl : Panel, ISupportInitialize
     {
         readonly Splitter splitter = new Splitter();
-        bool horizontal = true; int position = 100;
+        int position = 100;
         public SplitContainerControl()
         {
             Panel2.Dock = DockStyle.Fill;
@@ -156,12 +144,11 @@ namespace DevExpress.XtraEditors
         }
         public SplitGroupPanel Panel1 { get; } = new SplitGroupPanel();
         public SplitGroupPanel Panel2 { get; } = new SplitGroupPanel();
-        public bool Horizontal { get => horizontal; set { horizontal = value; Arrange(); } }
-        public int SplitterPosition { get => horizontal ? Panel1.Width : Panel1.Height; set { position = value; Arrange(); } }
+        public int SplitterPosition { get => Panel1.Width; set { position = value; Arrange(); } }
         void Arrange()
         {
-            Panel1.Dock = splitter.Dock = horizontal ? DockStyle.Left : DockStyle.Top;
-            if (horizontal) Panel1.Width = position; else Panel1.Height = position;
+            Panel1.Dock = splitter.Dock = DockStyle.Left;
+            Panel1.Width = position;
         }
         public void BeginInit() { }
         public void EndInit() { }
@@ -169,19 +156,10 @@ namespace DevExpress.XtraEditors
 
     public class ControlNavigator { public Padding Margin { get; set; } }
 
-    /// <summary>What all editors share: EditValue, EditValueChanged, Properties.</summary>
-    public interface IBaseEdit
-    {
-        object EditValue { get; set; }
-        RepositoryItem Properties { get; }
-    }
-
-    public class TextEdit : TextBox, IBaseEdit
+    public class TextEdit : TextBox
     {
         object editValue; bool setting;
-        public TextEdit() { Properties.Owner = this; }
         public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
-        RepositoryItem IBaseEdit.Properties => Properties;
         public event EventHandler EditValueChanged;
         public object StyleController { get; set; }
         public object EditValue
@@ -201,15 +179,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ButtonEdit : TextEdit { }
-    public class MemoEdit : TextEdit { public MemoEdit() { Multiline = true; } }
-
-    public class SpinEdit : NumericUpDown, IBaseEdit
+    public class SpinEdit : NumericUpDown
     {
-        public SpinEdit() { Minimum = -1000000000000m; Maximum = 1000000000000m; DecimalPlaces = 0; Properties.Owner = this; }
+        public SpinEdit() { Minimum = -1000000000000m; Maximum = 1000000000000m; DecimalPlaces = 0; }
         public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
-        RepositoryItem IBaseEdit.Properties => Properties;
-        public event EventHandler EditValueChanged;
         /// <summary>The number the box shows: Mono's NumericUpDown takes typed text as its value only on Enter or an arrow.</summary>
         public new decimal Value
         {
@@ -227,45 +200,36 @@ namespace DevExpress.XtraEditors
                 Value = Math.Max(Minimum, Math.Min(Maximum, d));
             }
         }
-        protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class CheckEdit : CheckBox, IBaseEdit
+    public class CheckEdit : CheckBox
     {
-        public CheckEdit() { Properties.Owner = this; Properties.Changed += (s, e) => { if (Properties.Caption != null) Text = Properties.Caption; }; }
+        public CheckEdit() { Properties.Changed += (s, e) => { if (Properties.Caption != null) Text = Properties.Caption; }; }
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
-        RepositoryItem IBaseEdit.Properties => Properties;
-        public event EventHandler EditValueChanged;
         public object StyleController { get; set; }
         public object EditValue
         {
             get => Checked;
             set => Checked = value != null && value != DBNull.Value && (value is bool b ? b : Convert.ToString(value) == "1" || string.Equals(Convert.ToString(value), "true", StringComparison.OrdinalIgnoreCase));
         }
-        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class ComboBoxEdit : ComboBox, IBaseEdit
+    public class ComboBoxEdit : ComboBox
     {
         public ComboBoxEdit()
         {
-            Properties.Owner = this;
             Properties.Items.Changed += (s, e) => { Items.Clear(); Items.AddRange(Properties.Items.ToArray()); };
         }
         public RepositoryItemComboBox Properties { get; } = new RepositoryItemComboBox();
-        RepositoryItem IBaseEdit.Properties => Properties;
-        public event EventHandler EditValueChanged;
-        public object StyleController { get; set; }
         public object EditValue
         {
             get => SelectedItem ?? (object)Text;
             set { int i = value == null ? -1 : Items.IndexOf(value); if (i >= 0) SelectedIndex = i; else { SelectedIndex = -1; Text = Convert.ToString(value); } }
         }
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
     }
 
     /// <summary>Picks a row of Properties.DataSource: shows DisplayMember, EditValue is the ValueMember.</summary>
-    public class LookUpEdit : ComboBox, IBaseEdit
+    public class LookUpEdit : ComboBox
     {
         object editValue; bool filling;
         readonly List<object> values = new List<object>();
@@ -274,11 +238,9 @@ namespace DevExpress.XtraEditors
             DropDownStyle = ComboBoxStyle.DropDown;
             AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             AutoCompleteSource = AutoCompleteSource.ListItems;
-            Properties.Owner = this;
             Properties.Changed += (s, e) => Fill();
         }
         public RepositoryItemLookUpEdit Properties { get; } = new RepositoryItemLookUpEdit();
-        RepositoryItem IBaseEdit.Properties => Properties;
         public event EventHandler EditValueChanged;
         public object StyleController { get; set; }
 
@@ -333,14 +295,13 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A drop-down list of check boxes over Properties.DataSource; EditValue is the checked values joined by ", ".</summary>
-    public class CheckedComboBoxEdit : TextBox, IBaseEdit
+    public class CheckedComboBoxEdit : TextBox
     {
         readonly ToolStripDropDown popup = new ToolStripDropDown();
         readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, BorderStyle = System.Windows.Forms.BorderStyle.None };
         public CheckedComboBoxEdit()
         {
             ReadOnly = true; BackColor = SystemColors.Window; Cursor = Cursors.Hand;
-            Properties.Owner = this;
             Properties.Changed += (s, e) => Fill();
             popup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty });
             list.ItemCheck += (s, e) =>
@@ -348,12 +309,9 @@ namespace DevExpress.XtraEditors
                 if (filling) return;
                 ((CheckedListBoxItem)list.Items[e.Index]).CheckState = e.NewValue;
                 Text = Properties.CheckedText();
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             };
         }
         public RepositoryItemCheckedComboBoxEdit Properties { get; } = new RepositoryItemCheckedComboBoxEdit();
-        RepositoryItem IBaseEdit.Properties => Properties;
-        public event EventHandler EditValueChanged;
         bool filling;
         void Fill()
         {
@@ -376,17 +334,16 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get => Properties.GetCheckedItems().ToString();
-            set { Properties.SetEditValue(value); Fill(); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+            set { Properties.SetEditValue(value); Fill(); }
         }
     }
 
     /// <summary>Shows an image; EditValue is the image.</summary>
-    public class PictureEdit : PictureBox, IBaseEdit
+    public class PictureEdit : PictureBox
     {
         object editValue;
-        public PictureEdit() { SizeMode = PictureBoxSizeMode.Zoom; Properties.Owner = this; }
+        public PictureEdit() { SizeMode = PictureBoxSizeMode.Zoom; }
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
-        RepositoryItem IBaseEdit.Properties => Properties;
         public event EventHandler EditValueChanged;
         public object EditValue
         {
@@ -459,9 +416,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : List<object>
     {
         internal event EventHandler Changed;
-        public new void Add(object item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
         public void AddRange(object[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
     public class LookUpColumnInfo
@@ -492,15 +447,6 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Description ?? Convert.ToString(Value);
     }
     public class CheckedListBoxItemCollection : List<CheckedListBoxItem> { }
-
-    public class RadioGroupItem
-    {
-        public RadioGroupItem() { }
-        public RadioGroupItem(object value, string description) { Value = value; Description = description; }
-        public object Value { get; set; }
-        public string Description { get; set; }
-    }
-    public class RadioGroupItemCollection : List<RadioGroupItem> { public void AddRange(RadioGroupItem[] items) => base.AddRange(items); }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -508,7 +454,6 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of an editor, shared by a stand-alone editor and by grid columns (ColumnEdit).</summary>
     public class RepositoryItem : Component, ISupportInitialize
     {
-        internal Control Owner;
         internal event EventHandler Changed;
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public string Name { get; set; }
@@ -516,8 +461,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoHeight { get; set; } = true;
         public string NullText { get; set; } = "";
         public string NullValuePrompt { get; set; }
-        public bool ReadOnly { get => readOnly; set { readOnly = value; if (Owner is TextBoxBase t) t.ReadOnly = value; } }
-        bool readOnly;
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
@@ -526,7 +469,6 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public int EditValueChangedDelay { get; set; }
-        public event EventHandler EditValueChanged;
         public event EventHandler Click;
         internal void RaiseClick(object sender) { Click?.Invoke(sender, EventArgs.Empty); }
         /// <summary>Text shown for a value: DisplayFormat applied.</summary>
@@ -535,7 +477,7 @@ namespace DevExpress.XtraEditors.Repository
         public virtual void EndInit() { OnChanged(); }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem { public CharacterCasing CharacterCasing { get; set; } public int MaxLength { get; set; } }
+    public class RepositoryItemTextEdit : RepositoryItem { }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
@@ -543,10 +485,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseButtonClick(object sender, EditorButton button) { ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(button)); }
     }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
-    {
-        public decimal MinValue { get; set; }
-    }
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit { }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
@@ -576,10 +515,7 @@ namespace DevExpress.XtraEditors.Repository
         public double ZoomPercent { get; set; } = 100;
     }
 
-    public class RepositoryItemRadioGroup : RepositoryItem
-    {
-        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
-    }
+    public class RepositoryItemRadioGroup : RepositoryItem { }
 
     /// <summary>Helpers over a list data source (DataTable, DataView, DataSet's first table, IList).</summary>
     internal static class ListSource
@@ -643,7 +579,6 @@ namespace DevExpress.XtraEditors.Repository
         public HeaderClickMode HeaderClickMode { get; set; }
         public SearchMode SearchMode { get; set; }
         public bool HideSelection { get; set; }
-        public bool ShowFooter { get; set; } = true;
     }
 
     /// <summary>Checked items over DataSource (ValueMember/DisplayMember) or over Items.</summary>

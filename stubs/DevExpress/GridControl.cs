@@ -25,7 +25,7 @@ namespace DevExpress.XtraGrid
 
         readonly ViewHost mainHost, detailHost;
         readonly Splitter splitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
-        object dataSource; string dataMember = "";
+        object dataSource;
         BaseView mainView, focusedView;
         ColumnView detailView;
 
@@ -45,10 +45,9 @@ namespace DevExpress.XtraGrid
             get => dataSource;
             set { dataSource = value; Rebind(); }
         }
-        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Rebind(); } }
         void Rebind()
         {
-            if (mainView is ColumnView cv) { cv.Source = ColumnView.Resolve(dataSource, dataMember); if (cv is GridView g) g.ExpandedMaster = InvalidRowHandle; cv.RefreshData(); }
+            if (mainView is ColumnView cv) { cv.Source = ColumnView.Resolve(dataSource); if (cv is GridView g) g.ExpandedMaster = InvalidRowHandle; cv.RefreshData(); }
             HideDetail();
         }
         public BaseView MainView
@@ -61,11 +60,10 @@ namespace DevExpress.XtraGrid
                 if (value == null) return;
                 value.GridControl = this;
                 if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
-                if (value is ColumnView cv) { mainHost.Attach(cv); cv.Source = ColumnView.Resolve(dataSource, dataMember); }
+                if (value is ColumnView cv) { mainHost.Attach(cv); cv.Source = ColumnView.Resolve(dataSource); }
                 if (value is GridView g) g.FocusedRowChanged += Master_FocusedRowChanged;
             }
         }
-        public BaseView DefaultView => mainView;
         /// <summary>The view the user worked in last: the main view or the detail view shown under it.</summary>
         public BaseView FocusedView { get => focusedView ?? mainView; set => focusedView = value; }
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
@@ -108,13 +106,9 @@ namespace DevExpress.XtraGrid
             if (v is string || v is Guid || v is char) return "= '" + v.ToString().Replace("'", "''") + "'";
             return "= " + Convert.ToString(v, CultureInfo.InvariantCulture);
         }
-
-        public void ExportToXls(string filePath) => GridExport.ToXlsx((ColumnView)mainView, filePath, null);
-        public void ExportToXlsx(string filePath) => GridExport.ToXlsx((ColumnView)mainView, filePath, null);
-        public void ExportToPdf(string filePath) => GridExport.ToPdf((ColumnView)mainView, filePath);
     }
 
-    /// <summary>Writes a view's visible columns and rows to .xlsx (ClosedXML) or to a simple PDF.</summary>
+    /// <summary>Writes a view's visible columns and rows to .xlsx (ClosedXML).</summary>
     internal static class GridExport
     {
         public static void ToXlsx(ColumnView view, string path, XtraPrinting.XlsxExportOptionsEx options)
@@ -151,20 +145,6 @@ namespace DevExpress.XtraGrid
                 ws.Columns().AdjustToContents();
                 using (var ms = new MemoryStream()) { wb.SaveAs(ms); File.WriteAllBytes(path, ms.ToArray()); }
             }
-        }
-        internal static List<string> Lines(ColumnView view)
-        {
-            var cols = view.VisibleColumns.ToList();
-            var rows = new List<string[]> { cols.Select(c => c.GetCaption()).ToArray() };
-            foreach (var h in view.DisplayOrder())
-                rows.Add(view.IsGroupRow(h) ? new[] { view.GroupRowText(h, (view as GridView)?.GroupSummary ?? new GridGroupSummaryItemCollection()) } : cols.Select(c => view.GetRowCellDisplayText(h, c)).ToArray());
-            if (cols.Any(c => c.Summary.Count > 0)) rows.Add(cols.Select(c => c.SummaryText).ToArray());
-            var width = cols.Select((c, i) => Math.Min(30, rows.Where(r => r.Length == cols.Count).Max(r => (r[i] ?? "").Length))).ToArray();
-            return rows.Select(r => r.Length != cols.Count ? r[0] : string.Join(" | ", r.Select((t, i) => (t ?? "").Length > width[i] ? t.Substring(0, width[i]) : (t ?? "").PadRight(width[i])))).ToList();
-        }
-        public static void ToPdf(ColumnView view, string path)
-        {
-            using (var fs = File.Create(path)) XtraPrinting.SimplePdf.Write(fs, view.Name ?? "", Lines(view), true);
         }
     }
 
@@ -245,7 +225,6 @@ namespace DevExpress.XtraGrid
             };
             Dgv.DoubleClick += (s, e) => view?.RaiseDoubleClick(e);
             Dgv.KeyPress += (s, e) => view?.RaiseKeyPress(e);
-            Dgv.Click += (s, e) => view?.RaiseClick(e);
             Dgv.DataError += (s, e) => { e.ThrowException = false; };
             Dgv.CurrentCellDirtyStateChanged += (s, e) =>
             {
@@ -471,7 +450,7 @@ namespace DevExpress.XtraGrid
         {
             int h = Handle(e.RowIndex);
             if (!view.IsDataRow(h)) { e.Cancel = true; return; }
-            Gv?.RaiseCustomRowCellEditForEditing(h, cols[e.ColumnIndex]);
+            Gv?.RaiseCustomRowCellEditForEditing(cols[e.ColumnIndex]);
         }
 
         void CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -496,7 +475,7 @@ namespace DevExpress.XtraGrid
             g.RaiseRowStyle(rs); Apply(e.CellStyle, rs.Appearance);
             if (g.HasRowCellStyle)
             {
-                var cs = new RowCellStyleEventArgs(h, col, g.GetRowCellValue(h, col), new AppearanceObject());
+                var cs = new RowCellStyleEventArgs(h, new AppearanceObject());
                 g.RaiseRowCellStyle(cs); Apply(e.CellStyle, cs.Appearance);
             }
         }
@@ -542,7 +521,7 @@ namespace DevExpress.XtraGrid
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= cols.Count) return;
             int h = Handle(e.RowIndex); var col = cols[e.ColumnIndex];
-            Gv?.RaiseRowCellClick(new RowCellClickEventArgs(h, col, view.GetRowCellValue(h, col), e.Button, e.Clicks, e.X, e.Y));
+            Gv?.RaiseRowCellClick(new RowCellClickEventArgs(col, e.Button, e.Clicks, e.X, e.Y));
             if (!view.IsDataRow(h) || e.Button != MouseButtons.Left) return;
             var item = col.ColumnEdit;
             if (item is RepositoryItemHyperLinkEdit) item.RaiseClick(Dgv);
@@ -590,12 +569,8 @@ namespace DevExpress.XtraGrid
         }
         public void EndEdit() { if (Dgv.IsCurrentCellInEditMode) Dgv.EndEdit(); }
         public void CancelEdit() { if (Dgv.IsCurrentCellInEditMode) { Dgv.CancelEdit(); Dgv.EndEdit(); } }
-        public bool IsEditing => Dgv.IsCurrentCellInEditMode;
         public void ShowEditor() { SyncFocus(); if (Dgv.CurrentCell != null && !Dgv.CurrentCell.ReadOnly) { Dgv.Focus(); Dgv.BeginEdit(true); } }
-        public void SelectRow(int h, bool on) { int r = display.IndexOf(h); if (r >= 0) foreach (DataGridViewCell c in Dgv.Rows[r].Cells) c.Selected = on; }
-        public void ClearSelection() => Dgv.ClearSelection();
-        public int TopRow { get => Math.Max(0, Dgv.FirstDisplayedScrollingRowIndex); set { try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (Exception) { } } }
-        public void MakeVisible(int h) { Flush(); int r = display.IndexOf(h); if (r >= 0 && !Dgv.Rows[r].Displayed) TopRow = r; }
+        public void MakeVisible(int h) { Flush(); int r = display.IndexOf(h); if (r >= 0 && !Dgv.Rows[r].Displayed) try { Dgv.FirstDisplayedScrollingRowIndex = r; } catch (Exception) { } }
         public void BestFit() { Flush(); Dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
     }
 }

@@ -112,7 +112,6 @@ namespace DevExpress.XtraGrid
     public class GridGroupSummaryItemCollection : List<GridSummaryItem>
     {
         public void AddRange(GridSummaryItem[] items) => base.AddRange(items);
-        public GridGroupSummaryItem Add(SummaryItemType type, string fieldName, GridColumn column, string displayFormat) { var i = new GridGroupSummaryItem(type, fieldName, column, displayFormat); base.Add(i); return i; }
     }
 
     /// <summary>A detail level: the rows of the master row's relation RelationName, shown by LevelTemplate.</summary>
@@ -143,7 +142,7 @@ namespace DevExpress.XtraGrid
             return Condition == FormatConditionEnum.Equal && GridSummaryItem.CompareValues(v, Value1) == 0;
         }
     }
-    public class StyleFormatConditionCollection : List<StyleFormatCondition> { public void AddRange(StyleFormatCondition[] items) => base.AddRange(items); }
+    public class StyleFormatConditionCollection : List<StyleFormatCondition> { }
 }
 
 namespace DevExpress.XtraGrid.Columns
@@ -171,7 +170,6 @@ namespace DevExpress.XtraGrid.Columns
         string caption = "", fieldName = "", name = ""; int visibleIndex = -1; bool visible; int width = 75;
         public GridColumn() { Summary.Column = this; }
         internal ColumnView ownerView;
-        public ColumnView View => ownerView;
         void Changed() { ownerView?.OnColumnLayoutChanged(); }
         public string Name { get => name; set => name = value ?? ""; }
         public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
@@ -210,10 +208,6 @@ namespace DevExpress.XtraGrid.Columns
         public UnboundColumnType UnboundType { get; set; }
         public string CustomizationCaption { get; set; }
         public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
-        public FixedStyle Fixed { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
-        public bool ReadOnly { get => OptionsColumn.ReadOnly; set => OptionsColumn.ReadOnly = value; }
         public override string ToString() => GetCaption();
     }
 
@@ -226,8 +220,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn ColumnByName(string name) => Find(c => c.Name == name);
         public new void Add(GridColumn column) { column.ownerView = view; base.Add(column); view.OnColumnLayoutChanged(); }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) c.ownerView = view; base.AddRange(columns); view.OnColumnLayoutChanged(); }
-        public new void Remove(GridColumn column) { base.Remove(column); view.OnColumnLayoutChanged(); }
-        public new void Clear() { base.Clear(); view.OnColumnLayoutChanged(); }
     }
 
     public class GridColumnReadOnlyCollection : System.Collections.ObjectModel.ReadOnlyCollection<GridColumn>
@@ -250,7 +242,6 @@ namespace DevExpress.XtraGrid.Columns
         public void AddRange(GridColumnSortInfo[] items) { base.AddRange(items); view.OnSortChanged(); }
         public void AddRange(GridColumnSortInfo[] items, int groupCount) { base.AddRange(items); if (view is Views.Grid.GridView g) g.GroupCount = groupCount; view.OnSortChanged(); }
         public void ClearAndAddRange(GridColumnSortInfo[] items, int groupCount = 0) { base.Clear(); AddRange(items, groupCount); }
-        public new void Add(GridColumnSortInfo item) { base.Add(item); view.OnSortChanged(); }
         public new void Clear() { base.Clear(); view.OnSortChanged(); }
     }
 }
@@ -270,24 +261,21 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDataEventArgs : EventArgs
     {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object value, bool isGetData, object row)
-        { Column = column; ListSourceRowIndex = listSourceRowIndex; Value = value; IsGetData = isGetData; Row = row; }
-        public GridColumn Column { get; }
+        public CustomColumnDataEventArgs(int listSourceRowIndex, object value, bool isGetData)
+        { ListSourceRowIndex = listSourceRowIndex; Value = value; IsGetData = isGetData; }
         public int ListSourceRowIndex { get; }
         public bool IsGetData { get; }
         public object Value { get; set; }
-        public object Row { get; }
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex)
-        { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText)
+        { Column = column; Value = value; DisplayText = displayText; }
         public GridColumn Column { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -308,8 +296,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class CustomRowCellEditEventArgs : EventArgs
     {
-        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; }
-        public int RowHandle { get; }
+        public CustomRowCellEditEventArgs(GridColumn column, RepositoryItem item) { Column = column; RepositoryItem = item; }
         public GridColumn Column { get; }
         public RepositoryItem RepositoryItem { get; set; }
     }
@@ -317,21 +304,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowCellClickEventArgs : MouseEventArgs
     {
-        public RowCellClickEventArgs(int rowHandle, GridColumn column, object cellValue, MouseButtons button, int clicks, int x, int y)
-            : base(button, clicks, x, y, 0) { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
-        public int RowHandle { get; }
+        public RowCellClickEventArgs(GridColumn column, MouseButtons button, int clicks, int x, int y)
+            : base(button, clicks, x, y, 0) { Column = column; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
-        public bool Handled { get; set; }
     }
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; }
+        public RowCellStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; }
         public AppearanceObject Appearance { get; }
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
@@ -341,7 +323,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -356,7 +337,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
     }
 
     public class GridOptionsBehavior
@@ -367,7 +347,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsCustomization
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
         public bool AllowSort { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean AllowMergedGrouping { get; set; }
     }

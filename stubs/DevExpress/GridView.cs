@@ -22,16 +22,12 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         GridControl gridControl;
         public string Name { get; set; }
-        public object Tag { get; set; }
         public GridControl GridControl { get => gridControl; set => gridControl = value; }
         public BaseView ParentView { get; internal set; }
         public bool IsDetailView => ParentView != null;
-        public UserLookAndFeelHolder LookAndFeel => null;
         public event EventHandler DoubleClick;
-        public event EventHandler Click;
         public event KeyPressEventHandler KeyPress;
         internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
-        internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
         protected bool Initializing { get; private set; }
         public virtual void BeginInit() { Initializing = true; }
@@ -39,7 +35,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void RefreshData() { }
         public virtual void LayoutChanged() { }
     }
-    public sealed class UserLookAndFeelHolder { }
 
     /// <summary>The data side of a grid view: rows, cells, focus, filter, sorting, summaries, editing.</summary>
     public class ColumnView : BaseView
@@ -65,13 +60,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         // ---- source ----
-        /// <summary>What the view shows: the grid's DataSource/DataMember, or the detail rows given to a detail view.</summary>
+        /// <summary>What the view shows: the grid's DataSource, or the detail rows given to a detail view.</summary>
         internal object Source { get => source; set { source = value; dirty = true; focused = GridControl.InvalidRowHandle; edits.Clear(); } }
-        public object DataSource { get { Ensure(); return (object)dv ?? list; } }
         internal DataTable Table { get { Ensure(); return table; } }
-        internal static object Resolve(object src, string member)
+        internal static object Resolve(object src)
         {
-            if (src is BindingSource bs) { member = string.IsNullOrEmpty(bs.DataMember) ? member : bs.DataMember; src = bs.DataSource; }
+            string member = null;
+            if (src is BindingSource bs) { member = bs.DataMember; src = bs.DataSource; }
             if (src is DataSet ds)
             {
                 if (!string.IsNullOrEmpty(member) && ds.Tables.Contains(member)) return ds.Tables[member];
@@ -221,13 +216,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return dv != null ? dv[rowHandle] : list[rowHandle];
         }
         public DataRow GetDataRow(int rowHandle) => IsGroupRow(rowHandle) ? null : (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
-        /// <summary>Index of the row in the bound list (the table's row order).</summary>
-        public int GetDataSourceRowIndex(int rowHandle)
-        {
-            var r = GetRow(rowHandle);
-            if (r is DataRowView v) return v.Row.Table.Rows.IndexOf(v.Row);
-            return r == null ? -1 : list.IndexOf(r);
-        }
 
         // ---- cells ----
         GridColumn Col(string fieldName) => Columns.ColumnByFieldName(fieldName);
@@ -240,7 +228,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return ListSource.Field(row, fieldName);
             if (col == null || CustomUnboundColumnData == null) return null;
             int index = row is DataRowView rv ? rv.Row.Table.Rows.IndexOf(rv.Row) : list?.IndexOf(row) ?? -1;
-            var e = new CustomColumnDataEventArgs(col, index, null, true, row);
+            var e = new CustomColumnDataEventArgs(index, null, true);
             CustomUnboundColumnData(this, e);
             return e.Value;
         }
@@ -263,7 +251,7 @@ namespace DevExpress.XtraGrid.Views.Base
             string text = FormatValue(column, value, rowHandle);
             if (CustomColumnDisplayText != null)
             {
-                var e = new CustomColumnDisplayTextEventArgs(column, value, text, GetDataSourceRowIndex(rowHandle));
+                var e = new CustomColumnDisplayTextEventArgs(column, value, text);
                 CustomColumnDisplayText(this, e);
                 text = e.DisplayText ?? "";
             }
@@ -317,7 +305,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (p == null && column != null && column.UnboundType != UnboundColumnType.Bound)
             {
                 int index = row is DataRowView rv ? rv.Row.Table.Rows.IndexOf(rv.Row) : list?.IndexOf(row) ?? -1;
-                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, index, value, false, row));
+                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(index, value, false));
                 return true;
             }
             if (p == null || p.IsReadOnly) return false;
@@ -334,10 +322,7 @@ namespace DevExpress.XtraGrid.Views.Base
             Host?.DataChanged();
         }
         public bool PostEditor() { Host?.EndEdit(); return true; }
-        public void CloseEditor() { Host?.EndEdit(); }
-        public void HideEditor() { Host?.CancelEdit(); }
         public void ShowEditor() { Host?.ShowEditor(); }
-        public bool IsEditing => Host?.IsEditing ?? false;
 
         public void DeleteRow(int rowHandle)
         {
@@ -376,10 +361,6 @@ namespace DevExpress.XtraGrid.Views.Base
             set { focusedColumn = value; Host?.SyncFocus(); }
         }
         public virtual GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList());
-        public void SelectRow(int rowHandle) { Host?.SelectRow(rowHandle, true); }
-        public void ClearSelection() { Host?.ClearSelection(); }
-        public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
-        public int TopRowIndex { get => Host?.TopRow ?? 0; set { if (Host != null) Host.TopRow = value; } }
         public void MakeRowVisible(int rowHandle) { Host?.MakeVisible(rowHandle); }
         public void MakeRowVisible(int rowHandle, bool invalidate) { Host?.MakeVisible(rowHandle); }
 
@@ -503,7 +484,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int DetailHeight { get; set; } = 350;
         public int FixedLineWidth { get; set; } = 2;
         public int HorzScrollStep { get; set; }
-        public string GroupFormat { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public string ChildGridLevelName { get; set; }
@@ -517,7 +497,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void RaiseRowCellStyle(RowCellStyleEventArgs e) => RowCellStyle?.Invoke(this, e);
         internal void RaiseRowStyle(RowStyleEventArgs e) => RowStyle?.Invoke(this, e);
         internal void RaiseRowCellClick(RowCellClickEventArgs e) => RowCellClick?.Invoke(this, e);
-        internal void RaiseCustomRowCellEditForEditing(int handle, GridColumn column) => CustomRowCellEditForEditing?.Invoke(this, new CustomRowCellEditEventArgs(handle, column, column.ColumnEdit));
+        internal void RaiseCustomRowCellEditForEditing(GridColumn column) => CustomRowCellEditForEditing?.Invoke(this, new CustomRowCellEditEventArgs(column, column.ColumnEdit));
 
         public void ExpandAllGroups() { }
 
@@ -528,8 +508,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void ExportToXlsx(string filePath) => GridExport.ToXlsx(this, filePath, null);
         public void ExportToXlsx(string filePath, XtraPrinting.XlsxExportOptionsEx options) => GridExport.ToXlsx(this, filePath, options);
-        public void ExportToXls(string filePath) => GridExport.ToXlsx(this, filePath, null);
-        public void ExportToPdf(string filePath) => GridExport.ToPdf(this, filePath);
     }
 }
 
@@ -567,7 +545,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool Visible { get; set; } = true;
         public int VisibleIndex { get; set; }
         public int Width { get; set; }
-        public object Tag { get; set; }
     }
     public class GridBandCollection : List<GridBand> { public void AddRange(GridBand[] bands) => base.AddRange(bands); }
 

@@ -22,7 +22,6 @@ namespace DevExpress.XtraLayout.Utils
         public int Top { get; set; }
         public int Bottom { get; set; }
     }
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
 }
 
 namespace DevExpress.XtraLayout
@@ -31,11 +30,10 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AutoSizeInLayoutControl }
 
     public class LayoutItemImageOptions : ImageCollectionImageOptions { public ContentAlignment Alignment { get; set; } }
-    public class OptionsItemText { public int TextToControlDistance { get; set; } public TextAlignModeGroup TextAlignMode { get; set; } }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AutoSize, CustomSize, AlignWithChildren }
+    public class OptionsItemText { public int TextToControlDistance { get; set; } }
     public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
-    public class LayoutControlOptionsView { public bool AllowItemSkinning { get; set; } = true; public bool RightToLeftMirroringApplied { get; set; } public bool UseDefaultDragAndDropRendering { get; set; } public bool AlwaysScrollActiveControlIntoView { get; set; } }
-    public class TabPageAppearance { public AppearanceObject Header { get; } = new AppearanceObject(); public AppearanceObject HeaderActive { get; } = new AppearanceObject(); public AppearanceObject PageClient { get; } = new AppearanceObject(); }
+    public class LayoutControlOptionsView { public bool AllowItemSkinning { get; set; } = true; public bool RightToLeftMirroringApplied { get; set; } }
+    public class TabPageAppearance { public AppearanceObject Header { get; } = new AppearanceObject(); }
 
     public class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -48,13 +46,9 @@ namespace DevExpress.XtraLayout
         public Size TextSize { get; set; }
         public Utils.Padding Padding { get; set; }
         public Utils.Padding Spacing { get; set; }
-        public Utils.LayoutVisibility Visibility { get; set; }
         public bool AllowHotTrack { get; set; }
         public Locations TextLocation { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public object Tag { get; set; }
-        public int Width { get => Size.Width; set => Size = new Size(value, Size.Height); }
-        public int Height { get => Size.Height; set => Size = new Size(Size.Width, value); }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }
@@ -83,7 +77,6 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-        public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
         internal IEnumerable<BaseLayoutItem> All() => Items.SelectMany(i => new[] { i }.Concat(i is LayoutControlGroup g ? g.All() : i is TabbedControlGroup t ? t.TabPages.SelectMany(p => new BaseLayoutItem[] { p }.Concat(p.All())) : Enumerable.Empty<BaseLayoutItem>()));
         internal IEnumerable<Control> Controls() => All().OfType<LayoutControlItem>().Select(i => i.Control).Where(c => c != null);
     }
@@ -97,14 +90,10 @@ namespace DevExpress.XtraLayout
         internal LayoutControl Owner;
         public TabbedGroupPagesCollection TabPages { get; } = new TabbedGroupPagesCollection();
         public LayoutControlGroup SelectedTabPage { get => selected ?? TabPages.FirstOrDefault(); set { selected = value; Owner?.ShowPages(); } }
-        public int SelectedTabPageIndex { get => TabPages.IndexOf(SelectedTabPage); set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; } }
-        public TabPageAppearance AppearanceTabPage { get; } = new TabPageAppearance();
-        public BorderStyles BorderStyle { get; set; }
-        public DefaultBoolean HeaderAutoFill { get; set; }
     }
 
     /// <summary>A panel whose controls sit where the designer put them, with their item captions.</summary>
-    public class LayoutControl : Panel, IStyleController, ISupportInitialize
+    public class LayoutControl : Panel, ISupportInitialize
     {
         LayoutControlGroup root; bool built;
         readonly List<Control> added = new List<Control>();
@@ -112,8 +101,6 @@ namespace DevExpress.XtraLayout
         public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
         public LayoutControlOptionsView OptionsView { get; } = new LayoutControlOptionsView();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Build(); }

@@ -36,17 +36,14 @@ namespace DevExpress.XtraReports.UI
         public bool UseFont { get; set; } = true;
         public bool UsePadding { get; set; } = true;
         public bool UseTextAlignment { get; set; } = true;
-        public bool UseForeColor { get; set; } = true;
-        public bool UseBackColor { get; set; } = true;
     }
 
     public class XRBinding
     {
         public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, "") { }
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
-        { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString; }
+        { PropertyName = propertyName; DataMember = dataMember; FormatString = formatString; }
         public string PropertyName { get; }
-        public object DataSource { get; }
         public string DataMember { get; }
         public string FormatString { get; set; }
         /// <summary>The column name: what follows the last dot of DataMember.</summary>
@@ -77,7 +74,7 @@ namespace DevExpress.XtraReports.UI
     }
     public class GroupFieldCollection : List<GroupField> { public void AddRange(GroupField[] fields) => base.AddRange(fields); }
 
-    public class MultiColumn { public MultiColumnMode Mode { get; set; } public float ColumnWidth { get; set; } public int ColumnCount { get; set; } }
+    public class MultiColumn { public MultiColumnMode Mode { get; set; } public float ColumnWidth { get; set; } }
 
     /// <summary>A report element: position, look, data bindings, summary and children.</summary>
     public class XRControl : Component, ISupportInitialize
@@ -95,12 +92,7 @@ namespace DevExpress.XtraReports.UI
         public BorderSide Borders { get; set; }
         public BorderDashStyle BorderDashStyle { get; set; }
         public Color BorderColor { get; set; }
-        public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
-        public bool WordWrap { get; set; } = true;
-        public bool Multiline { get; set; }
         public bool Visible { get; set; } = true;
-        public object Tag { get; set; }
         public StylePriority StylePriority { get; } = new StylePriority();
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
         public XRSummary Summary { get; set; }
@@ -153,7 +145,6 @@ namespace DevExpress.XtraReports.UI
     {
         public XtraPrinting.Drawing.ImageSource ImageSource { get; set; }
         public ImageSizeMode Sizing { get; set; }
-        public Image Image { get; set; }
     }
 
     public abstract class Band : XRControl
@@ -176,7 +167,6 @@ namespace DevExpress.XtraReports.UI
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
         public int Level { get; set; }
     }
-    public class GroupFooterBand : Band { public int Level { get; set; } }
 
     /// <summary>A report: bands over DataSource's rows, rendered as text pages.</summary>
     public class XtraReport : Band, IReport, ISupportInitialize
@@ -209,9 +199,7 @@ namespace DevExpress.XtraReports.UI
         public void Print(string printerName) { ExportToPdf(Path.Combine(Path.GetTempPath(), Title + ".pdf")); }
         public void Print() => Print("");
         public void ShowPreview() => SimplePdf.ShowText(Title, PreviewTextFresh());
-        public void ShowPreviewDialog() => SimplePdf.ShowText(Title, PreviewTextFresh(), true);
         public void ShowRibbonPreview() => ShowPreview();
-        public void ShowRibbonPreviewDialog() => ShowPreviewDialog();
         string PreviewTextFresh() { CreateDocument(); return PreviewText(); }
     }
 
@@ -219,21 +207,6 @@ namespace DevExpress.XtraReports.UI
     {
         public static void ShowPreview(this IReport report) => ((XtraReport)report).ShowPreview();
         public static void ShowRibbonPreview(this IReport report) => ((XtraReport)report).ShowRibbonPreview();
-        public static void ShowPreviewDialog(this IReport report) => ((XtraReport)report).ShowPreviewDialog();
-        public static void ShowRibbonPreviewDialog(this IReport report) => ((XtraReport)report).ShowRibbonPreviewDialog();
-    }
-
-    public class ReportPrintTool : IDisposable
-    {
-        readonly XtraReport report;
-        public ReportPrintTool(IReport report) { this.report = (XtraReport)report; }
-        public void ShowPreview() => report.ShowPreview();
-        public void ShowPreviewDialog() => report.ShowPreviewDialog();
-        public void ShowRibbonPreview() => report.ShowPreview();
-        public void ShowRibbonPreviewDialog() => report.ShowPreviewDialog();
-        public void Print() => report.Print();
-        public void Print(string printerName) => report.Print(printerName);
-        public void Dispose() { }
     }
 
     /// <summary>Lays the bands out as text lines: controls side by side by position, table cells joined by " | ".</summary>
@@ -292,7 +265,6 @@ namespace DevExpress.XtraReports.UI
             pageHeader = bands.OfType<PageHeaderBand>().FirstOrDefault();
             pageFooter = bands.OfType<PageFooterBand>().FirstOrDefault();
             var groups = bands.OfType<GroupHeaderBand>().OrderByDescending(g => g.Level).ToList();
-            var footers = bands.OfType<GroupFooterBand>().ToList();
             var detail = bands.OfType<DetailBand>().FirstOrDefault();
             var keys = groups.SelectMany(g => g.GroupFields).Concat(detail?.SortFields ?? new GroupFieldCollection()).Where(f => !string.IsNullOrEmpty(f.FieldName) && f.SortOrder != XRColumnSortOrder.None).ToList();
             if (keys.Count > 0)
@@ -323,13 +295,6 @@ namespace DevExpress.XtraReports.UI
                 }
                 pageRows.Add(row); pageRecord++;
                 if (detail != null) Emit(detail, row, groups.Count > 0 ? groupRows[groups.Count - 1] : allRows, allRows.Take(i + 1).ToList());
-                bool last = i == allRows.Count - 1;
-                for (int l = groups.Count - 1; l >= 0; l--)
-                {
-                    var gf = groups.Take(l + 1).SelectMany(g => g.GroupFields).ToList();
-                    if (last || gf.Any(f => Compare(Field(allRows[i + 1], f.FieldName), Field(row, f.FieldName)) != 0))
-                        foreach (var f in footers.Where(f => f.Level == groups.Count - 1 - l)) Emit(f, row, groupRows[l], groupRows[l]);
-                }
             }
             foreach (var b in bands.OfType<ReportFooterBand>()) Emit(b, allRows.LastOrDefault(), allRows, allRows);
             EndPage();

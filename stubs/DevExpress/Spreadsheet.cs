@@ -30,7 +30,6 @@ namespace DevExpress.Spreadsheet
         internal Worksheet(IXLWorksheet sheet) { this.sheet = sheet; Cells = new CellCollection(sheet); }
         public string Name => sheet.Name;
         public CellCollection Cells { get; }
-        public Cell this[int row, int column] => Cells[row, column];
         /// <summary>The rectangle holding every non-empty cell (zero-based), or an empty range at A1.</summary>
         public CellRange GetUsedRange()
         {
@@ -52,7 +51,6 @@ namespace DevExpress.Spreadsheet
         readonly IXLCell cell;
         internal Cell(IXLCell cell) { this.cell = cell; }
         public CellValue Value => new CellValue(cell.Value);
-        public string DisplayText => cell.GetFormattedString();
         public int RowIndex => cell.Address.RowNumber - 1;
         public int ColumnIndex => cell.Address.ColumnNumber - 1;
     }

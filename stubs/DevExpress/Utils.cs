@@ -28,7 +28,6 @@ namespace DevExpress.Utils
         public bool UseTextOptions { get; set; }
         public bool HighPriority { get; set; }
     }
-    public class AppearanceOptionsEx : AppearanceOptions { }
 
     public class TextOptions
     {
@@ -49,8 +48,7 @@ namespace DevExpress.Utils
         public Color BorderColor { get => borderColor; set { borderColor = value; Set(); } }
         public Font Font { get => font; set { font = value; Options.UseFont = true; Set(); } }
         public FontStyle FontStyleDelta { get => fontStyleDelta; set { fontStyleDelta = value; Set(); } }
-        public Image Image { get; set; }
-        public AppearanceOptions Options { get; } = new AppearanceOptionsEx();
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         /// <summary>Font to draw with: the set font, or the given one with FontStyleDelta added.</summary>
         public Font GetFont(Font baseFont)
@@ -97,9 +95,7 @@ namespace DevExpress.Utils
 
     public struct KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
-        public static KeyShortcut Empty => new KeyShortcut(Keys.None);
+        public KeyShortcut(Keys key) { }
     }
 
     public struct PointFloat
@@ -116,8 +112,8 @@ namespace DevExpress.Utils
         public DefaultBoolean AllowHtmlText { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public class ToolTipItemImageOptions { public Image Image { get; set; } public Svg.SvgImage SvgImage { get; set; } }
-    public class ToolTipItem : BaseToolTipItem { public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions(); public Image Image { get; set; } }
+    public class ToolTipItemImageOptions { public Image Image { get; set; } }
+    public class ToolTipItem : BaseToolTipItem { public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions(); }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : BaseToolTipItem { }
     public class ToolTipItemCollection : List<BaseToolTipItem> { }
@@ -151,14 +147,9 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
-    /// <summary>An SVG picture: kept as given, not drawn.</summary>
+    /// <summary>An SVG picture: not drawn.</summary>
     [Serializable]
-    public class SvgImage
-    {
-        public SvgImage() { }
-        public SvgImage(System.IO.Stream stream) { using (var r = new System.IO.StreamReader(stream)) Text = r.ReadToEnd(); }
-        public string Text { get; set; }
-    }
+    public class SvgImage { }
 }
 
 namespace DevExpress.Utils.Animation
@@ -218,9 +209,7 @@ namespace DevExpress.Drawing
 
     public class DXFontAdditionalProperty
     {
-        public DXFontAdditionalProperty(string name, object value) { Name = name; Value = value; }
-        public string Name { get; }
-        public object Value { get; }
+        public DXFontAdditionalProperty(string name, object value) { }
     }
 
     /// <summary>A report font; System.Drawing fonts convert to it.</summary>
@@ -228,11 +217,7 @@ namespace DevExpress.Drawing
     {
         public DXFont(string name, float size) : this(name, size, DXFontStyle.Regular) { }
         public DXFont(string name, float size, DXFontStyle style, DXGraphicsUnit unit = DXGraphicsUnit.Point, params DXFontAdditionalProperty[] properties)
-        { Name = name; Size = size; Style = style; }
-        public string Name { get; }
-        public float Size { get; }
-        public DXFontStyle Style { get; }
-        public bool Bold => (Style & DXFontStyle.Bold) != 0;
+        { }
         public static implicit operator DXFont(Font f) => f == null ? null : new DXFont(f.Name, f.SizeInPoints, (DXFontStyle)(int)f.Style);
     }
 

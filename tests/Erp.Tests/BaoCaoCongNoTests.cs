@@ -12,6 +12,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
+using DevExpress.XtraTab.ViewInfo;
 using SOLMEREN;
 using SOLMEREN.File;
 using SOLMEREN.KetNoi;
@@ -94,14 +95,14 @@ namespace Erp.Tests
                 finally { Get_CauHinh.Ngay_DN = ngay; Get_CauHinh.ngay_text = text; dat["Fordel_pdf2"] = pdf; Appli.TraLoi = null; }
             });
         }
-        // clicks the menu entry (its tab closed first), hands back the screen
+        // clicks the menu entry (its tab closed first by its close button), hands back the screen
         public static Control Mo(string ten)
         {
             Main_Form m = Appli.Main;
             var nav = Champ<NavBarControl>(m, "navBarControl");
             var tabs = Champ<XtraTabControl>(m, "xtraTabControl1");
             XtraTabPage cu = tabs.TabPages.Cast<XtraTabPage>().FirstOrDefault(p => p.Name == ten);
-            if (cu != null) tabs.TabPages.Remove(cu);
+            if (cu != null) Appli.Appelle(m, "xtraTabControl1_CloseButtonClick", tabs, new ClosePageButtonEventArgs(cu));
             NavBarItem item = Champ<NavBarItem>(m, ten);
             Appli.Appelle(m, "navBarControl_LinkClicked", nav, new NavBarLinkEventArgs(nav.Groups.Cast<NavBarGroup>()
                 .SelectMany(g => g.ItemLinks.Cast<NavBarItemLink>()).First(l => l.Item == item)));
@@ -191,7 +192,7 @@ namespace Erp.Tests
             foreach (string cot in new[] { "NoMoi", "NoCu" })
             {
                 gv.FocusedRowHandle = H(gv, A);
-                Appli.Appelle(s, "gv_daluu_RowCellClick", gv, new RowCellClickEventArgs(H(gv, A), gv.Columns[cot], null, MouseButtons.Left, 1, 0, 0));
+                Appli.Appelle(s, "gv_daluu_RowCellClick", gv, new RowCellClickEventArgs(gv.Columns[cot], MouseButtons.Left, 1, 0, 0));
                 DataTable t = DL.BaoCao_ChiTiet_Theo_KH_mau;
                 DataRow cuoi = t.Select("ConLai is not null").Last();
                 if (cot == "NoMoi")   // D2: 130 000 of goods on 200 000, less the payment and the retail invoice's 10 000 cash
@@ -283,14 +284,14 @@ namespace Erp.Tests
             var moiTra = gv.Columns.ColumnByFieldName("MoiTra");
             Appli.Cua.Clear();
             gv.FocusedRowHandle = H(gv, B); gv.FocusedColumn = moiTra; gv.ShowEditor();
-            Luoi(gv).EditingControl.Text = "171"; gv.CloseEditor();
+            var luoi = Luoi(gv); luoi.EditingControl.Text = "171"; luoi.EndEdit();
             Single(Appli.Cua, c => c.EndsWith(": Thông báo"));
             Equal(30000m, Tra(B));
             Go(gv, B, "MoiTra", 50m); Equal(50000m, Tra(B));
             Equal(1m, Q("select count(*) from Tbl_ChiTietTraNo where ID_KhachHang = @p0 and SuDung = 1", B));
             // the unbound-typed column shows its field: the day's payments and their total
             Equal(50000m, M(gv.GetRowCellValue(H(gv, B), moiTra)));
-            Equal(Sum(((DataView)gv.DataSource).ToTable(), "MoiTra is not null", "MoiTra").ToString("#,##"), moiTra.SummaryText);
+            Equal(Q("select IFNULL(SUM(Tien), 0) from Tbl_ChiTietTraNo where NgayPhatSinhNo = @p0 and SuDung = 1", D2).ToString("#,##"), moiTra.SummaryText);
             // containers: a return above the debt is refused
             var g = G(((CN.CongNo_SoThuSP)Mo("Menu_CongNo_SoThuSot")).tra);
             Go(g, A, "MoiTra", 0);

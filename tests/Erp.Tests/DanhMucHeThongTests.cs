@@ -14,6 +14,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
+using DevExpress.XtraTab.ViewInfo;
 using SOLMEREN;
 using SOLMEREN.KetNoi;
 using Xunit;
@@ -60,14 +61,14 @@ public class DanhMucHeThongTests
     static void Bam(uc_DanhSach uc, string nut) => Bam(uc.pn.Controls.OfType<SimpleButton>().First(b => b.Text == nut));
     static T O<T>(object o, string ten) { for (Type t = o.GetType(); ; t = t.BaseType) if (t.GetField(ten, Moi) is FieldInfo f) return (T)f.GetValue(o); }
 
-    // clicks a menu entry (its old tab closed first); returns the new screen in the tab
+    // clicks a menu entry (its old tab closed first by its close button); returns the new screen in the tab
     static Control Mo(string muc, Func<Form, Action> cua = null, string traloi = "Yes")
     {
         Control kq = null; Main_Form m = Appli.Main; Chay(() =>
         {
             var nav = O<NavBarControl>(m, "navBarControl"); var tabs = O<XtraTabControl>(m, "xtraTabControl1");
             tabs.SelectedTabPage = O<XtraTabPage>(m, "tabHome");
-            foreach (var p in tabs.TabPages.Cast<XtraTabPage>().Where(p => p.Name == muc).ToArray()) tabs.TabPages.Remove(p);
+            foreach (var p in tabs.TabPages.Cast<XtraTabPage>().Where(p => p.Name == muc).ToArray()) Appli.Appelle(m, "xtraTabControl1_CloseButtonClick", tabs, new ClosePageButtonEventArgs(p));
             var l = nav.Groups.Cast<NavBarGroup>().SelectMany(g => g.ItemLinks.Cast<NavBarItemLink>()).First(x => x.Item == O<NavBarItem>(m, muc));
             Appli.Appelle(m, muc == "Db" ? "Db_LinkClicked" : "navBarControl_LinkClicked", nav, new NavBarLinkEventArgs(l));
             var s = tabs.SelectedTabPage; kq = s.Name == muc && s.Controls.Count > 0 ? s.Controls[0] : null;
@@ -199,7 +200,8 @@ public class DanhMucHeThongTests
             Assert.Equal(new[] { "Bạn không có quyền sử dụng chức năng này." }, Hop);
             Assert.Null(Mo("Menu_PhanQuyen")); Assert.Equal(new[] { "Xin lỗi ! chức năng này chỉ dùng cho Admin." }, Hop);
             VeQuanLy(); dat(false); DangNhap(tk);
-            Appli.Cho("Bạn chưa được phân quyền", () => Assert.Null(Mo("Menu_NCC"))); Assert.Equal(new[] { "Bạn chưa được phân quyền để truy cập tính năng này" }, Hop);
+            // closing the old NCC tab shows the last tab again, Phân quyền: for Admin only
+            Appli.Cho("Bạn chưa được phân quyền", () => Assert.Null(Mo("Menu_NCC"))); Assert.Equal(new[] { "Xin lỗi ! chức năng này chỉ dùng cho Admin.", "Bạn chưa được phân quyền để truy cập tính năng này" }, Hop);
         }
         finally { VeQuanLy(); }
     }

@@ -117,7 +117,7 @@ namespace Erp.Tests
         static void Go(GridView gv, int h, string cot, string text)
         {
             gv.FocusedRowHandle = h; gv.FocusedColumn = gv.Columns.ColumnByFieldName(cot); gv.ShowEditor();
-            Con(gv.GridControl).OfType<DataGridView>().First(d => d.EditingControl != null).EditingControl.Text = text; gv.CloseEditor();
+            var luoi = Con(gv.GridControl).OfType<DataGridView>().First(d => d.EditingControl != null); luoi.EditingControl.Text = text; luoi.EndEdit();
         }
 
 
@@ -366,9 +366,9 @@ namespace Erp.Tests
                 int h = Dong(gvc, r => S(r, "Hang_ID") == Ca2);
                 Appli.Cho("Nhập sai định dạng số", () => Assert.Equal(0m, (decimal)Goi(le, "check_so", "x1")));   // a weight not a number
                 Go(gvc, h, "SL", "4");
-                var gia = Con(gvc.GridControl).OfType<DataGridView>().First().EditingControl;   // the weight taken, the price's editor opens
+                var luoi = Con(gvc.GridControl).OfType<DataGridView>().First();   // the weight taken, the price's editor opens
                 Assert.Equal("Gia", gvc.FocusedColumn.FieldName);
-                gia.Text = "25"; gvc.CloseEditor();
+                luoi.EditingControl.Text = "25"; luoi.EndEdit();
                 Goi(le, "btn_ghichu_Click", Bt);   // GHI CHÚ
             });
             Assert.Equal(1m, Tien("select count(*) from BanLe where NCC_ID = @p0 and Hang_ID = @p1 and SD is null", Lai2, Ca2));
