@@ -419,7 +419,7 @@ namespace DevExpress.XtraTab
         public XtraTabPage Add(string text) { var p = new XtraTabPage { Text = text }; Add(p); return p; }
         public void Add(XtraTabPage page) { Base.Add(page); owner.PageAdded(); }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
-        public void RemoveAt(int index) { Base.RemoveAt(index); }
+        public void RemoveAt(int index) { Base.RemoveAt(index); owner.PageRemoved(); }
         public int IndexOf(XtraTabPage page) => Base.IndexOf(page);
         public IEnumerator<XtraTabPage> GetEnumerator() => Base.Cast<XtraTabPage>().GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
@@ -445,6 +445,16 @@ namespace DevExpress.XtraTab
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event EventHandler CloseButtonClick;
         internal void PageAdded() { if (prev == null && SelectedTabPage != null) { prev = SelectedTabPage; } }
+        /// <summary>Mono keeps the selected index when the selected page is removed: the page now at that index
+        /// is shown, and SelectedPageChanged raised, as for any other change of the selected page.</summary>
+        internal void PageRemoved()
+        {
+            var now = SelectedTabPage;
+            if (now == null || now == prev) return;
+            ((Control)now).Visible = true;
+            prev = now;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs());
+        }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);

@@ -247,6 +247,25 @@ public class DanhMucHeThongTests
         Assert.Same(DuLieu.List_KhachHang.Tables[0], Main_Form._dtKH);
     }
 
+    // a click on the × of a tab (it comes to the front on the press, closes on the release): the tab after it shows its screen
+    [Fact]
+    public void Tab_DongBangNutX_HienTabKeBen()
+    {
+        Mo("Menu_KhachHang"); Mo("Menu_NCC");
+        Chay(() =>
+        {
+            var tabs = O<XtraTabControl>(Appli.Main, "xtraTabControl1");
+            var o = tabs.GetTabRect(tabs.TabPages.Cast<XtraTabPage>().ToList().FindIndex(p => p.Name == "Menu_KhachHang"));
+            var xy = (IntPtr)((o.Top + o.Height / 2) << 16 | (o.Right - 10));
+            foreach (int thongDiep in new[] { 0x201, 0x202 })
+                Appli.Appelle(tabs, "WndProc", Message.Create(tabs.Handle, thongDiep, (IntPtr)(thongDiep == 0x201 ? 1 : 0), xy));
+            Assert.DoesNotContain(tabs.TabPages, p => p.Name == "Menu_KhachHang");
+            Assert.Equal("Menu_NCC", tabs.SelectedTabPage.Name);
+            Assert.True(tabs.SelectedTabPage.Visible);
+            Assert.IsType<SOLMEREN.DanhMuc.NCC.NCC_Forms>(tabs.SelectedTabPage.Controls[0]);
+        });
+    }
+
     // Thoát on the login ends the program, at its start and after Khóa: a second ERP in a process of its own, clicked and typed into by xdotool
     [Fact]
     public void DangNhap_Thoat_KetThucChuongTrinh()
