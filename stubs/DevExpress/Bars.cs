@@ -449,15 +449,16 @@ namespace DevExpress.XtraTab
         /// is shown, and SelectedPageChanged raised, as for any other change of the selected page.</summary>
         internal void PageRemoved()
         {
-            var now = SelectedTabPage;
-            if (now == null || now == prev) return;
-            ((Control)now).Visible = true;
-            prev = now;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs());
+            if (SelectedTabPage != null) ((Control)SelectedTabPage).Visible = true;
+            RaiseIfPageChanged();
         }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            RaiseIfPageChanged();
+        }
+        void RaiseIfPageChanged()
+        {
             var now = SelectedTabPage;
             if (now == prev) return;
             prev = now;
