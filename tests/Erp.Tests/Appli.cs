@@ -143,5 +143,13 @@ namespace Erp.Tests
 
         public static object Appelle(object cible, string nom, params object[] args) =>
             cible.GetType().GetMethod(nom, Tous).Invoke(cible, args);
+
+        /// <summary>A left click at (x, y) of c: the mouse's messages as the window gets them.</summary>
+        public static void Chuot(Control c, int x, int y)
+        {
+            var xy = (IntPtr)(y << 16 | x);
+            foreach (int thongDiep in new[] { 0x201, 0x202 })
+                Appelle(c, "WndProc", Message.Create(c.Handle, thongDiep, (IntPtr)(thongDiep == 0x201 ? 1 : 0), xy));
+        }
     }
 }

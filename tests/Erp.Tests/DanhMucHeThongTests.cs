@@ -256,9 +256,7 @@ public class DanhMucHeThongTests
         {
             var tabs = O<XtraTabControl>(Appli.Main, "xtraTabControl1");
             var o = tabs.GetTabRect(tabs.TabPages.Cast<XtraTabPage>().ToList().FindIndex(p => p.Name == "Menu_KhachHang"));
-            var xy = (IntPtr)((o.Top + o.Height / 2) << 16 | (o.Right - 10));
-            foreach (int thongDiep in new[] { 0x201, 0x202 })
-                Appli.Appelle(tabs, "WndProc", Message.Create(tabs.Handle, thongDiep, (IntPtr)(thongDiep == 0x201 ? 1 : 0), xy));
+            Appli.Chuot(tabs, o.Right - 10, o.Top + o.Height / 2);
             Assert.DoesNotContain(tabs.TabPages, p => p.Name == "Menu_KhachHang");
             Assert.Equal("Menu_NCC", tabs.SelectedTabPage.Name);
             Assert.True(tabs.SelectedTabPage.Visible);

@@ -105,13 +105,11 @@ namespace Erp.Tests
         static decimal[] Cot(string sql, params object[] v) => Doc(sql, 0, v).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray();
         static IEnumerable<Control> Con(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Con(x)));
 
-        // a left click on a cell of the grid, the mouse's messages as the window gets them
+        // a left click on a cell of the grid
         static void Chuot(DataGridView d, int cot, int dong)
         {
             var o = d.GetCellDisplayRectangle(cot, dong, true);
-            var xy = (IntPtr)((o.Top + o.Height / 2) << 16 | (o.Left + 10));
-            foreach (int thongDiep in new[] { 0x201, 0x202 })
-                Goi(d, "WndProc", Message.Create(d.Handle, thongDiep, (IntPtr)(thongDiep == 0x201 ? 1 : 0), xy));
+            Appli.Chuot(d, o.Left + 10, o.Top + o.Height / 2);
         }
 
         static void Go(GridView gv, int h, string cot, string text)
