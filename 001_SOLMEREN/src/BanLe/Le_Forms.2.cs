@@ -144,8 +144,9 @@ namespace SOLMEREN.BanLe
                 else if (gv_loaica.FocusedColumn == gv_loaica.VisibleColumns[2])
                 {
                     decimal number_gia = check_so(e.Value.ToString());
+                    decimal sl_nhap;
 
-                    if (number_gia > 0)
+                    if (number_gia > 0 && decimal.TryParse(Convert.ToString(gv_loaica.GetDataRow(gv_loaica.FocusedRowHandle)["SL"]), out sl_nhap))
                     {
                         add();
                     }
@@ -295,7 +296,16 @@ namespace SOLMEREN.BanLe
 
             // The line total is recomputed from SL and Gia after every edit. Here Gia is used as
             // it stands in the row, with no scaling.
-            decimal thanhtien = decimal.Parse(dr["SL"].ToString()) * decimal.Parse(dr["Gia"].ToString());
+            // A cleared or unreadable SL or Gia is refused: the day's file keeps the line as it was.
+            decimal sl_sua, gia_sua;
+            if (!decimal.TryParse(dr["SL"].ToString(), out sl_sua) || !decimal.TryParse(dr["Gia"].ToString(), out gia_sua))
+            {
+                msgbox.dialog_OK_error("Nhập sai định dạng số");
+                _NhapLe_Class.load_xml_hoadon_chitiet();
+                hienthichitiet();
+                return;
+            }
+            decimal thanhtien = sl_sua * gia_sua;
 
             dr["ThanhTien"] = thanhtien;
 
@@ -362,8 +372,8 @@ namespace SOLMEREN.BanLe
 
         public void xem_1Toa(string _Toa_ID)
         {
-            DataRow[] dr_hop_dong_kiem_tra = DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + _Toa_ID + "'");
-            DataRow[] dr_kiemtra_chitiet = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select("ID_HD = '" + _Toa_ID + "'");
+            DataRow[] dr_hop_dong_kiem_tra = DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + DuLieu.Le_ID.ToUpper() + "'");
+            DataRow[] dr_kiemtra_chitiet = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select("ID_HD = '" + DuLieu.Le_ID.ToUpper() + "'");
 
 
             // A slip that has detail lines but no header row is unfinished. The user is offered a
@@ -386,7 +396,7 @@ namespace SOLMEREN.BanLe
 
             // dr[0] is read below, so the slip ID passed in must have a header row in
             // List_NhapLe_HoaDon.
-            DataRow[] dr = dr_hop_dong_kiem_tra;
+            DataRow[] dr = DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + _Toa_ID + "'");
 
             DuLieu.Le_ID = dr[0]["ID"].ToString();
 
