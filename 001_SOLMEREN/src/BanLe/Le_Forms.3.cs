@@ -130,6 +130,7 @@ namespace SOLMEREN.BanLe
             {
                 MessageBox.Show("Lỗi khi gửi qua /slack: " + ex.Message);
             }
+            r_Nilognhapmo.Dispose();
         }
 
 
@@ -260,6 +261,7 @@ namespace SOLMEREN.BanLe
             DataTable dt = dv.ToTable();
             r_Nilognhapmo.DataSource = dt;
             r_Nilognhapmo.Print("");
+            r_Nilognhapmo.Dispose();
           
             phatlenhin = 0;
         }
