@@ -300,6 +300,7 @@ namespace SOLMEREN.BanLe
             _ChonNhom_Form_Le = new ChonNhom_Form_Le();
             _ChonNhom_Form_Le.FormClosed += new System.Windows.Forms.FormClosedEventHandler(_ChonNhom_Form_Le_FormClosed);
             _ChonNhom_Form_Le.ShowDialog();
+            _ChonNhom_Form_Le.Dispose();
         }
 
         public void filter_theonhom()
@@ -356,9 +357,9 @@ namespace SOLMEREN.BanLe
             {
                 try
                 {
-                    // Exceptions here, such as a filter broken by a quote in the group name, are
-                    // swallowed, and the grid keeps its previous content.
-                    dtv_Thuonglai.RowFilter = "Nhom = '" + NhapLe_Class._nhom.ToUpper() + "'"; ;
+                    // Exceptions here, such as no group chosen yet, are swallowed, and the grid
+                    // keeps its previous content.
+                    dtv_Thuonglai.RowFilter = "Nhom = '" + NhapLe_Class._nhom.ToUpper().Replace("'", "''") + "'"; ;
                     dtv_Thuonglai.Sort = "[STT] asc";
                     gc_thuonglai.DataSource = dtv_Thuonglai;
                     string a = select_thuonglai_id;
@@ -457,6 +458,7 @@ namespace SOLMEREN.BanLe
             _Setup.nhom = NhapLe_Class._nhom;
             _Setup.FormClosed += new System.Windows.Forms.FormClosedEventHandler(_Setup_FormClosed);
             _Setup.ShowDialog();
+            _Setup.Dispose();
         }
 
         private void _Setup_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
@@ -479,6 +481,7 @@ namespace SOLMEREN.BanLe
                 _CaSetup.ThuongLai_name = select_thuonglai_name;
                 _CaSetup.FormClosed += new System.Windows.Forms.FormClosedEventHandler(_CaSetup_FormClosed);
                 _CaSetup.ShowDialog();
+                _CaSetup.Dispose();
             }
         }
 
@@ -516,7 +519,9 @@ namespace SOLMEREN.BanLe
             }
             else
             {
-                _ThanhToan_Le.ShowDialog();
+                ThanhToan_Le dlg = _ThanhToan_Le;
+                dlg.ShowDialog();
+                dlg.Dispose();
             }
         }
 
@@ -531,7 +536,9 @@ namespace SOLMEREN.BanLe
             else
             {
 
-                _GhiChu_Le.ShowDialog();
+                GhiChu_Le dlg = _GhiChu_Le;
+                dlg.ShowDialog();
+                dlg.Dispose();
             }
         }
 
@@ -606,6 +613,7 @@ namespace SOLMEREN.BanLe
             // invoices are refreshed when it closes.
             sobanle.FormClosed += new System.Windows.Forms.FormClosedEventHandler(_CaSetup_FormClosed);
             sobanle.ShowDialog();
+            sobanle.Dispose();
         }
         #endregion
         #region event form
