@@ -515,9 +515,9 @@ namespace SOLMEREN.BanLe
             Controls.Add(messageLabel);
 
             // Khởi tạo Timer để tự động đóng form sau khoảng thời gian nhất định
-            timer = new Timer();
+            timer = new Timer(components);
             timer.Interval = 2000; // Thiết lập thời gian hiển thị là 2 giây (2000 milliseconds)
-            timer.Tick += (s, e) => Close(); // Đóng form khi Timer kích hoạt
+            timer.Tick += (s, e) => { timer.Stop(); Close(); }; // Đóng form khi Timer kích hoạt
             timer.Start(); // Bắt đầu đếm thời gian
         }
         protected override void Dispose(bool disposing)
