@@ -71,6 +71,7 @@ namespace SOLMEREN.BanLe
             // The dialog is modal. Its FormClosed handler reloads the ledger, so any edits it made
             // are shown afterwards.
             this._Sua_KH.ShowDialog();
+            this._Sua_KH.Dispose();
         }
 
         private void _Sua_KH_FormClosed(global::System.Object sender, global::System.Windows.Forms.FormClosedEventArgs e)
@@ -123,6 +124,7 @@ namespace SOLMEREN.BanLe
             this._Sua_tongLuong.Text = "Tổng Lượng : Trước " + string.Format("{0:N1}", float.Parse(dataRow["SL"].ToString())) + " | Sau " + string.Format("{0:N1}", float.Parse(dataRow["SL"].ToString()));
             this._Sua_tongLuong.FormClosed += this._Sua_tongLuong_FormClosed;
             this._Sua_tongLuong.ShowDialog();
+            this._Sua_tongLuong.Dispose();
         }
 
         private void _Sua_tongLuong_FormClosed(global::System.Object sender, global::System.Windows.Forms.FormClosedEventArgs e)
@@ -161,8 +163,8 @@ namespace SOLMEREN.BanLe
                 dataRow["ThanhTien"] = d;
                 DuLieu.Le_chuaLuu.AcceptChanges();
                 // Detail lines are found by the pre-edit trader, fish type and GiaTruoc, not by
-                // the new price, so every line sold at the old price under that trader and fish
-                // type is repriced. A row whose Gia was already changed this session still matches
+                // the new price, so every line of this customer sold at the old price under that
+                // trader and fish type is repriced. A row whose Gia was already changed this session still matches
                 // only while GiaTruoc keeps the old value.
                 global::System.Data.DataRow[] array = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select(string.Concat(new global::System.String[]
                 {
@@ -181,7 +183,7 @@ namespace SOLMEREN.BanLe
                     global::System.Data.DataTable dataTable = dataView.ToTable();
                     // Only detail lines whose invoice header still exists are rewritten. Lines
                     // pointing at a missing header keep the old price in memory and on disk.
-                    if (dataTable.Rows.Count > 0)
+                    if (dataTable.Rows.Count > 0 && dataTable.Rows[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dataRow["ID_KhachHang"].ToString().ToUpper())
                     {
                         array[num2]["Gia"] = e.Value;
                         decimal d2 = decimal.Parse(array[num2]["SL"].ToString()) * decimal.Parse(array[num2]["Gia"].ToString());
@@ -302,6 +304,8 @@ namespace SOLMEREN.BanLe
                 // The stored name comes from the fish lookup and is upper-cased, so the grid cell
                 // shows the catalogue name in upper case.
                 dataRow2[e.Column.FieldName] = text6;
+                dataRow2["ID_Hang"] = text5;
+                dataRow2["ID_Hang_Truoc"] = text5;
                 DuLieu.Le_chuaLuu.AcceptChanges();
                 // The old fish ID comes from ID_Hang_Truoc, but the trader ID comes from the
                 // lookup on the row's current trader name.
@@ -320,13 +324,13 @@ namespace SOLMEREN.BanLe
                     global::System.Data.DataView dataView3 = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
                     dataView3.RowFilter = "ID = '" + array3[num4]["ID_HD"].ToString() + "'";
                     dataView3.ToTable();
-                    // Only the visible count is tested here. The ToTable result above is
-                    // discarded.
-                    if (dataView3.Count > 0)
+                    // The ToTable result above is discarded; the view itself is tested.
+                    if (dataView3.Count > 0 && dataView3[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dataRow2["ID_KhachHang"].ToString().ToUpper())
                     {
-                        // Only the fish name changes. ID_Hang on the detail line and its ThanhTien
-                        // stay as they were, so no invoice total is recomputed in this branch.
+                        // The fish name and ID_Hang change. ThanhTien on the detail line stays as
+                        // it was, so no invoice total is recomputed in this branch.
                         array3[num4]["Tbl_Hang_Name"] = text6;
+                        array3[num4]["ID_Hang"] = text5;
                         DuLieu.List_NhapLe_ChiTiet.Tables[0].AcceptChanges();
                         this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, array3[num4]["ID"].ToString().ToUpper());
                         global::System.Xml.XmlDocument xmlDocument3 = new global::System.Xml.XmlDocument();
@@ -400,7 +404,7 @@ namespace SOLMEREN.BanLe
                     global::System.Data.DataView dataView4 = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
                     dataView4.RowFilter = "ID = '" + array4[num6]["ID_HD"].ToString() + "'";
                     global::System.Data.DataTable dataTable3 = dataView4.ToTable();
-                    if (dataTable3.Rows.Count > 0)
+                    if (dataTable3.Rows.Count > 0 && dataTable3.Rows[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dataRow3["ID_KhachHang"].ToString().ToUpper())
                     {
                         // The trader name and ID are both rewritten on each matching detail line.
                         // Totals are unaffected, so only the detail file is rewritten.
