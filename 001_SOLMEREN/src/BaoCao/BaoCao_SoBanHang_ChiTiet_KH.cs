@@ -409,6 +409,7 @@ namespace SOLMEREN.BaoCao
                 }
 
                 FileStream fss = System.IO.File.OpenRead(fullpath);
+                fss.Close();
 
 
                 msgbox.dialog_OK_info("Đã xuất pdf.");
@@ -433,8 +434,14 @@ namespace SOLMEREN.BaoCao
         private void btn_load_Click(object sender, EventArgs e)
         {
             SplashScreenManager.ShowForm(typeof(SplashScreen1));
-            tailai();
-            SplashScreenManager.CloseForm();
+            try
+            {
+                tailai();
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+            }
         }
 
 
@@ -465,10 +472,12 @@ namespace SOLMEREN.BaoCao
             gv_daluu.ExpandAllGroups();
 
             // Totals are read back from the grid footer text after binding, with thousands
-            // separators stripped. An empty grid gives an empty summary text, and double.Parse
-            // throws on it.
-            double tienhang1 = double.Parse(clum_thanhtien.SummaryText.Replace(",", ""));
-            double thanhtoan1 = double.Parse(clum_thanhtoan.SummaryText.Replace(",", ""));
+            // separators stripped. An empty grid gives an empty summary text, which is read as
+            // zero.
+            double tienhang1 = 0;
+            double.TryParse(clum_thanhtien.SummaryText.Replace(",", ""), out tienhang1);
+            double thanhtoan1 = 0;
+            double.TryParse(clum_thanhtoan.SummaryText.Replace(",", ""), out thanhtoan1);
             // Closing debt is worked out again from the totals rather than taken from the last
             // ConLai, so both agree only when every payment day falls within the loop.
             double conlai1 = nocu + tienhang1 - thanhtoan1;
