@@ -194,6 +194,7 @@ namespace SOLMEREN.BaoCao
                 }
                 FileStream fileStream;
                 fileStream = System.IO.File.OpenRead(Url);
+                fileStream.Close();
                 msgbox.dialog_OK_info("Đã xuất pdf.");
             }
         }
@@ -212,8 +213,14 @@ namespace SOLMEREN.BaoCao
             // The splash screen is closed after the reload finishes, so it covers the database
             // query.
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreen1));
-            tailai();
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            try
+            {
+                tailai();
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            }
         }
         private void btn_close_Click(object sender, EventArgs e)
         {
