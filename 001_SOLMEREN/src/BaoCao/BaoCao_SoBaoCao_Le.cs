@@ -407,7 +407,7 @@ namespace SOLMEREN.BaoCao
                                 int rowih21 = gv_daluu.FocusedRowHandle;
                                 for (; rowih21 >= 0; rowih21--)
                                 {
-                                    if (gv_daluu.GetDataRow(rowih21)["CA_View"] != "        ''        ")
+                                    if (gv_daluu.GetDataRow(rowih21)["CA_View"].ToString() != "        ''        ")
                                     {
                                         tencalua1 = gv_daluu.GetDataRow(rowih21)["ID_Hang"].ToString();
                                         break;
@@ -490,7 +490,7 @@ namespace SOLMEREN.BaoCao
                                 int rowih21 = gv_daluu.FocusedRowHandle;
                                 for (; rowih21 >= 0; rowih21--)
                                 {
-                                    if (gv_daluu.GetDataRow(rowih21)["CA_View"] != "        ''        ")
+                                    if (gv_daluu.GetDataRow(rowih21)["CA_View"].ToString() != "        ''        ")
                                     {
                                         tencalua12 = gv_daluu.GetDataRow(rowih21)["ID_Hang"].ToString();
                                         break;
@@ -612,8 +612,8 @@ namespace SOLMEREN.BaoCao
                         }
                     }
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                { MessageBox.Show(ex.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                 this.gv_daluu.RefreshData();
                 Thongkesoluong.Text = clum_sl.SummaryText;
                 thongketien.Text = clum_thanhtien.SummaryText;
@@ -861,8 +861,14 @@ namespace SOLMEREN.BaoCao
         private void btn_load_Click(object sender, EventArgs e)
         {
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreen1));
-            tailai();
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            try
+            {
+                tailai();
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            }
         }
 
         private void btn_close_Click(object sender, EventArgs e)
