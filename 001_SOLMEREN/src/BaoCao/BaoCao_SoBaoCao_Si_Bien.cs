@@ -103,7 +103,7 @@ namespace SOLMEREN.BaoCao
                                 // have no item ID of their own. The walk goes upward from the
                                 // focused row and takes ID_Hang from the nearest row above that
                                 // holds a real name.
-                                if (gv_daluu.GetDataRow(i)["CA_View"] != "        ''        ")
+                                if (gv_daluu.GetDataRow(i)["CA_View"].ToString() != "        ''        ")
                                 {
                                     ID_hang = gv_daluu.GetDataRow(i)["ID_Hang"].ToString();
                                     break;
@@ -220,7 +220,7 @@ namespace SOLMEREN.BaoCao
         }
         public void xoa()
         {
-            if (Pow.kiemtra("NCC_Forms", "Xoa", File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()) == true)
+            if (Pow.kiemtra("BaoCao_SoBaoCao_Si_Bien", "Xoa", File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()) == true)
             {
                 if (msgbox.dialog_yes_no("Xóa dòng chọn?") == DialogResult.Yes)
                 {
@@ -253,6 +253,7 @@ namespace SOLMEREN.BaoCao
                 _BaoCao_SoBaoCao_Si_Bien_Edit = new BaoCao_SoBaoCao_Si_Bien_Edit();
                 _BaoCao_SoBaoCao_Si_Bien_Edit.FormClosed += _BaoCao_SoBaoCao_Si_Bien_Edit_FormClosed;
                 _BaoCao_SoBaoCao_Si_Bien_Edit.ShowDialog();
+                _BaoCao_SoBaoCao_Si_Bien_Edit.Dispose();
             }
         }
         private void _BaoCao_SoBaoCao_Si_Bien_Edit_FormClosed(object sender, FormClosedEventArgs e)
@@ -402,8 +403,14 @@ namespace SOLMEREN.BaoCao
             // The splash form stays up while the query runs and closes once the grid has been
             // rebound.
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreen1));
-            tailai();
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            try
+            {
+                tailai();
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            }
         }
         private void btn_close_Click(object sender, EventArgs e)
         {
