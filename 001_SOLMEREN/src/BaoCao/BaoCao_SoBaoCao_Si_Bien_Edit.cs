@@ -156,9 +156,9 @@ namespace SOLMEREN.BaoCao
         }
         public void xoa()
         {
-            // The delete permission is checked under a different form key than the edit
+            // The delete permission is checked under the same form key as the edit
             // permission.
-            if (Pow.kiemtra("NCC_Forms", "Xoa", Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()))
+            if (Pow.kiemtra("BaoCao_ToaSi", "Xoa", Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()))
             {
                 if (msgbox.dialog_yes_no("Xóa dòng chọn?") == DialogResult.Yes)
                 {
