@@ -129,7 +129,7 @@ namespace SOLMEREN.BaoCao
                             // found, ID_Ben stays empty.
                             for (int i = gv_daluu.FocusedRowHandle; i >= 0; i--)
                             {
-                                if (gv_daluu.GetDataRow(i)["KH_View"] != "        ''        ")
+                                if (gv_daluu.GetDataRow(i)["KH_View"].ToString() != "        ''        ")
                                 {
                                     ID_Ben = gv_daluu.GetDataRow(i)["ID_KhachHang"].ToString();
                                     break;
@@ -277,6 +277,8 @@ namespace SOLMEREN.BaoCao
                 _BaoCao_SoBaoCao_Si_Tra_Edit = new BaoCao_SoBaoCao_Si_Tra_Edit();
                 _BaoCao_SoBaoCao_Si_Tra_Edit.FormClosed += new FormClosedEventHandler(_BaoCao_SoBaoCao_Si_Tra_Edit_FormClosed);
                 _BaoCao_SoBaoCao_Si_Tra_Edit.ShowDialog();
+                _BaoCao_SoBaoCao_Si_Tra_Edit.FormClosed -= new FormClosedEventHandler(_BaoCao_SoBaoCao_Si_Tra_Edit_FormClosed);
+                _BaoCao_SoBaoCao_Si_Tra_Edit.Dispose();
             }
         }
         void _BaoCao_SoBaoCao_Si_Tra_Edit_FormClosed(object sender, FormClosedEventArgs e)
