@@ -118,10 +118,10 @@ namespace SOLMEREN.BaoCao
                     DataRowView data_Hang = look_loaica_daluu.GetDataSourceRowByKeyValue(dr["Tbl_Hang_Name"].ToString()) as DataRowView;
                     // These IDs are resolved from the row's names before the edited cell is
                     // written. A name with no match in the lookup list yields a null DataRowView
-                    // here.
-                    dr["ID_NCC"] = data_NCC["ID"].ToString().ToUpper();
-                    dr["ID_KhachHang"] = data_KhachHang["ID"].ToString().ToUpper();
-                    dr["ID_Hang"] = data_Hang["ID"].ToString().ToUpper();
+                    // here, and the row keeps the ID it already holds.
+                    if (data_NCC != null) dr["ID_NCC"] = data_NCC["ID"].ToString().ToUpper();
+                    if (data_KhachHang != null) dr["ID_KhachHang"] = data_KhachHang["ID"].ToString().ToUpper();
+                    if (data_Hang != null) dr["ID_Hang"] = data_Hang["ID"].ToString().ToUpper();
                     // The new value has to be written before ThanhTien is worked out, or the
                     // amount would use the old SL or Gia.
                     dr[name] = value;
@@ -410,11 +410,17 @@ namespace SOLMEREN.BaoCao
 
         private void btn_load_Click(object sender, EventArgs e)
         {
-            // The splash is shown for as long as the synchronous reload runs. If tailai throws,
-            // CloseForm is never reached.
+            // The splash is shown for as long as the synchronous reload runs, and is closed even
+            // if tailai throws.
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreen1));
-            tailai();
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            try
+            {
+                tailai();
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            }
 
         }
 
