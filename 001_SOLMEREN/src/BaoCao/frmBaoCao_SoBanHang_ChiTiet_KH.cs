@@ -415,8 +415,14 @@ namespace SOLMEREN.BaoCao
         private void btn_load_Click(object sender, EventArgs e)
         {
             SplashScreenManager.ShowForm(typeof(SplashScreen1));
-            tailai();
-            SplashScreenManager.CloseForm();
+            try
+            {
+                tailai();
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+            }
         }
 
         private void btn_close_Click(object sender, EventArgs e)
