@@ -203,6 +203,8 @@ namespace SOLMEREN.CongNo
             }
             catch (Exception ex)
             {
+                msgbox.dialog_OK_warning(ex.Message);
+                tailai();
             }
         }
         public void excel()
@@ -222,7 +224,7 @@ namespace SOLMEREN.CongNo
         private void _TienTra_TextChanged(object sender, EventArgs e)
         {
             select_khachhang_name = _TienTra.select_khachhang_name;
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name + "'";
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + (select_khachhang_name ?? "").Replace("'", "''") + "'";
         }
 
         private void _TienTra_FormClosed(object sender, FormClosedEventArgs e)
@@ -863,8 +865,14 @@ namespace SOLMEREN.CongNo
         private void btn_load_Click(object sender, EventArgs e)
         {
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreen1));
-            tailai();
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            try
+            {
+                tailai();
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            }
         }
 
         private void btn_close_Click(object sender, EventArgs e)
