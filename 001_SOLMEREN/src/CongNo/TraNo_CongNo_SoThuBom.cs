@@ -64,6 +64,7 @@ namespace SOLMEREN.CongNo
         {
             ChiTietMuonSot frm = new ChiTietMuonSot();
             frm.ShowDialog();
+            frm.Dispose();
         }
         private void btn_qlmuon_Click(object sender, EventArgs e)
         {
@@ -77,6 +78,7 @@ namespace SOLMEREN.CongNo
             int ngayxem = (int)(Convert.ToDateTime(NgayXem) - new DateTime(1900, 1, 1)).TotalDays;
             _T_KhaiBaoCongNo_SotM.ngayxem = ngayxem;
             _T_KhaiBaoCongNo_SotM.ShowDialog();
+            _T_KhaiBaoCongNo_SotM.Dispose();
         }
 
         private void _T_KhaiBaoCongNo_SotM_FormClosed(object sender, FormClosedEventArgs e)
@@ -102,7 +104,7 @@ namespace SOLMEREN.CongNo
                 // The limit is the grid's TongNo, which already includes the carried-over balance
                 // added in data().
                 decimal tongNo = decimal.Parse(dr["TongNo"].ToString());
-                decimal newVal = decimal.Parse(e.Value.ToString());
+                decimal newVal = decimal.Parse(Convert.ToString(e.Value) == "" ? "0" : e.Value.ToString());
 
                 // ✅ Kiểm tra nếu trả vượt mức nợ
                 if (newVal > tongNo)
@@ -163,7 +165,7 @@ namespace SOLMEREN.CongNo
             select_khachhang_name = _TienTra.select_khachhang_name;
             // Filters on the name the TienTra window exposes; a name containing an apostrophe ends
             // the quoted literal early and breaks the filter expression.
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name + "'";
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name?.Replace("'", "''") + "'";
         }
 
         private void _TienTra_FormClosed(object sender, FormClosedEventArgs e)
@@ -240,6 +242,7 @@ namespace SOLMEREN.CongNo
             _MuonSot.ngaymuon = NgayXem;
             _MuonSot.FormClosed += _MuonSot_FormClosed;
             _MuonSot.ShowDialog();
+            _MuonSot.Dispose();
         }
 
         private void _MuonSot_FormClosed(object sender, FormClosedEventArgs e)
