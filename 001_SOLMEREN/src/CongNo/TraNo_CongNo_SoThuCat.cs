@@ -33,6 +33,7 @@ namespace SOLMEREN.CongNo
         {
             SOLMEREN.CongNo.ChiTietMuonSot f_Chitiet = new ChiTietMuonSot();
             f_Chitiet.ShowDialog();
+            f_Chitiet.Dispose();
         }
 
         private void btn_qlmuon_Click(object sender, EventArgs e)
@@ -48,6 +49,7 @@ namespace SOLMEREN.CongNo
             int ngaythang = (int)(Convert.ToDateTime(NgayXem) - new DateTime(1900, 1, 1)).TotalDays;
             _T_KhaiBaoCongNo_SotM.ngayxem = ngaythang;
             _T_KhaiBaoCongNo_SotM.ShowDialog();
+            _T_KhaiBaoCongNo_SotM.Dispose();
         }
 
         private void _T_KhaiBaoCongNo_SotM_FormClosed(object sender, FormClosedEventArgs e)
@@ -74,7 +76,7 @@ namespace SOLMEREN.CongNo
             {
                 DataRow dr = gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle);
                 decimal nodau = decimal.Parse(dr["TongNo"].ToString());
-                decimal _No = decimal.Parse(e.Value.ToString());
+                decimal _No = decimal.Parse(Convert.ToString(e.Value) == "" ? "0" : e.Value.ToString());
                 if (_No > nodau)
                 {
                     msgbox.dialog_OK_warning("Cắt trả vược mức Cắt nợ.");
@@ -114,7 +116,7 @@ namespace SOLMEREN.CongNo
         private void _TienTra_TextChanged(object sender, EventArgs e)
         {
             select_khachhang_name = _TienTra.select_khachhang_name;
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name + "'";
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name?.Replace("'", "''") + "'";
         }
 
 
@@ -180,6 +182,7 @@ namespace SOLMEREN.CongNo
             _MuonSot.ngaymuon = NgayXem;
             _MuonSot.FormClosed += _MuonSot_FormClosed;
             _MuonSot.ShowDialog();
+            _MuonSot.Dispose();
         }
 
         private void _MuonSot_FormClosed(object sender, FormClosedEventArgs e)
