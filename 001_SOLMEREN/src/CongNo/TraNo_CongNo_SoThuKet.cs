@@ -55,6 +55,7 @@ namespace SOLMEREN.CongNo
         {
             ChiTietMuonSot a = new ChiTietMuonSot();
             a.ShowDialog();
+            a.Dispose();
         }
         private void btn_qlmuon_Click(object sender, EventArgs e)
         {
@@ -71,6 +72,7 @@ namespace SOLMEREN.CongNo
             int a= (int)Convert.ToDateTime(NgayXem).Date.Subtract(new DateTime(1900, 1, 1)).TotalDays;
             _T_KhaiBaoCongNo_SotM.ngayxem = a;
             _T_KhaiBaoCongNo_SotM.ShowDialog();
+            _T_KhaiBaoCongNo_SotM.Dispose();
         }
         /// <summary>
         /// The grid reloads however the lending dialog was closed, because lending may have changed
@@ -97,7 +99,7 @@ namespace SOLMEREN.CongNo
             {
                 DataRow focusRow = gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle);
                 decimal congno=decimal.Parse(focusRow["TongNo"].ToString());
-                decimal traket = decimal.Parse(e.Value.ToString());
+                decimal traket = decimal.Parse(Convert.ToString(e.Value) == "" ? "0" : e.Value.ToString());
 
                 // A repayment equal to the whole debt is allowed. Anything above TongNo is
                 // refused, and the typed value is rolled back so the grid never shows an unsaved
@@ -149,7 +151,7 @@ namespace SOLMEREN.CongNo
         {
             select_khachhang_name = _TienTra.select_khachhang_name;
             // The customer name chosen in TienTra narrows the grid to that customer by exact name.
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name + "'";
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name?.Replace("'", "''") + "'";
         }
         private void _TienTra_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -215,6 +217,7 @@ namespace SOLMEREN.CongNo
             _MuonSot.ngaymuon = NgayXem;
             _MuonSot.FormClosed += _MuonSot_FormClosed;
             _MuonSot.ShowDialog();
+            _MuonSot.Dispose();
         }
         private void _MuonSot_FormClosed(object sender, FormClosedEventArgs e)
         {
