@@ -60,8 +60,10 @@ namespace SOLMEREN.CongNo
 
         private void btn_chitiet_Click(object sender, EventArgs e)
         {
-            ChiTietMuonSot o = new ChiTietMuonSot();
-            o.ShowDialog();
+            using (ChiTietMuonSot o = new ChiTietMuonSot())
+            {
+                o.ShowDialog();
+            }
         }
 
         private void btn_qlmuon_Click(object sender, EventArgs e)
@@ -75,6 +77,7 @@ namespace SOLMEREN.CongNo
             int record_songay = (Convert.ToDateTime(NgayXem) - new DateTime(1900, 1, 1)).Days;
             _T_KhaiBaoCongNo_SotM.ngayxem = record_songay;
             _T_KhaiBaoCongNo_SotM.ShowDialog();
+            _T_KhaiBaoCongNo_SotM.Dispose();
 
         }
 
@@ -99,7 +102,7 @@ namespace SOLMEREN.CongNo
                     {
                          DataRow row = this.gv_daluu.GetDataRow(this.gv_daluu.FocusedRowHandle);
                          decimal nohientai = decimal.Parse(row["TongNo"].ToString());
-                         decimal tien = decimal.Parse(e.Value.ToString());
+                         decimal tien = decimal.Parse(Convert.ToString(e.Value) == "" ? "0" : e.Value.ToString());
                          if (tien > nohientai)
                          {
                              msgbox.dialog_OK_warning("Lu trả vược mức Lu nợ.");
@@ -144,7 +147,7 @@ namespace SOLMEREN.CongNo
         private void _TienTra_TextChanged(object sender, EventArgs e)
         {
             select_khachhang_name = _TienTra.select_khachhang_name;
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name + "'";
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name?.Replace("'", "''") + "'";
         }
         private void _TienTra_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -213,6 +216,7 @@ namespace SOLMEREN.CongNo
             _MuonSot.ngaymuon = NgayXem;
             _MuonSot.FormClosed += new FormClosedEventHandler(_MuonSot_FormClosed);
             _MuonSot.ShowDialog();
+            _MuonSot.Dispose();
         }
 
         private void _MuonSot_FormClosed(object sender, FormClosedEventArgs e)
