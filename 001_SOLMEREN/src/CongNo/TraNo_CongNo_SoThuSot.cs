@@ -52,6 +52,7 @@ namespace SOLMEREN.CongNo
         {
             ChiTietMuonSot frm = new ChiTietMuonSot();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btn_qlmuon_Click(object sender, EventArgs e)
@@ -67,6 +68,7 @@ namespace SOLMEREN.CongNo
             int _ngay = (Convert.ToDateTime(NgayXem) - new DateTime(1900, 1, 1)).Days;
             _T_KhaiBaoCongNo_SotM.ngayxem = _ngay;
             _T_KhaiBaoCongNo_SotM.ShowDialog();
+            _T_KhaiBaoCongNo_SotM.Dispose();
         }
 
         /// <summary>
@@ -92,7 +94,7 @@ namespace SOLMEREN.CongNo
             {
                 DataRow dt = gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle);
                 decimal _Ton = decimal.Parse(dt["TongNo"].ToString());
-                decimal _DaTra = decimal.Parse(e.Value.ToString());
+                decimal _DaTra = decimal.Parse(Convert.ToString(e.Value) == "" ? "0" : e.Value.ToString());
                 // A return equal to the total debt is accepted. Only an amount above it is
                 // refused, and the edit is rolled back.
                 if (_DaTra > _Ton)
@@ -136,7 +138,7 @@ namespace SOLMEREN.CongNo
             select_khachhang_name = _TienTra.select_khachhang_name;
             // The grid narrows to the customer name chosen in the TienTra form while that form is
             // open.
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name + "'";
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name?.Replace("'", "''") + "'";
         }
 
         private void _TienTra_FormClosed(object sender, FormClosedEventArgs e)
@@ -208,6 +210,7 @@ namespace SOLMEREN.CongNo
             _MuonSot.ngaymuon = NgayXem;
             _MuonSot.FormClosed += _MuonSot_FormClosed;
             _MuonSot.ShowDialog();
+            _MuonSot.Dispose();
         }
 
         /// <summary>
