@@ -239,7 +239,7 @@ namespace SOLMEREN.CongNo
             select_khachhang_name = _TienTra.select_khachhang_name;
             // Restricts the grid to the customer name chosen in the TienTra form. The name is
             // inserted between single quotes in the filter string.
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name + "'";
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name?.Replace("'", "''") + "'";
         }
 
         /// <summary>
