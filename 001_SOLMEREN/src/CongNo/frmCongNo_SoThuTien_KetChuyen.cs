@@ -82,9 +82,9 @@ namespace SOLMEREN.CongNo
         void _TienTra_TextChanged(object sender, EventArgs e)
         {
             select_khachhang_name = _TienTra.select_khachhang_name;
-            // The filter is built by joining the name into the string, so a customer name
-            // containing a single quote breaks the filter expression.
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" +select_khachhang_name + "'";
+            // The filter is built by joining the name into the string, with single quotes
+            // doubled so the filter expression stays valid.
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + (select_khachhang_name ?? "").Replace("'", "''") + "'";
         
         }
 
