@@ -216,7 +216,9 @@ namespace SOLMEREN.CongNo
             }
             catch (Exception ex)
             {
-
+                msgbox.dialog_OK_warning(ex.Message);
+                gv_daluu.CancelUpdateCurrentRow();
+                data();
             }
         }
         public void excel()
