@@ -103,7 +103,7 @@ namespace SOLMEREN.File
                 if (System.IO.File.Exists(fileName))
                 {
                     using (BinaryReader br = new BinaryReader(System.IO.File.Open(fileName,
-                            FileMode.Open)))
+                            FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         DataTable dt = new DataTable("CauHinh");
                         dt.Columns.Add("SerVer");
@@ -276,7 +276,12 @@ namespace SOLMEREN.File
             // This needs Dt_DAT to be loaded. If it is null or has no rows, the exception is
             // thrown here, outside the try block, and reaches the caller instead of returning
             // false.
-            SqlConnection checkConn = new SqlConnection(Dt_DAT.Rows[0]["Connect_String"].ToString());
+            SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder();
+            csb.DataSource = Dt_DAT.Rows[0]["SerVer"].ToString();
+            csb.UserID = Dt_DAT.Rows[0]["User"].ToString();
+            csb.Password = Dt_DAT.Rows[0]["Pass"].ToString();
+            csb.InitialCatalog = Dt_DAT.Rows[0]["Data"].ToString();
+            SqlConnection checkConn = new SqlConnection(csb.ConnectionString);
             try
             {
                 // Opening and then closing is the whole test; no command is run. Any exception
