@@ -415,7 +415,7 @@ namespace SOLMEREN
 		
 		
 		/// <summary>
-		/// Each helper reopens the file, giving the header count, non-empty line count, reference R
+		/// Each helper reopens the file, giving the header count, data line count, reference R
 		/// and frequency divisor; this reader then skips the header and reads nb_frq rows. Each row
 		/// holds frequency in GHz, S11 magnitude and phase, S21 magnitude and phase, then ESR, X
 		/// and Q.
@@ -434,8 +434,8 @@ namespace SOLMEREN
 			
 			nb_lignes_header = this.RecupNbLignesHeader(Nom_Fichier);
 			nb_total = this.RecupNbLignesFichier(Nom_Fichier);
-			// Every non-empty line after the leading header lines is taken as one frequency row.
-			nb_frq=nb_total-nb_lignes_header;
+			// Every line that is neither blank nor a comment is taken as one frequency row.
+			nb_frq=nb_total;
 			Valeur_R= this.RecupR(Nom_Fichier);
 			Multiplicateur= this.RecupUniteFreq(Nom_Fichier);
 			
@@ -704,7 +704,7 @@ namespace SOLMEREN
 		}
 		
 		/// <summary>
-		/// Counts non-empty lines; a line holding only blanks still counts.
+		/// Counts data lines: lines holding only blanks and lines starting with '#' or '!' are skipped.
 		/// </summary>
 		private int RecupNbLignesFichier(string NomFichier_lecture)
 		{
@@ -714,7 +714,7 @@ namespace SOLMEREN
 			while (!fichier_lecture.EndOfStream)
 			{
 				Buffer=fichier_lecture.ReadLine();
-				if (!Buffer.Equals("")) nb_lignes++;
+				if (Buffer.Trim().Length>0 && !Regex.IsMatch(Buffer,@"^[\t ]*[#!]")) nb_lignes++;
 			}
 			fichier_lecture.Dispose();
 			return nb_lignes;
@@ -740,7 +740,8 @@ namespace SOLMEREN
 		}
 		
 		/// <summary>
-		/// Splits one trimmed line on runs of blanks and expects nine fields: frequency then four
+		/// Skips blank and comment lines, then splits the next trimmed line on runs of blanks and
+		/// expects nine fields: frequency then four
 		/// magnitude and phase pairs. Commas become points and fields parse with the invariant
 		/// culture; an unparsable field stays 0. Any other field count returns zeros with [0] set
 		/// to -1.
@@ -756,6 +757,7 @@ namespace SOLMEREN
 			nfi.NumberDecimalDigits=3;
 			Buffer=fichier_lecture.ReadLine();
 			Buffer=Buffer.Trim();
+			while (Buffer.Length==0 || Buffer[0]=='!' || Buffer[0]=='#') Buffer=fichier_lecture.ReadLine().Trim();
 				
 			Regex separateur= new Regex(@"[\t ]+");
 			Sep=separateur.Split(Buffer);
