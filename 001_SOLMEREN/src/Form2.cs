@@ -697,6 +697,7 @@ namespace SOLMEREN
 					}
 				}
 				MIL=new string[i][][];
+				sr.Close();
 				sr=null;
 				sr=new StreamReader(Initial_Path+"\\Data\\MIL.ini");
 				i=0;
@@ -718,6 +719,7 @@ namespace SOLMEREN
 						i++;
 					}
 				}
+				sr.Close();
                 // Links each series to the first MIL row whose stripped name matches its code
                 // exactly; a series with no match gets -1.
                 tab_MIL_series=new int[nom_series.Length];
@@ -855,7 +857,18 @@ namespace SOLMEREN
 				label_unite3.Text="mm";
 			}
 			is_mm=!is_mm;
-			MAJ_affichage();
+			Affiche_dimensions();
+		}
+
+		private void Affiche_dimensions()
+		{
+			NumberFormatInfo nfi = new NumberFormatInfo();
+			nfi.NumberDecimalDigits=3; nfi.NumberGroupSeparator="";
+			LengthBox.Text=length.ToString("N", nfi);
+			WidthBox.Text=width.ToString("N", nfi);
+			HeigthBox.Text=heigth.ToString("N", nfi);
+			tol_leBox.Text=tol_l.ToString("N", nfi);
+			tol_wiBox.Text=tol_w.ToString("N", nfi);
 		}
 		
 		void CheckBoxExtVoltCheckedChanged(object sender, EventArgs e)
