@@ -312,7 +312,7 @@ namespace SOLMEREN
             {
                 Min = modPublicVar.ListeCapas[(int)Math.Round(modPublicVar.tab_series[i][0])];
                 Max = modPublicVar.ListeCapas[(int)Math.Round(modPublicVar.tab_series[i][0])];
-                for (j = (int)Math.Round(modPublicVar.tab_series[i][0]); j <= (int)Math.Round(modPublicVar.tab_series[i][1] - 1.0d); j++)
+                for (j = (int)Math.Round(modPublicVar.tab_series[i][0]); j <= (int)Math.Round(modPublicVar.tab_series[i][1]); j++)
                 {
                     if (Max < modPublicVar.ListeCapas[j])
                         Max = modPublicVar.ListeCapas[j];
@@ -416,10 +416,12 @@ namespace SOLMEREN
         public double[][] Recup_Fichier(string Nom_Fichier)
         {
             StreamReader txtReadFile = new StreamReader(Nom_Fichier);
+            try
+            {
             int i;
             int nb_lignes_header = RecupNbLignesHeader(Nom_Fichier);
             int nbLignes = RecupNbLignesFichier(Nom_Fichier);
-            int NbVar = nbLignes - nb_lignes_header;
+            int NbVar = nbLignes;
             int R = RecupR(Nom_Fichier);
             double[] Transfo;
             double[][] tableauGlobal;
@@ -453,8 +455,12 @@ namespace SOLMEREN
                 tableauGlobal[i][7] = Transfo[2];
 
             }
-            txtReadFile.Dispose();
             return tableauGlobal;
+            }
+            finally
+            {
+                txtReadFile.Dispose();
+            }
         }
 
         // recup srf
@@ -487,6 +493,8 @@ namespace SOLMEREN
             if (File.Exists(path))
             {
                 System.IO.StreamReader txtRead = new System.IO.StreamReader(path);
+                try
+                {
                 while (!txtRead.EndOfStream)
                 {
                     ligne = txtRead.ReadLine();
@@ -508,7 +516,11 @@ namespace SOLMEREN
                         }
                     }
                 }
-                txtRead.Dispose();
+                }
+                finally
+                {
+                    txtRead.Dispose();
+                }
                 if (nb_series_valide != modPublicVar.tab_series.Length)
                     return false;
                 else
@@ -532,6 +544,8 @@ namespace SOLMEREN
             if (File.Exists(path))
             {
                 System.IO.StreamReader txtRead = new System.IO.StreamReader(path);
+                try
+                {
                 while (!txtRead.EndOfStream)
                 {
                     ligne = txtRead.ReadLine();
@@ -546,7 +560,11 @@ namespace SOLMEREN
                 modPublicVar.def_termi = (int)Math.Round(var[2]);
                 modPublicVar.temp_capa = var[3];
                 modPublicVar.def_tri = (int)Math.Round(var[4]);
-                txtRead.Dispose();
+                }
+                finally
+                {
+                    txtRead.Dispose();
+                }
                 return true;
             }
             else
@@ -576,7 +594,7 @@ namespace SOLMEREN
             while (!fichier_lecture.EndOfStream)
             {
                 string ligne = fichier_lecture.ReadLine();
-                if (!ligne.Equals(string.Empty))
+                if (ligne.Trim().Length > 0 && !Regex.IsMatch(ligne, "^[\\t ]*[#!]"))
                     nbLignes++;
             }
             if (!ReferenceEquals(fichier_lecture, null))
@@ -670,6 +688,7 @@ namespace SOLMEREN
             oEnUs.NumberDecimalDigits = 3;
             ligne = fichier_lecture.ReadLine();
             ligne = ligne.Trim();
+            while (ligne.Length == 0 || ligne[0] == '!' || ligne[0] == '#') ligne = fichier_lecture.ReadLine().Trim();
             rRegistre = new Regex("[\\t ]+");
             oColonnes = rRegistre.Split(ligne);
             if (oColonnes.Length == 9)
