@@ -2198,6 +2198,7 @@ public class FormPN : Form
                     i = checked(i + 1);
             }
 
+            file.Close();
             MIL = new string[i][][];
 
             // On remplit les séries:
@@ -2220,6 +2221,8 @@ public class FormPN : Form
                     i = checked(i + 1);
                 }
             }
+
+            file.Close();
 
             this.tab_MIL_series = new int[Information.UBound(modPublicVar.nom_series) + 1];
             var loopTo1 = Information.UBound(modPublicVar.nom_series);
@@ -2290,6 +2293,7 @@ public class FormPN : Form
         {
             // Pour le coating :
             CoatingBox.Visible = false;
+            CoatingBox.Checked = false;
             groupBox7.Visible = false; // on cache l'option
             // Pour le packaging :
             PackH.Visible = false;
@@ -2318,6 +2322,7 @@ public class FormPN : Form
             }
             // Pour la gravure laser
             checkMarkBox.Visible = false;
+            checkMarkBox.Checked = false;
             groupBox5.Visible = false; // on cache l'option
             if (modPublicVar.tab_series[comboBox1.SelectedIndex][13] == 1d) // reçu de modPublicVar.tab_series par le biais de l'interface
             {
@@ -3039,7 +3044,14 @@ public class FormPN : Form
             label_unite3.Text = "mm";
         }
         this.is_mm = !this.is_mm;
-        MAJ_affichage();
+        var nfi = new System.Globalization.NumberFormatInfo();
+        nfi.NumberDecimalDigits = 3;
+        nfi.NumberGroupSeparator = string.Empty;
+        LengthBox.Text = dbl_length.ToString("N", nfi);
+        WidthBox.Text = dbl_width.ToString("N", nfi);
+        HeigthBox.Text = dbl_heigth.ToString("N", nfi);
+        tol_leBox.Text = tol_l.ToString("N", nfi);
+        tol_wiBox.Text = tol_w.ToString("N", nfi);
     }
 
     private void CopyBtn_Click(object sender, EventArgs e)
