@@ -60,11 +60,16 @@ namespace SOLMEREN.GiaoDich
                             string value = e.Value.ToString();
 
                             // Each display name must match a row in its lookup editor; otherwise
-                            // the cast yields null and reading ID below throws before anything is
+                            // the cast yields null and the edit is cancelled before anything is
                             // written.
                             DataRowView row_ncc = look_thuonglai_kiemtra.GetDataSourceRowByKeyValue(dr["Tbl_NCC_Name"].ToString()) as DataRowView;
                             DataRowView row_kh = look_khachhang_kiemtra.GetDataSourceRowByKeyValue(dr["Tbl_KhachHang_Name"].ToString()) as DataRowView;
                             DataRowView row_cp = look_loaica_kiemtra.GetDataSourceRowByKeyValue(dr["Tbl_Hang_Name"].ToString()) as DataRowView;
+                            if (row_ncc == null || row_kh == null || row_cp == null)
+                            {
+                                gv_kiemtra.CancelUpdateCurrentRow();
+                                return;
+                            }
 
 
                             dr["ID_NCC"] = row_ncc["ID"].ToString().ToUpper();
@@ -185,6 +190,11 @@ namespace SOLMEREN.GiaoDich
                     DataRowView row_ncc = look_thuonglai_dangnhap.GetDataSourceRowByKeyValue(dr["Tbl_NCC_Name"].ToString()) as DataRowView;
                     DataRowView row_kh = look_khachhang_dangnhap.GetDataSourceRowByKeyValue(dr["Tbl_KhachHang_Name"].ToString()) as DataRowView;
                     DataRowView row_cp = look_loaica_dangnhap.GetDataSourceRowByKeyValue(dr["Tbl_Hang_Name"].ToString()) as DataRowView;
+                    if (row_ncc == null || row_kh == null || row_cp == null)
+                    {
+                        gv_dangnhap.CancelUpdateCurrentRow();
+                        return;
+                    }
 
 
                     dr["ID_NCC"] = row_ncc["ID"].ToString().ToUpper();
@@ -201,10 +211,9 @@ namespace SOLMEREN.GiaoDich
                     XmlDocument doc = new XmlDocument();
                     doc.Load(NhapSi_Class._xmlfile);
                     XmlNodeList nodeList = doc.SelectNodes("/NewDataSet/Table");
-                    // The draft node is picked by position, which assumes the grid's row handle
-                    // matches the order of Table nodes in the file; sorting or filtering the grid
-                    // would pair the edit with a different line.
-                    XmlNode node = nodeList[gv_dangnhap.FocusedRowHandle];
+                    // The draft node is picked by position, which assumes the row's index in the
+                    // pending table matches the order of Table nodes in the file.
+                    XmlNode node = nodeList[DuLieu.List_NhapSi_ChuaLuu.Tables[0].Rows.IndexOf(dr)];
                     // Only the listed child elements are overwritten; every other element of the
                     // node keeps its old text.
                     foreach (XmlNode subNode in node.ChildNodes)
