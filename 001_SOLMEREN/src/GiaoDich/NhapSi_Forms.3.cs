@@ -45,7 +45,7 @@ namespace SOLMEREN.GiaoDich
             string them = "sp_GiaoDich_TheoID '"+ SqlText(id_logic) + "'";
             SOLMEREN.KetNoi.Class_KetNoi ketnoi = new SOLMEREN.KetNoi.Class_KetNoi();       
             DataTable dt_t = ketnoi.T_opendataset(them).Tables[0];
-            for (int i = 0; i < dt_t.Columns.Count; i++)
+            for (int i = 0; dt_t.Rows.Count > 0 && i < dt_t.Columns.Count; i++)
             {
                 // Pairs are appended with no separator, e.g. columns ID and SL holding A1 and 5
                 // add the text ID=A1SL=5.
@@ -56,7 +56,7 @@ namespace SOLMEREN.GiaoDich
             if (dt_t.Rows.Count > 0)
                 row = dt_t.Rows[0];
 
-            if (_Logic_Sua.DialogResult == DialogResult.Yes)
+            if (_Logic_Sua.DialogResult == DialogResult.Yes && row != null)
             {
                 
                 //Xoá items trước khi sửa
