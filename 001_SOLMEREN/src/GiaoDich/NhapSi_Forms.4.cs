@@ -41,9 +41,10 @@ namespace SOLMEREN.GiaoDich
                 // Khởi tạo DataTable để chứa dữ liệu từ Excel
                 System.Data.DataTable dtExcel = new System.Data.DataTable();
 
+                DevExpress.Spreadsheet.Workbook workbook = null;
                 try
                 {
-                    var workbook = new DevExpress.Spreadsheet.Workbook();
+                    workbook = new DevExpress.Spreadsheet.Workbook();
 
                     // Nạp file Excel
                     workbook.LoadDocument(filePath);
@@ -178,6 +179,10 @@ namespace SOLMEREN.GiaoDich
                 catch (Exception ex)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Có lỗi xảy ra trong quá trình import file Excel:\n" + ex.Message, "Lỗi Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    workbook?.Dispose();
                 }
             }
         }
