@@ -319,14 +319,14 @@ namespace SOLMEREN.GiaoDich
             dong = e.RowHandle;
             id_logic = id_hoadon;
             // The permission check uses the form name, the action "Sua" and the upper-cased ID of
-            // the first login row. When it fails, the method ends without asking, cancelling or
+            // the first login row. When it fails, the grid row edit is cancelled without asking or
             // saving. By then, dong and id_logic have already been set.
             if (Pow.kiemtra("NhapSi_Forms", "Sua", Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()))
             {
                  // dữ liệu mới 
                 d_moi = ((ColumnView)gv_daluu).GetFocusedRowCellDisplayText(e.Column.FieldName);
-                 // The notice formats Ngay with "dd/MM/yyyy hh:mm:ss". The hh pattern is a 12-hour
-                 // clock with no AM/PM marker, so a time of 14:05:00 shows as 02:05:00.
+                 // The notice formats Ngay with "dd/MM/yyyy HH:mm:ss". The HH pattern is a 24-hour
+                 // clock, so a time of 14:05:00 shows as 14:05:00.
                  System.DateTime time_now = System.DateTime.Parse(((ColumnView)gv_daluu).GetFocusedRowCellValue("Ngay").ToString().Trim());
                 // The placeholders are filled as follows: {3} is the column caption, {0} and {1}
                 // are the old and new display text, {2} is Main_Form._tk, {4} is the row's STT and
@@ -334,7 +334,7 @@ namespace SOLMEREN.GiaoDich
                 string noidungbao = string.Format(
                  "Dữ liệu sẽ thay đổi {3} [{0}] Qua [{1}] bởi [{2}] STT={4} Ngày {5}"
                  , d_cu, d_moi, Main_Form._tk, e.Column.Caption, ((ColumnView)gv_daluu).GetFocusedRowCellValue("STT").ToString().Trim()
-                 , time_now.ToString("dd/MM/yyyy hh:mm:ss"));
+                 , time_now.ToString("dd/MM/yyyy HH:mm:ss"));
 
 
                 // The comparison uses display text, not raw values. A lookup column counts as
@@ -355,6 +355,12 @@ namespace SOLMEREN.GiaoDich
                         DataRowView vlook_thuonglai_daluu1 = this.look_thuonglai_daluu.GetDataSourceRowByKeyValue(row_update["Tbl_NCC_Name"].ToString()) as DataRowView;
                         DataRowView vlook_khachhang_daluu1 = this.look_khachhang_daluu.GetDataSourceRowByKeyValue(row_update["Tbl_KhachHang_Name"].ToString()) as DataRowView;
                         DataRowView vlook_loaica_daluu1 = this.look_loaica_daluu.GetDataSourceRowByKeyValue(row_update["Tbl_Hang_Name"].ToString()) as DataRowView;
+                        if (vlook_thuonglai_daluu1 == null || vlook_khachhang_daluu1 == null || vlook_loaica_daluu1 == null)
+                        {
+                            ((ColumnView)gv_daluu).CancelUpdateCurrentRow();
+                            dong = -1;
+                            return;
+                        }
                         
                         // The notice text is wrapped in triple backticks and passed to
                         // SlackHelper.GoiNoiDungQuaSlack with the channel key "suanhapsi" and a
@@ -413,6 +419,7 @@ namespace SOLMEREN.GiaoDich
                             // ShowDialog blocks until the dialog closes. The change is logged
                             // after that, whatever happened in the dialog.
                             _Logic_Sua.ShowDialog();
+                            _Logic_Sua.Dispose();
                             // The log entries take the form "FieldName=value", for example "SL=10"
                             // and "SL=12", recorded with the user, the form name and the action
                             // "Sửa".
@@ -432,6 +439,11 @@ namespace SOLMEREN.GiaoDich
                             System.Data.DataRow dr_old = null;
                             if (dt11.Rows.Count > 0)
                                 dr_old = dt11.Rows[0];
+                            else
+                            {
+                                tailai();
+                                return;
+                            }
                             string sql0 = "NhapSi_Xoa '" + SqlChuoi(id_logic) + "'";
                             _NhapSi_Class.set(sql0);
                             // NhapSi1 takes positional arguments, so their order must match the
@@ -510,6 +522,11 @@ namespace SOLMEREN.GiaoDich
                     // and dong is reset to -1.
                     dong = -1;
                 }
+            }
+            else
+            {
+                ((ColumnView)gv_daluu).CancelUpdateCurrentRow();
+                dong = -1;
             }
 
         }
