@@ -82,10 +82,10 @@ namespace SOLMEREN.GiaoDich
                     xml.Load(NhapSi_Class._xmlfile);
                     XmlNodeList list = xml.SelectNodes("/NewDataSet/Table");
 
-                    // The Table node is picked by its position, equal to the focused row handle.
-                    // The node order in the file must therefore match the grid's row order, or
-                    // another entry's node gets overwritten.
-                    XmlNode parentNode = list[gv_dangnhap.FocusedRowHandle];
+                    // The Table node is picked by its position, equal to the focused row's index
+                    // in the data source. The node order in the file must therefore match the
+                    // table's row order, or another entry's node gets overwritten.
+                    XmlNode parentNode = list[gv_dangnhap.GetDataSourceRowIndex(gv_dangnhap.FocusedRowHandle)];
 
                     // Each known element is overwritten from the row by its element name. Elements
                     // not listed here keep their old text.
@@ -443,10 +443,10 @@ namespace SOLMEREN.GiaoDich
             SOLMEREN.KetNoi.Class_KetNoi kn = new Class_KetNoi();
             DataTable dt = kn.T_opendataset(sql).Tables[0];
             DataRow row1 = null;
-            // row1 stays null when the transaction no longer exists, and the Yes branch then
-            // throws at its first row1 access.
+            // row1 stays null when the transaction no longer exists, and the Yes branch is then
+            // skipped.
             if (dt.Rows.Count > 0) row1 = dt.Rows[0];
-            if (_Logic_Sua.DialogResult == DialogResult.Yes)
+            if (_Logic_Sua.DialogResult == DialogResult.Yes && row1 != null)
             {
                 string sql1 = "NhapSi_Xoa '" + SqlText(row_Sua["ID"].ToString().ToUpper()) + "'";
                 _NhapSi_Class.set(sql1);
@@ -577,7 +577,7 @@ namespace SOLMEREN.GiaoDich
             {
                 string sql1 = "NhapSi_Xoa '" + SqlText(id_logic) + "'";
                 kn.T_exc(sql1);
-                DuLieu.LuuLuocSu(Main_Form._tk, this.Name, "NhapSi_Xoa ID=" + id_logic, "", "Xoá");
+                DuLieu.LuuLuocSu(Main_Form._tk, this.Name, "", "NhapSi_Xoa ID=" + id_logic, "Xoá");
                 string sql = "sp_GiaoDich_TheoTOAID '" + SqlText(id_toa_logic) + "'";
                 DataTable dt3 = kn.T_opendataset(sql).Tables[0];
                 double tien1 = 0;
