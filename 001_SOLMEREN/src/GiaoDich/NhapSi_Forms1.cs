@@ -321,7 +321,7 @@ namespace SOLMEREN.GiaoDich
             dong = e.RowHandle;
             id_logic = id;
             // The right is checked for this form and action against the logged-in user's ID from
-            // the first row of Dt_Login; without it the handler does nothing further.
+            // the first row of Dt_Login; without it the edit is cancelled.
             if (Pow.kiemtra("NhapSi_Forms", "Sua", SOLMEREN.File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()))
             {
                 // Display text, not the raw value, is compared, so lookup columns compare by the
@@ -333,7 +333,7 @@ namespace SOLMEREN.GiaoDich
                 // prompt and the chat message.
                 string mss = string.Format("Dữ liệu sẽ thay đổi {3} [{0}] Qua [{1}] bởi [{2}] STT={4} Ngày {5}",
                     d_cu, d_moi, Main_Form._tk, e.Column.Caption,
-                    gv_daluu.GetFocusedRowCellValue("STT").ToString().Trim(), _Time.ToString("dd/MM/yyyy hh:mm:ss"));
+                    gv_daluu.GetFocusedRowCellValue("STT").ToString().Trim(), _Time.ToString("dd/MM/yyyy HH:mm:ss"));
 
                 // Equal texts mean there is nothing to save, so control goes to the cancel branch
                 // at the end.
@@ -353,6 +353,12 @@ namespace SOLMEREN.GiaoDich
                         var row_NCC = look_thuonglai_daluu.GetDataSourceRowByKeyValue(row["Tbl_NCC_Name"].ToString()) as DataRowView;
                         var row_KhachHang = look_khachhang_daluu.GetDataSourceRowByKeyValue(row["Tbl_KhachHang_Name"].ToString()) as DataRowView;
                         var row_Hang = look_loaica_daluu.GetDataSourceRowByKeyValue(row["Tbl_Hang_Name"].ToString()) as DataRowView;
+                        if (row_NCC == null || row_KhachHang == null || row_Hang == null)
+                        {
+                            gv_daluu.CancelUpdateCurrentRow();
+                            dong = -1;
+                            return;
+                        }
                         // The chat message goes out as soon as the user confirms and before any
                         // data changes, so it is sent even if a later step throws.
                         Telegram_bot _Telegram_Bot = new Telegram_bot();
@@ -412,6 +418,7 @@ namespace SOLMEREN.GiaoDich
                             // ShowDialog blocks until the dialog closes; the FormClosed handler is
                             // attached first so that it runs on close.
                             _Logic_Sua.ShowDialog();
+                            _Logic_Sua.Dispose();
                         }
                         else
                         {
@@ -427,6 +434,13 @@ namespace SOLMEREN.GiaoDich
                             DataRow row_giaodich = null;
                             if (_dataset.Tables[0].Rows.Count > 0)
                                 row_giaodich = _dataset.Tables[0].Rows[0];
+                            if (row_giaodich == null)
+                            {
+                                dong = -1;
+                                tailai();
+                                tab_daluu.Selected = true;
+                                return;
+                            }
 
 
                             // NhapSi_Xoa must run before the NhapSi call that follows.
@@ -498,12 +512,16 @@ namespace SOLMEREN.GiaoDich
                     dong = -1;
                 }
             }
+            else
+            {
+                gv_daluu.CancelUpdateCurrentRow();
+                dong = -1;
+            }
         }
         /// <summary>
         /// Handles an edit in the checking grid, which works on the same List_NhapSi_DaLuu table as
-        /// the saved grid but differs in four ways: it checks the right first, cancels the edit
-        /// when the right is missing, writes the live row without a prior delete, and handles the
-        /// Select checkbox separately.
+        /// the saved grid but differs in three ways: it checks the right first, writes the live
+        /// row without a prior delete, and handles the Select checkbox separately.
         /// </summary>
         private void gv_kiemtra_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
@@ -633,7 +651,7 @@ namespace SOLMEREN.GiaoDich
             }
             else
             {
-                // Without the Sua right the grid edit is cancelled here, unlike in the saved-grid
+                // Without the Sua right the grid edit is cancelled here, as in the saved-grid
                 // handler.
                 gv_kiemtra.CancelUpdateCurrentRow();
                 dong = -1;
