@@ -88,6 +88,7 @@ namespace SOLMEREN.KetNoi
             param[0] = "@ID";
             val[0] = Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper();
             var d = cls.T_opendataset_store("sp_CauHinh_TheoID", param, val, l);
+            if (d == null) return Main_Form._dtCauHinh;
             return d.Tables[0];
         }
         public void duyet()
