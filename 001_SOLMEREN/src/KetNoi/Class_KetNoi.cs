@@ -29,7 +29,7 @@ namespace SOLMEREN.KetNoi
             string filePath = Application.StartupPath + "/Data.dat";
             if (System.IO.File.Exists(filePath))
             {
-                using (BinaryReader br = new BinaryReader(System.IO.File.Open(filePath, FileMode.Open)))
+                using (BinaryReader br = new BinaryReader(System.IO.File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     string encryptedServer = br.ReadString();
                     string encryptedUser = br.ReadString();
@@ -73,8 +73,8 @@ namespace SOLMEREN.KetNoi
                     Data = System.Text.Encoding.ASCII.GetString(data4);
                 }
                 
-                // Connection Timeout=0 makes Open wait without limit instead of giving up.
-                str = String.Format("server={0};database={1};uid={2};pwd={3};Connection Timeout=0", Server, Data, User, Pass);
+                // Open uses the default connection timeout, so an unreachable server fails instead of waiting forever.
+                str = String.Format("server={0};database={1};uid={2};pwd={3}", Server, Data, User, Pass);
             }
             conn.ConnectionString = str;
             // The constructor opens the shared connection immediately, so creating this class
@@ -115,8 +115,8 @@ namespace SOLMEREN.KetNoi
             // Doubling ] keeps the database name valid inside the [ ] identifier.
             string tenCSDL = Data.Replace("]", "]]");
             // Doubling ' keeps the file name valid inside the quoted literal. With Data "solmeren"
-            // and tGian "x", the target is solmeren_x.bak, relative to the server's side.
-            string tepSaoLuu = (Data + "_" + tGian + ".bak").Replace("'", "''");
+            // and tGian "x", the target is solmeren_x.bak in the configured folder, on the server's side.
+            string tepSaoLuu = Path.Combine(thuMuc, Data + "_" + tGian + ".bak").Replace("'", "''");
             T_exc(string.Format("BACKUP DATABASE [{0}] TO  DISK = '{1}'", tenCSDL, tepSaoLuu));
 
         }
@@ -217,9 +217,11 @@ namespace SOLMEREN.KetNoi
             try
             {
                 if (conn.State == ConnectionState.Closed) conn.Open();
-                // The connection stays open after success. An error returns 0, which cannot be
+                // The connection is closed after success. An error returns 0, which cannot be
                 // told apart from a statement that affected no rows.
-                return cm.ExecuteNonQuery();
+                int kq = cm.ExecuteNonQuery();
+                conn.Close();
+                return kq;
             }
             catch (Exception)
             {
@@ -262,7 +264,7 @@ namespace SOLMEREN.KetNoi
             _Error_Form.FormClosed += _Error_Form_FormClosed;
             _Error_Form.ShowDialog();
             if (_Error_Form.DialogResult == DialogResult.OK)
-                return T_opendataset_store(sql);
+                return T_open_store(sql);
             else return null;
         }
 
@@ -273,12 +275,6 @@ namespace SOLMEREN.KetNoi
             if (this._Error_Form.DialogResult == DialogResult.Cancel)
             {
                 System.Environment.Exit(1);
-            }
-            else
-            {
-                // Any result other than Cancel re-runs sql_sender as a stored procedure, whichever
-                // method opened the dialog.
-                this.T_open_store(this.sql_sender);
             }
         }
 
@@ -312,12 +308,14 @@ namespace SOLMEREN.KetNoi
             }
             else
             {
-                // The only follow-up to a failure is through _Error_Form_FormClosed: the process
-                // exits, or the text is re-run as a stored procedure.
+                // On a failure, Cancel exits the process through _Error_Form_FormClosed, and OK
+                // re-runs the same statement text.
                 this._Error_Form = new Error_Form();
                 this._Error_Form.error_text = sql;                
                 this._Error_Form.FormClosed += this._Error_Form_FormClosed;
                 this._Error_Form.ShowDialog();
+                if (this._Error_Form.DialogResult == DialogResult.OK)
+                    this.T_exc(sql);
             }
         }     
     }
