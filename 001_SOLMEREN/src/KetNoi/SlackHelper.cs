@@ -21,8 +21,8 @@ namespace SOLMEREN.KetNoi
         /// <param name="title">Tiêu đề hiển thị trên Slack</param>
         public static void GoiNoiDungQuaSlack(string message, string maChucNang, string title = "🔔 Thông báo hệ thống")
         {
-            // A missing, inactive or failed lookup all yield null here, so every such case ends in
-            // the warning box and nothing is sent.
+            // A missing or inactive webhook yields null here, so either case ends in the warning
+            // box and nothing is sent.
             string webhook = GetWebhookFromDb(maChucNang);
             if (string.IsNullOrEmpty(webhook))
             {
@@ -62,7 +62,7 @@ namespace SOLMEREN.KetNoi
         /// </summary>
         private static string GetWebhookFromDb(string maChucNang)
         {
-            // Database errors are written to the console and end as null, never as an exception.
+            // Database errors are written to the console and then passed on to the caller.
             try
             {
                 var db = new clsConnect();
@@ -80,6 +80,7 @@ namespace SOLMEREN.KetNoi
             catch (Exception ex)
             {
                 Console.WriteLine("Lỗi khi lấy Webhook từ DB: " + ex.Message);
+                throw;
             }
             return null;
         }
