@@ -28,8 +28,7 @@ namespace SOLMEREN.KetNoi
             System.Data.DataSet dscustomer1 = new System.Data.DataSet();
             try
             {
-                // On failure the connection is not closed here, and the exception is reduced to a
-                // null result.
+                // On failure the exception is reduced to a null result.
                 mycon.Open();
                 dscustomer.Fill(dscustomer1);
                 mycon.Close();
@@ -38,6 +37,10 @@ namespace SOLMEREN.KetNoi
             catch
             {
                 return null;
+            }
+            finally
+            {
+                mycon.Dispose();
             }
         }
 
@@ -53,12 +56,13 @@ namespace SOLMEREN.KetNoi
             else
             {
                 // After ShowDialog returns, FormClosed has already fired, so Cancel exits the
-                // process and any other result reruns the query before the check below.
-                _Error_Form = new Error_Form();
+                // process before the check below.
+                Error_Form frm = new Error_Form();
+                _Error_Form = frm;
                 _Error_Form.error_text = sql;
                 _Error_Form.FormClosed += new System.Windows.Forms.FormClosedEventHandler(_Error_Form_FormClosed);
                 _Error_Form.ShowDialog();
-                if (_Error_Form.DialogResult == System.Windows.Forms.DialogResult.OK)
+                if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     // Each retry opens a new dialog, so repeated failures nest recursion until
                     // success or Cancel.
@@ -74,14 +78,9 @@ namespace SOLMEREN.KetNoi
 
         private void _Error_Form_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (_Error_Form.DialogResult == DialogResult.Cancel)
+            if (((Error_Form)sender).DialogResult == DialogResult.Cancel)
             {
                 Environment.Exit(1);
-            }
-            else
-            {
-                // The rerun's result is discarded.
-                T_open(sql_sender);
             }
         }
 
@@ -105,11 +104,16 @@ namespace SOLMEREN.KetNoi
             }
             catch
             { return false; }
+            finally
+            {
+                mycommand.Dispose();
+                mycon.Dispose();
+            }
 
         }
 
         /// <summary>
-        /// Failure shows the error dialog; retrying happens only through the close handler.
+        /// Failure shows the error dialog; OK retries the statement.
         /// </summary>
         public void T_exc(string sql)
         {
@@ -124,6 +128,10 @@ namespace SOLMEREN.KetNoi
                 _Error_Form.error_text = sql;
                 _Error_Form.FormClosed += new System.Windows.Forms.FormClosedEventHandler(_Error_Form_FormClosed);
                 _Error_Form.ShowDialog();
+                if (_Error_Form.DialogResult == DialogResult.OK)
+                {
+                    T_exc(sql);
+                }
             }
         }
     }
