@@ -244,7 +244,8 @@ namespace SOLMEREN
             object[] objArray = new object[num];
             strArray[0] = "@ID";
             objArray[0] = File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper();
-            return p.T_opendataset_store("sp_CauHinh_TheoID", strArray, objArray, num).Tables[0];
+            DataSet d = p.T_opendataset_store("sp_CauHinh_TheoID", strArray, objArray, num);
+            return d != null ? d.Tables[0] : new DataTable();
         }
         private void load_nhapSi()
         {
@@ -381,6 +382,8 @@ namespace SOLMEREN
             // already open, builds a fresh screen below. Anything typed but not saved on the
             // earlier instance is dropped, so screens must reload their own state from the
             // database.
+            for (int i = c.SelectedTabPage.Controls.Count - 1; i >= 0; i--)
+                c.SelectedTabPage.Controls[i].Dispose();
             c.SelectedTabPage.Controls.Clear();
 
             // The switch keys on the tab page Name, which navBarControl_LinkClicked copies from
@@ -409,6 +412,7 @@ namespace SOLMEREN
                 case "SlackCauHinh":
                    var frmSlackConfig = new SOLMEREN.KetNoi.FrmSlackWebhookDevExpress();
                     frmSlackConfig.ShowDialog();
+                    frmSlackConfig.Dispose();
                     break;
                 case "Menu_BaoCao_SoChiTiet_KhachHang2":
                    SOLMEREN.BaoCao.frmBaoCao_SoBanHang_ChiTiet_KH frmChiTietKH2 = new BaoCao.frmBaoCao_SoBanHang_ChiTiet_KH();
@@ -819,10 +823,12 @@ namespace SOLMEREN
             XtraTabPage closingPage = closeArgs != null ? closeArgs.Page as XtraTabPage : null;
             if (closingPage != null && myTab.TabPages.IndexOf(closingPage) >= 0)
                 index = myTab.TabPages.IndexOf(closingPage);
+            XtraTabPage removedPage = myTab.TabPages[index];
             myTab.TabPages.RemoveAt(index);
             // After removal the last page is selected, not the neighbour of the closed one. This
             // fires SelectedPageChanged and rebuilds that page's content.
             myTab.SelectedTabPageIndex = myTab.TabPages.Count - 1;
+            removedPage.Dispose();
         }
         private void navBarControl_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
@@ -857,9 +863,9 @@ namespace SOLMEREN
                     System.Windows.Forms.MessageBox.Show("Bạn chưa được phân quyền để truy cập tính năng này", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
