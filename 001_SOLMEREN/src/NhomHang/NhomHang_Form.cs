@@ -34,7 +34,7 @@ namespace SOLMEREN.NhomHang
         {
             bool k = true;
             string s = "";
-            if (txtName.Text == "")
+            if (txtName.Text.Trim() == "")
             {
                 k = false; s = "Bạn Chưa nhập tên.";
             }
