@@ -100,18 +100,22 @@ public static class Operators
         }
 
         // pred  - outNode - succ
+        if (predResources.Count + succResources.Count == 0)
+        {
+            return new FoodSource(act);
+        }
         node.Value.ResourcesPriority.Remove(outNode!);
 
-        // The new spot differs from the old one; with a single resource the count is zero and the
-        // pick below throws.
+        // The new spot differs from the old one; a single resource has no other spot and is left
+        // in place above.
         int pos = num.Next(predResources.Count + succResources.Count);
         if (pos >= predResources.Count)
         {
-            node.Value.ResourcesPriority.AddBefore(succResources[pos - predResources.Count], outNode!);
+            node.Value.ResourcesPriority.AddAfter(succResources[pos - predResources.Count], outNode!);
         }
         else
         {
-            node.Value.ResourcesPriority.AddAfter(predResources[pos], outNode!);
+            node.Value.ResourcesPriority.AddBefore(predResources[pos], outNode!);
         }
 
         return new FoodSource(act);
