@@ -112,6 +112,7 @@ namespace SOLMEREN.Report
                     ms.WriteTo(file);
             }
             System.IO.FileStream fs = System.IO.File.OpenRead(DestinationPath);
+            fs.Close();
         }
 
 
@@ -160,8 +161,8 @@ namespace SOLMEREN.Report
 
         /// <summary>
         /// The row-number cell uses a RecordNumber summary that runs per page, so numbering
-        /// restarts on each page. The footer total sums NoMoi with its running range also set to
-        /// Page. The narrow cells with small weights draw solid black vertical dividers between the
+        /// restarts on each page. The footer total sums NoMoi with its running range set to
+        /// Report. The narrow cells with small weights draw solid black vertical dividers between the
         /// data cells.
         /// </summary>
         private void InitializeComponent()
@@ -530,7 +531,7 @@ namespace SOLMEREN.Report
             xrTableCell11.StylePriority.UsePadding = false;
             xrTableCell11.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0:#,#}";
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell11.Summary = xrSummary2;
             xrTableCell11.Text = "[Tbl_NhapLieu.NOCU]";
             xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
