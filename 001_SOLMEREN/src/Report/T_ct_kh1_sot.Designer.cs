@@ -606,7 +606,7 @@ namespace SOLMEREN.Report
             xrTableCell47.StylePriority.UsePadding = false;
             xrTableCell47.StylePriority.UseTextAlignment = false;
             xrSummary6.FormatString = "{0:n0}";
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell47.Summary = xrSummary6;
             xrTableCell47.Text = "xrTableCell47";
             xrTableCell47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -635,7 +635,7 @@ namespace SOLMEREN.Report
             xrTableCell10.StylePriority.UsePadding = false;
             xrTableCell10.StylePriority.UseTextAlignment = false;
             xrSummary7.FormatString = "{0:#,#}";
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell10.Summary = xrSummary7;
             xrTableCell10.Text = "xrTableCell10";
             xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
