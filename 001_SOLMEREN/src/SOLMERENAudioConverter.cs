@@ -118,8 +118,11 @@ namespace SOLMEREN
         try
         {
           TextboxStatusAddText(p.mp3message);
-          WaveFormatConversionStream conversionStream = new WaveFormatConversionStream(new WaveFormat((int)p.aacencsamplerate, (int)p.aacencchannelmode), new Mp3FileReader(p.mp3pathfile));
-          WaveFileWriter.CreateWaveFile(p.wavpathfile, conversionStream);
+          using (Mp3FileReader mp3Reader = new Mp3FileReader(p.mp3pathfile))
+          using (WaveFormatConversionStream conversionStream = new WaveFormatConversionStream(new WaveFormat((int)p.aacencsamplerate, (int)p.aacencchannelmode), mp3Reader))
+          {
+            WaveFileWriter.CreateWaveFile(p.wavpathfile, conversionStream);
+          }
         }
         catch (Exception e)
         {
@@ -133,15 +136,18 @@ namespace SOLMEREN
       {
         try
         {
-          WaveFileReader reader = new WaveFileReader(p.wavpathfile);
-
-          if ((reader.WaveFormat.Channels != (int)p.aacencchannelmode) || (reader.WaveFormat.SampleRate != (int)p.aacencsamplerate))
+          using (WaveFileReader reader = new WaveFileReader(p.wavpathfile))
           {
-            TextboxStatusAddText(p.wavmessage);
-            p.wavpathfile += ".temp";
-            deleteWAV = true;
-            WaveFormatConversionStream conversionStream = new WaveFormatConversionStream(new WaveFormat((int)p.aacencsamplerate, (int)p.aacencchannelmode), reader);
-            WaveFileWriter.CreateWaveFile(p.wavpathfile, conversionStream);
+            if ((reader.WaveFormat.Channels != (int)p.aacencchannelmode) || (reader.WaveFormat.SampleRate != (int)p.aacencsamplerate))
+            {
+              TextboxStatusAddText(p.wavmessage);
+              p.wavpathfile += ".temp";
+              deleteWAV = true;
+              using (WaveFormatConversionStream conversionStream = new WaveFormatConversionStream(new WaveFormat((int)p.aacencsamplerate, (int)p.aacencchannelmode), reader))
+              {
+                WaveFileWriter.CreateWaveFile(p.wavpathfile, conversionStream);
+              }
+            }
           }
         }
         catch (Exception e)
@@ -247,6 +253,7 @@ namespace SOLMEREN
 
     public void ApplicationUnhandledExceptions(object sender, System.Windows.Threading.DispatcherUnhandledExceptionEventArgs args)
     {
+      TextboxStatusAddText(ToStringBuilder(Environment.NewLine, "ApplicationUnhandledExceptions: ", args.Exception.Message, Environment.NewLine));
       args.Handled = true;
     }
 
