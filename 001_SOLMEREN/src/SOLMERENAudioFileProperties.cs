@@ -127,10 +127,10 @@ namespace SOLMEREN
     public String DurationToString(TimeSpan d)
     {
       System.Text.StringBuilder sb = new System.Text.StringBuilder();
-      sb.Append((Duration.TotalDays > 1 ? Duration.Days.ToString() + " d " : ""));
-      sb.Append((Duration.TotalHours > 1 ? Duration.Hours.ToString() + " h " : ""));
-      sb.Append((Duration.TotalMinutes > 1 ? Duration.Minutes.ToString() + " min " : ""));
-      sb.Append((Duration.TotalSeconds > 0 ? Duration.Seconds.ToString() + " s" : "n/a"));
+      sb.Append((d.TotalDays >= 1 ? d.Days.ToString() + " d " : ""));
+      sb.Append((d.TotalHours >= 1 ? d.Hours.ToString() + " h " : ""));
+      sb.Append((d.TotalMinutes >= 1 ? d.Minutes.ToString() + " min " : ""));
+      sb.Append((d.TotalSeconds > 0 ? d.Seconds.ToString() + " s" : "n/a"));
       return sb.ToString();
     }
 
