@@ -107,7 +107,7 @@ namespace SOLMEREN
                 try
                 {
                    string[] tmp = File.ReadAllText(pathfile, Encoding.Default).Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
-                   lines.AddRange(tmp);
+                   lines = new List<string>(tmp);
                 }
                 catch
                 {
@@ -191,7 +191,8 @@ namespace SOLMEREN
                 }
 
                 //セクションの場合
-                if (line == "[" + Caption + "]")
+                Match m = _reg_caption.Match(line);
+                if (line == "[" + Caption + "]" || (m.Success && m.Groups["caption"].Value == Caption))
                 {
                     return i;
                 }
@@ -263,7 +264,7 @@ namespace SOLMEREN
                     }
 
                     //エントリが見つかった場合
-                    if (line.StartsWith(Entry + "="))
+                    if (line.StartsWith(Entry + "=") || (line.StartsWith(Entry) && line.Substring(Entry.Length).TrimStart().StartsWith("=")))
                     {
                         return i;
                     }
