@@ -200,12 +200,14 @@ namespace SOLMEREN
 
         public void ButtonSaveAs(object sender, RoutedEventArgs e)
         {
-            _ini.PODPathFile = _dialog.ShowSaveFileDialog();
+            String filename = _dialog.ShowSaveFileDialog();
 
-            if(_ini.PODPathFile == "")
+            if(filename == "")
             {
                 return;
             }
+
+            _ini.PODPathFile = filename;
 
             _controls.ReadControls(sender, e);
             _pod.SaveFile(_ini.PODPathFile, true);
@@ -1090,6 +1092,9 @@ namespace SOLMEREN
             }
             catch
             {
+                _MainWindow.image_cover.Source = null;
+                _MainWindow.textbox_cover_height.Text = "";
+                _MainWindow.textbox_cover_width.Text = "";
             }
         }
 
