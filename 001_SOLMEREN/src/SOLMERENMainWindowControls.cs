@@ -844,7 +844,7 @@ namespace SOLMEREN
             }
             else{
                 _MainWindow.textblock_statusbar_files.Text = _localization["W_KEEP", "Keep"] + " AAC";
-                _MainWindow.textblock_statusbar_files.ToolTip = _localization["STATUSBAR_TOOLTIP_FILES_KEEP_GENERATED_AAC", _MainWindow.textblock_statusbar_files.ToolTip.ToString()];
+                _MainWindow.textblock_statusbar_files.ToolTip = _localization["STATUSBAR_TOOLTIP_FILES_KEEP_GENERATED_AAC", "Keep encoded AAC files when audiobook compilation has finished."];
             }
 
             if(message != ""){
