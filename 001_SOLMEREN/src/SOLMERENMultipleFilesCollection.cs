@@ -205,9 +205,12 @@ namespace SOLMEREN
 
             bool rv = true;
 
-            while (items.Count > 0)
+            object[] list = new object[items.Count];
+            items.CopyTo(list, 0);
+
+            foreach (object item in list)
             {
-                if (!_ocollection.Remove(items[0] as SOLMERENCollection))
+                if (!_ocollection.Remove(item as SOLMERENCollection))
                 {
                     rv = false;
                 }
