@@ -12,7 +12,7 @@ namespace SOLMEREN
         {
             try
             {
-                string trim_path1 = path1.Trim().Trim('\\');
+                string trim_path1 = path1.Trim().TrimEnd('\\');
                 string trim_path2 = path2.Trim().Trim('\\');
                 if (trim_path2.TrimStart('.').StartsWith("\\"))
                 {
@@ -31,7 +31,7 @@ namespace SOLMEREN
                     string ends_with = trim_path2.Substring(0, pos);
                     int pos_end = trim_path1.LastIndexOf(ends_with);
 
-                    if (pos_end < 0 || (trim_path1.Length - pos_end) != ends_with.Length)
+                    if (pos_end < 0 || (trim_path1.Length - pos_end) != ends_with.Length || (pos_end > 0 && trim_path1[pos_end - 1] != '\\' && trim_path1[pos_end - 1] != '/'))
                     {
                         return Path.Combine(trim_path1, trim_path2);
                     }
