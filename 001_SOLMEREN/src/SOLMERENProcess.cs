@@ -69,11 +69,17 @@ namespace SOLMEREN
                 myExec.StartInfo.RedirectStandardError = true;
                 myExec.StartInfo.Arguments = arguments;
                 myExec.EnableRaisingEvents = true;
-                myExec.Start();
-                myExec.PriorityClass = ProcessPriorityClass.BelowNormal;
                 myExec.OutputDataReceived += new DataReceivedEventHandler(ProcessAACencDataInvokation);
                 myExec.ErrorDataReceived += new DataReceivedEventHandler(ProcessAACencDataInvokation);
                 myExec.Exited += new EventHandler(ProcessAACencExitedInvokation);
+                myExec.Start();
+                try
+                {
+                    myExec.PriorityClass = ProcessPriorityClass.BelowNormal;
+                }
+                catch (InvalidOperationException)
+                {
+                }
                 myExec.BeginOutputReadLine();
                 myExec.BeginErrorReadLine();
             }
@@ -173,10 +179,16 @@ namespace SOLMEREN
                     myExec.StartInfo.Arguments = arguments;
                 }
                 myExec.EnableRaisingEvents = true;
-                myExec.Start();
-                myExec.PriorityClass = ProcessPriorityClass.BelowNormal;
                 myExec.ErrorDataReceived += new DataReceivedEventHandler(ProcessSSADataInvokation);
                 myExec.Exited += new EventHandler(ProcessSSAExitedInvokation);
+                myExec.Start();
+                try
+                {
+                    myExec.PriorityClass = ProcessPriorityClass.BelowNormal;
+                }
+                catch (InvalidOperationException)
+                {
+                }
                 ProgressbarSSACounter = 0;
                 myExec.BeginErrorReadLine();
             }
@@ -292,11 +304,17 @@ namespace SOLMEREN
                 myExec.StartInfo.Arguments = ToStringBuilder("\"", podpathfile, "\"",
                     " -tool \"AAC Audiobook Creator\"", " -lyricsfile ", "\"", _ini.TempLyricsPathFile, "\"");
                 myExec.EnableRaisingEvents = true;
-                myExec.Start();
-                myExec.PriorityClass = ProcessPriorityClass.BelowNormal;
                 myExec.OutputDataReceived += new DataReceivedEventHandler(ProcessMP4v2DataInvokation);
                 myExec.ErrorDataReceived += new DataReceivedEventHandler(ProcessMP4v2DataInvokation);
                 myExec.Exited += new EventHandler(ProcessMP4v2ExitedInvokation);
+                myExec.Start();
+                try
+                {
+                    myExec.PriorityClass = ProcessPriorityClass.BelowNormal;
+                }
+                catch (InvalidOperationException)
+                {
+                }
                 myExec.BeginOutputReadLine();
                 myExec.BeginErrorReadLine();
             }
