@@ -88,7 +88,7 @@ namespace SOLMEREN.Toa
             double giadau = double.Parse(DT_MOI.Rows[0]["GIA"].ToString());
             double giacuoi = double.Parse(DT_MOI.Rows[DT_MOI.Rows.Count - 1]["GIA"].ToString());
             double lechgia = giadau - giacuoi;
-            double sl_lenh_mot_lan = lech / lechgia;
+            double sl_lenh_mot_lan = lechgia == 0 ? 0 : lech / lechgia;
             double sl_d = double.Parse(DT_MOI.Rows[0]["SL"].ToString());
             double sl_end= double.Parse(DT_MOI.Rows[DT_MOI.Rows.Count-1]["SL"].ToString());
            
@@ -135,9 +135,9 @@ namespace SOLMEREN.Toa
         {
            
             
-                double sl_le = (int)((sl - (int)sl) * 100);
+                double sl_le = (int)(((decimal)sl - (int)sl) * 100);
                 double sl_le1 = sl_le / 100;
-                double sl_dung = sl - sl_le1;
+                double sl_dung = (double)((decimal)sl - (decimal)sl_le1);
                 int sl_dung1 = (int)sl_dung;
                 a = new double[sl_dung1.ToString().Length];
                 for (int i = 0; i < sl_dung1.ToString().Length; i++)
