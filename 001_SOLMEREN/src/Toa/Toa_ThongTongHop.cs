@@ -36,8 +36,9 @@ namespace SOLMEREN.Toa
         private void Link_xoa_Click(object sender, EventArgs e)
         {
             DataRow _drc = gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle);
-            // This reads the row under grid focus. With no row focused, _drc is null and indexing
-            // it fails.
+            // This reads the row under grid focus. With no row focused, _drc is null and nothing
+            // is deleted.
+            if (_drc == null) return;
             if (msgbox.dialog_yes_no("Xóa toa " + _drc["TOA1"].ToString() + " ?") == DialogResult.Yes)
             {
                 // The ID is upper-cased and sent to Xoa_toa. The list is reloaded afterwards so
@@ -59,8 +60,14 @@ namespace SOLMEREN.Toa
         private void Toa_QuanLyDuLieu_Load(object sender, EventArgs e)
         {
             SplashScreenManager.ShowForm(typeof(SplashScreen1));
-            tailai();
-            SplashScreenManager.CloseForm();
+            try
+            {
+                tailai();
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+            }
         }
 
         private void _BaoCao_SoBaoCao_Si_Bien_Edit_FormClosed(object sender, FormClosedEventArgs e)
@@ -147,9 +154,15 @@ namespace SOLMEREN.Toa
             {
                 DataSet t = new DataSet();
                 t = DuLieu.ThongKeToa_tonghop;
-                // The header range text is built from the picker values, even when the date filter
-                // is unchecked and the data covers only Ngay_DN.
-                Get_CauHinh.thongketoatonghop="Từ ngày : "+txtngay.Value.ToShortDateString()+ " Đến Ngày "+ txtngay2.Value.ToShortDateString();
+                // The header range text is built from the picker values, or from Ngay_DN when the
+                // date filter is unchecked.
+                if (check_ngay.Checked)
+                    Get_CauHinh.thongketoatonghop="Từ ngày : "+txtngay.Value.ToShortDateString()+ " Đến Ngày "+ txtngay2.Value.ToShortDateString();
+                else
+                {
+                    string ngayDN = new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(Get_CauHinh.Ngay_DN)).ToShortDateString();
+                    Get_CauHinh.thongketoatonghop = "Từ ngày : " + ngayDN + " Đến Ngày " + ngayDN;
+                }
                 T_TL1 report = new T_TL1();
                 report.DataSource = t;
                 report.LocationFloat = new DevExpress.Utils.PointFloat(10, 10);
@@ -233,7 +246,9 @@ namespace SOLMEREN.Toa
         {
             if (Pow.kiemtra("Toa_ThongKeTongHop", "Inan"))
             {
-                T_TL1 report = in_toa(gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle));
+                DataRow drcc = gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle);
+                if (drcc == null) return;
+                T_TL1 report = in_toa(drcc);
                 report.ShowRibbonPreview();
             }
         }
@@ -265,6 +280,7 @@ namespace SOLMEREN.Toa
                     return;
                 }
                 DataRow drcc = gv_daluu.GetDataRow(gv_daluu.FocusedRowHandle);
+                if (drcc == null) return;
                 string MyDocPath = System.IO.Path.Combine(Fordel, Get_CauHinh.ngay_text.Replace("\\", "_").Replace("-", "_").Replace("/", "_"));
                 check_va_taothumuc(MyDocPath);
                 T_TL1 report = in_toa(drcc);
