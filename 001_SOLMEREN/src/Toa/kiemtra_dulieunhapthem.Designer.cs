@@ -168,7 +168,7 @@ namespace SOLMEREN.Toa
             this.csl1.MinWidth = 300;
             this.csl1.Name = "csl1";
             this.csl1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SL", "{0:n0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Toa_SL", "{0:n0}")});
             this.csl1.Visible = true;
             this.csl1.VisibleIndex = 2;
             this.csl1.Width = 300;
