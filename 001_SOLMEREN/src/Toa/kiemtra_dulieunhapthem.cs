@@ -51,6 +51,7 @@ namespace SOLMEREN.Toa
                 // Price and group are read before xoa_1dong removes the row, because they are
                 // needed afterwards to find the totals to recompute.
                 DataRow row = gv.GetDataRow(gv.FocusedRowHandle);
+                if (row == null) return;
                 double gia = double.Parse(row["Toa_Gia"].ToString());
                 string ID_Nhom = row["Toa_NhomHang_ID"].ToString().ToUpper();
                 xoa_1dong(row["ID"].ToString().ToUpper());
@@ -209,6 +210,20 @@ namespace SOLMEREN.Toa
         {
             gc.DataSource = Toa_Class.Table_Data.Tables[0];
             gv.ExpandAllGroups();
+        }
+        private double tong_thanhtien_nhom(string ID_Nhom, string cot)
+        {
+            DataView view_tt = new DataView(Toa_Class.Table_Data.Tables[0]);
+            view_tt.RowFilter = "Toa_NhomHang_ID = '" + ID_Nhom + "'";
+            object sumObject_tt = view_tt.ToTable().Compute("Sum(" + cot + ")", "");
+            try
+            {
+                return (double)sumObject_tt;
+            }
+            catch
+            {
+                return 0;
+            }
         }
         #endregion
         #region xu ly su kien
@@ -457,13 +472,13 @@ namespace SOLMEREN.Toa
             else
             {
                 rowget_ca_cu[0]["Sum_SL"] = sumsl_cu;
-                // Uses the stored average price. The amount below is therefore quantity × average
-                // price and not a sum of line amounts.
-                double thanhtien_ca_cu = (sumsl_cu * double.Parse(rowget_ca_cu[0]["Gia"].ToString()));
+                // The amount below is the sum of the group's line amounts.
+                double thanhtien_ca_cu = tong_thanhtien_nhom(ID_Nhom_Truoc, "ThanhTien");
                 rowget_ca_cu[0]["Sum_ThanhTien"] = thanhtien_ca_cu;// thanh tien dung cho group trong gridview, thanh tiền khác thanh tiền gốc
-                // Sum_ThanhTien was set to the same value on the line above, so this difference
-                // comes out as 0.
-                rowget_ca_cu[0]["Lech"] = double.Parse(rowget_ca_cu[0]["Sum_ThanhTien"].ToString()) - thanhtien_ca_cu;
+                // Lech is the gap to the original amount of the lines left in the group.
+                double goc_ca_cu = tong_thanhtien_nhom(ID_Nhom_Truoc, "ThanhTienG");
+                rowget_ca_cu[0]["Sum_ThanhTien_Goc"] = goc_ca_cu;
+                rowget_ca_cu[0]["Lech"] = goc_ca_cu - thanhtien_ca_cu;
                 rowget_ca_cu[0]["Gia"] = thanhtien_ca_cu / sumsl_cu;
                 if (float.Parse(rowget_ca_cu[0]["MHHSL"].ToString()) == 0)
                 {
@@ -503,9 +518,11 @@ namespace SOLMEREN.Toa
                 else
                 {
                     rowget_ca_moi_1[0]["Sum_SL"] = sumsl_moi;
-                    double thanhtien_new_ca = (sumsl_moi * double.Parse(rowget_ca_moi_1[0]["Gia"].ToString()));
+                    double thanhtien_new_ca = tong_thanhtien_nhom(ID_Nhom, "ThanhTien");
                     rowget_ca_moi_1[0]["Sum_ThanhTien"] = thanhtien_new_ca;// thanh tien dung cho group trong gridview, thanh tiền khác thanh tiền gốc
-                    rowget_ca_moi_1[0]["Lech"] = double.Parse(rowget_ca_moi_1[0]["Sum_ThanhTien"].ToString()) - thanhtien_new_ca;
+                    double goc_ca_moi = tong_thanhtien_nhom(ID_Nhom, "ThanhTienG");
+                    rowget_ca_moi_1[0]["Sum_ThanhTien_Goc"] = goc_ca_moi;
+                    rowget_ca_moi_1[0]["Lech"] = goc_ca_moi - thanhtien_new_ca;
                     rowget_ca_moi_1[0]["Gia"] = thanhtien_new_ca / (double)sumsl_moi;
 
                     if (float.Parse(rowget_ca_moi_1[0]["MHHSL"].ToString()) == 0)
@@ -537,9 +554,11 @@ namespace SOLMEREN.Toa
                     sumsl_moi = 0; ;
                 }
                 rownew_ca["Sum_SL"] = sumsl_moi;
-                double thanhtien_new_ca = (sumsl_moi * double.Parse(rownew_ca["Gia"].ToString()));
+                double thanhtien_new_ca = tong_thanhtien_nhom(ID_Nhom, "ThanhTien");
+                double goc_ca_moi = tong_thanhtien_nhom(ID_Nhom, "ThanhTienG");
+                rownew_ca["Sum_ThanhTien_Goc"] = goc_ca_moi;
                 rownew_ca["Sum_ThanhTien"] = thanhtien_new_ca;// thanh tien dung cho group trong gridview, thanh tiền khác thanh tiền gốc
-                rownew_ca["Lech"] = double.Parse(rownew_ca["Sum_ThanhTien"].ToString()) - thanhtien_new_ca;
+                rownew_ca["Lech"] = goc_ca_moi - thanhtien_new_ca;
                 // Division by sumsl_moi has no zero guard in this branch. A 0 gives NaN or
                 // infinity for the average price.
                 rownew_ca["Gia"] = thanhtien_new_ca / sumsl_moi;
@@ -752,7 +771,8 @@ namespace SOLMEREN.Toa
                 // rownew_gia has not been added yet at this point.
                 if (sumvalue_1 == 0)
                 {
-                    Toa_Class.Table_Data.Tables[1].Rows.Remove(rownew_gia);
+                    if (rownew_gia.RowState != DataRowState.Detached)
+                        Toa_Class.Table_Data.Tables[1].Rows.Remove(rownew_gia);
                 }
                 else
                 {
