@@ -71,9 +71,9 @@ namespace SOLMEREN
                                 }
                                 break;
                             case '5':
-                                // Only the very last digit of the whole number reads "lăm"; a five
-                                // anywhere else reads "năm".
-                                if (i + j == Lenght - 1)
+                                // A units five after a nonzero tens digit in its group reads "lăm";
+                                // a five anywhere else reads "năm".
+                                if (read - j == 1 && j > 0 && number[i + j - 1] != '0')
                                     Chu = Chu + "lăm ";
                                 else
                                     Chu = Chu + Doc_so[5] + " ";
