@@ -416,6 +416,7 @@ namespace SOLMEREN.BaoCao
                     SOLMEREN.Report.T_billle report = new SOLMEREN.Report.T_billle();
                     report.DataSource = dt;
                     report.Print("");
+                    report.Dispose();
                 }
             }
         }
