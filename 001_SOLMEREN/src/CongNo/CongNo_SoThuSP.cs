@@ -24,7 +24,7 @@ namespace SOLMEREN.CongNo
             nut("Cho mượn", (s, e) => muon());
             nut("Quản lý mượn", (s, e) => QL_Muon());
             nut("Nợ đầu", (s, e) => khaibao_nodau());
-            nut("Chi tiết mượn", (s, e) => new ChiTietMuonSot().ShowDialog());
+            nut("Chi tiết mượn", (s, e) => { using (ChiTietMuonSot f = new ChiTietMuonSot()) f.ShowDialog(); });
         }
         /// <summary>The TraNo form shown for the day.</summary>
         public Form tra;
