@@ -228,8 +228,10 @@ namespace SOLMEREN.CongNo
                     gv_daluu.CancelUpdateCurrentRow();
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                msgbox.dialog_OK_warning(ex.Message);
+                tailai();
             }
         }
         public void excel()
@@ -249,7 +251,7 @@ namespace SOLMEREN.CongNo
         void _TienTra_TextChanged(object sender, System.EventArgs e)
         {
             select_khachhang_name = _TienTra.select_khachhang_name;
-            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + select_khachhang_name + "'";
+            gv_daluu.ActiveFilterString = "[Tbl_KhachHang_Name] = '" + (select_khachhang_name ?? "").Replace("'", "''") + "'";
         }
         private void _TienTra_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
