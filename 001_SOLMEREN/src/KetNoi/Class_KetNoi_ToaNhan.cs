@@ -46,7 +46,7 @@ namespace SOLMEREN.KetNoi
 			string file = Application.StartupPath + "/" + "Data.dat";
 			if (System.IO.File.Exists(file))
 			{
-				using (BinaryReader bw = new BinaryReader(System.IO.File.Open(file, FileMode.Open)))
+				using (BinaryReader bw = new BinaryReader(System.IO.File.Open(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
 				{
 					string s = bw.ReadString();
 					string u = bw.ReadString();
@@ -112,10 +112,10 @@ namespace SOLMEREN.KetNoi
 			// The backup key must exist in the app config, because a missing key yields null and
 			// ToString then throws. The statement below brackets the database name with ] doubled
 			// and quotes the file name with ' doubled. For Data "Shop" and tGian "A1" it writes
-			// Shop_A1.bak, a bare name whose folder the server decides, not this machine.
+			// Shop_A1.bak in the configured backup folder, on the server's side.
 			string donvi = ConfigurationManager.AppSettings["backup"].ToString();
 			//Backup Data
-			T_exc(string.Format("BACKUP DATABASE {0} TO  DISK = '{1}'", "[" + Data.Replace("]", "]]") + "]", (Data + "_" + tGian + ".bak").Replace("'", "''")));
+			T_exc(string.Format("BACKUP DATABASE {0} TO  DISK = '{1}'", "[" + Data.Replace("]", "]]") + "]", System.IO.Path.Combine(donvi, Data + "_" + tGian + ".bak").Replace("'", "''")));
 		}
 		public void XoaDLKetChuyen(int soNgay)
 		{
@@ -179,8 +179,9 @@ namespace SOLMEREN.KetNoi
 			{
 				if (conn.State == ConnectionState.Closed) conn.Open();
 				// Returns the rows affected, or 0 on any error, so 0 cannot tell a failure from a
-				// statement that matched nothing. The connection is left open either way.
+				// statement that matched nothing. The connection is closed after success.
 				int n = cmd.ExecuteNonQuery();
+				conn.Close();
 
 				return n;
 
@@ -221,15 +222,10 @@ namespace SOLMEREN.KetNoi
 		}
 		private void _Error_Form_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			// Cancel ends the whole process with exit code 1. Any other result replays sql_sender
-			// through T_open and discards the DataSet.
+			// Cancel ends the whole process with exit code 1.
 			if (_Error_Form.DialogResult == DialogResult.Cancel)
 			{
 				Environment.Exit(1);
-			}
-			else
-			{
-				T_open(sql_sender);
 			}
 		}
 		//-Execute update sql query string----------------------------------------
@@ -254,8 +250,8 @@ namespace SOLMEREN.KetNoi
 		{
 			sql_sender = sql;
 
-			// On failure, the dialog's close handler is the only retry path, and it replays the
-			// statement through T_open.
+			// On failure, Cancel exits the process through the dialog's close handler, and OK
+			// re-runs the same statement.
 			if (T_executeupdatesqlstr(sql))
 			{ }
 			else
@@ -264,6 +260,8 @@ namespace SOLMEREN.KetNoi
 				_Error_Form.error_text = sql;
 				_Error_Form.FormClosed += new FormClosedEventHandler(_Error_Form_FormClosed);
 				_Error_Form.ShowDialog();
+				if (_Error_Form.DialogResult == DialogResult.OK)
+					T_exc(sql);
 			}
 		}
 	}
