@@ -2002,6 +2002,7 @@ namespace SOLMEREN
 					{
 						StreamReader readme = new StreamReader(p);
 						MessageBox.Show(readme.ReadToEnd(), "Informations", MessageBoxButtons.OK, MessageBoxIcon.Information);
+						readme.Close();
 					}
 					else
 					{
@@ -3221,6 +3222,7 @@ namespace SOLMEREN
 							cpt ++;
 						}
 					}
+					myreader.Close();
 				}
 				else
 				{
