@@ -28,7 +28,7 @@ namespace SOLMEREN
             
                 if (System.IO.File.Exists(filePath))
                 {
-                    using (BinaryReader b = new BinaryReader(System.IO.File.Open(filePath, FileMode.Open)))
+                    using (BinaryReader b = new BinaryReader(System.IO.File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         string b_Server = b.ReadString();
                         string b_User = b.ReadString();
