@@ -233,6 +233,7 @@ namespace Erp.Tests
             {
                 var s = (CN.CongNo_SoThuSP)Mo(d.menu);
                 Go(G(s.tra), d.kh, "MoiTra", 0);
+                Go(G(s.tra), d.kh, "MoiTra", DBNull.Value);   // a cleared cell: nothing returned
                 DataRow r = Dong(G(s.tra), d.kh);
                 Equal((d.menu, d.nocu, d.nomoi), (d.menu, M(r["NoCu"]), M(r["NoMoi"])));
                 Go(G(s.tra), d.kh, "MoiTra", 1);
@@ -342,9 +343,12 @@ namespace Erp.Tests
         public void ToaSi_SuaGiaVaXoaDong() => NgayD2(() =>
         {
             string id = Si(C, LaiX, D2, 2, 5000, 0, 0, 0, 0, 0);
+            string moi = Si(Them("Tbl_KhachHang", "BCCN D " + Tag, "HanMuc", 0m), LaiX, D2, 2, 5000, 0, 0, 0, 0, 0);   // a customer the lookups don't hold yet
             var s = Mo("Menu_BaoCao_ToaCa_Si"); Bam(s, "btn_load_Click");
             Go(G(s), id, "SL", 3m, "ID");
             Equal(15000m, Q("select Tien from Tbl_CONGNO where ID_Nguon = @p0", id));
+            Go(G(s), moi, "SL", 3m, "ID");
+            Equal(15000m, Q("select Tien from Tbl_CONGNO where ID_Nguon = @p0", moi));
             Go(G(s), id, "Select", true, "ID"); Appli.TraLoi = Co; Bam(s, "btn_del_Click");
             Equal(0m, Q("select count(*) from Tbl_GIAODICH where ID = @p0", id) + Q("select count(*) from Tbl_CONGNO where ID_Nguon = @p0", id));
             Empty(DL.BaoCao_ToaSi.Tables[0].Select("ID = '" + id + "'"));

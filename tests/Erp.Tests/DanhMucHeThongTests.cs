@@ -184,13 +184,17 @@ public class DanhMucHeThongTests
     {
         string tk = TaiKhoan("PQ", "KhachHang_Forms", "NhanVien_PhanQuyen_Forms");
         VeQuanLy();     // Khóa reloads the accounts
-        var pq = (uc_DanhSach)Mo("Menu_PhanQuyen");
-        Action<bool> dat = co => Chay(() =>
+        // a screen left by a switch of tab is disposed: each grant opens Phân quyền again
+        Action<bool> dat = co =>
         {
-            O<LookUpEdit>(pq, "look_nv").EditValue = tk; Bam(pq, "Xem");
-            DataRow r = pq.dt.Select("Form = 'NCC_Forms'").Single(); r["Xem"] = co; r["Them"] = co;
-            Bam(pq, "Lưu");
-        });
+            var pq = (uc_DanhSach)Mo("Menu_PhanQuyen");
+            Chay(() =>
+            {
+                O<LookUpEdit>(pq, "look_nv").EditValue = tk; Bam(pq, "Xem");
+                DataRow r = pq.dt.Select("Form = 'NCC_Forms'").Single(); r["Xem"] = co; r["Them"] = co;
+                Bam(pq, "Lưu");
+            });
+        };
         dat(true);
         Assert.True(Pow.kiemtra("NCC_Forms", "Them", tk));
         try
@@ -384,6 +388,26 @@ public class DanhMucHeThongTests
             Assert.True(Appli.Do(() => new Login_Form().dangnhap(Appli.TaiKhoan, Appli.MatKhau, DateTime.Today)));
         }
         finally { File.WriteAllBytes(tep, goc); SOLMEREN.File.Get_CauHinh.Dt_Login = dn; }
+    }
+
+    [Fact]
+    public void LoiCoSoDuLieu_ThuLai_ChayLaiLenh()
+    {
+        // a statement that fails, then Thử lại once its table is there: one dialog, the row written once
+        string bang = "tam_" + Duoi; int lan = 0;
+        Appli.TraLoi = f =>
+        {
+            if (!(f is Error_Form)) return false;
+            if (lan++ == 0) Ghi("create table " + bang + " (a int)");
+            f.DialogResult = DialogResult.OK; f.Close(); return true;
+        };
+        try
+        {
+            Appli.Cho(bang, () => Appli.Do(() => new Class_KetNoi().T_exc("insert into " + bang + " values (1)")));
+            Assert.Equal(1, lan);
+            Assert.Single(Doc("select a from " + bang));
+        }
+        finally { Appli.TraLoi = null; Ghi("drop table if exists " + bang); }
     }
 
     [Fact]

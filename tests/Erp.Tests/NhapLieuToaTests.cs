@@ -143,6 +143,12 @@ namespace Erp.Tests
             Do(() => Goi(man, "them"));
             Assert.Contains(hop, h => h.Contains("Nhập đủ"));
             Assert.Equal(2, ChuaLuu);
+            Do(() =>
+            {   // the 7 kg line's baskets, shown first (newest on top): the draft read back keeps both lines
+                var gvd = GV(man, "gv_dangnhap");
+                Go(gvd, Dong(gvd, r => Convert.ToDecimal(r["SL"]) == 7), "Sot", "3");
+                Goi(Activator.CreateInstance(typeof(Main_Form).Assembly.GetType("SOLMEREN.GiaoDich.NhapSi_Class"), true), "load_null_data_chualuu"); Goi(man, "load_dulieu_chualuu");
+            });
             Do(() => Goi(man, "save"));
             Assert.Contains(hop, h => h.Contains("Đã lưu"));
             Assert.Equal(new[] { 7m, 12.5m }, Cot("select SL from Tbl_GIAODICH where ID_KhachHang = @p0 and Date_Num_Final_UpDate = @p1 order by SL", Kh1, Ngay));
@@ -269,12 +275,17 @@ namespace Erp.Tests
             foreach (string d in new[] { "HD", "ChiTietHD" })   // earlier runs' slips
                 IO.File.Delete($"{Application.StartupPath}/BanLe/{d}/{Ngay}.xml");
             var nhan = new List<string>();
+            string kh3 = Id();   // a second slip, same trader, fish and price: its repricing leaves Kh2's line
+            Ghi("insert into Tbl_KhachHang (ID, Name, HanMuc) values (@p0, @p1, 0)", kh3, "NL Khách Ba " + Ten);
+            Do(() => Goi(Appli.Main, "load_danhmuc"));
+            int lan = 0;
             using (var l = Slack("nhaple", nhan))
             {
                 var cua = Cua("Menu_NhapLe", "frmLeFormsContainer", f =>
                 {
                     if (f is BL.ChonNhom_Form_Le c) return Bam(c, () => Ok(c));
-                    if (f is BL.ThanhToan_Le t) return Bam(t, () => { t.look_kh.EditValue = Kh1; t.txt_tienmat.Text = "100000"; Ok(t); });
+                    if (f is BL.ThanhToan_Le t) return Bam(t, () => { t.look_kh.EditValue = lan == 0 ? Kh1 : kh3; t.txt_tienmat.Text = "100000"; Ok(t); });
+                    if (f is BL.SoBanLe sb2 && lan == 1) return Bam(sb2, () => { var g = GV(sb2, "gv_chualuu"); Go(g, Dong(g, r => S(r, "ID_KhachHang") == kh3), "Gia", "60000"); sb2.Close(); });
                     if (f is BL.SoBanLe sb) return Bam(sb, () =>
                     {   // a line's weight (Sua_tongLuong), then the slip's customer (Sua_KH)
                         var g = GV(sb, "gv_chualuu");
@@ -306,13 +317,23 @@ namespace Erp.Tests
                 Assert.Equal(2, hop.Count(h => h.Contains("Đã Thêm")));
                 Do(() => Goi(le, "simpleButton2_Click_1", Bt));
                 Assert.Contains(nhan, n => n.Contains("NL Khách Một " + Ten));
-                Do(() => { Goi(le, "btn_sobanle_Click_1", Bt); Goi(le, "btn_saveall_Click_1", Bt); });   // SỔ BÁN LẺ, LƯU SERVER
+                Do(() => Goi(le, "btn_sobanle_Click_1", Bt));   // SỔ BÁN LẺ
+                lan = 1;
+                Do(() =>
+                {
+                    Goi(le, "Link_chonLai_Click", Bt);
+                    int h = Dong(gvc, r => S(r, "Hang_ID") == Ca1);
+                    Go(gvc, h, "SL", "3"); Go(gvc, h, "Gia", "50");
+                    Goi(le, "simpleButton2_Click_1", Bt);
+                    Goi(le, "btn_sobanle_Click_1", Bt); Goi(le, "btn_saveall_Click_1", Bt);   // LƯU SERVER
+                });
                 Ghi("delete from SlackWebhookConfig where MaChucNang = 'nhaple'");
                 Assert.Contains(hop, h => h.Contains("ĐÃ LƯU"));
                 Dong(cua);
             }
             Assert.Equal(new[] { 2m, 4m }, Cot("select SL from Tbl_GIAODICH_LE where ID_KhachHang = @p0 order by SL", Kh2));
             Assert.Equal(4 * 50000m + 2 * 120000m - 100000m, Tien("select sum(Tien) from Tbl_CONGNO where ID_KhachHang = @p0 and NguonPhatSinh = 'LE'", Kh2));
+            Assert.Equal(60000m, Tien("select Gia_1 from Tbl_GIAODICH_LE where ID_KhachHang = @p0", kh3));
         }
 
         [Fact]
@@ -363,10 +384,12 @@ namespace Erp.Tests
                 Goi(le, "btn_setupca_Click_1", Bt);   // THÊM CÁ
                 int h = Dong(gvc, r => S(r, "Hang_ID") == Ca2);
                 Appli.Cho("Nhập sai định dạng số", () => Assert.Equal(0m, (decimal)Goi(le, "check_so", "x1")));   // a weight not a number
+                Go(gvc, h, "Gia", "30");   // a price before any weight adds nothing
                 Go(gvc, h, "SL", "4");
                 var luoi = Con(gvc.GridControl).OfType<DataGridView>().First();   // the weight taken, the price's editor opens
                 Assert.Equal("Gia", gvc.FocusedColumn.FieldName);
                 luoi.EditingControl.Text = "25"; luoi.EndEdit();
+                Appli.Cho("Nhập sai định dạng số", () => Go(GV(le, "gv_toaxem"), 0, "SL", ""));   // the line's weight cleared: refused
                 Goi(le, "btn_ghichu_Click", Bt);   // GHI CHÚ
             });
             Assert.Equal(1m, Tien("select count(*) from BanLe where NCC_ID = @p0 and Hang_ID = @p1 and SD is null", Lai2, Ca2));
@@ -449,6 +472,23 @@ namespace Erp.Tests
             var t1 = Do(() => BangToa().Tables[1]);
             Assert.Equal((15d, 300000d, 300000d), Do(() => ((double)t1.Rows[0]["Sum_SL"], (double)t1.Rows[0]["Sum_ThanhTien"], _DST)));
             Assert.Equal(1, t1.Rows.Count);
+            Dong(cua);
+            // another day: Ca2's line moved to a second fish group; each group's amount is the sum of its lines
+            string nhom2 = Id();
+            Ghi("insert into Tbl_NhomHang (ID, Name) values (@p0, @p1)", nhom2, "NL Nhóm hai " + Ten);
+            Do(() => Goi(Appli.Main, "load_nhom_danhmuc"));
+            lui++;
+            LuuSi(Lai2, Kh1, Ca1, 10, 20000, Ngay - lui); LuuSi(Lai2, Kh1, Ca2, 5, 30000, Ngay - lui);
+            lt = LamToa(lui, f => f is TO.kiemtra k && Bam(k, () =>
+            {
+                var g = GV(k, "gv");
+                Go(g, Dong(g, r => (double)r["Toa_Gia"] == 30000), "Toa_NhomHang_Ten", "NL Nhóm hai " + Ten);
+                k.Close();
+            }), out cua);
+            Do(() => Goi(lt, "kiemtra_dulieu"));
+            var t2 = Do(() => BangToa().Tables[2].Rows.Cast<DataRow>().ToDictionary(r => S(r, "Toa_NhomHang_ID"), r => ((double)r["Sum_ThanhTien"], (double)r["Lech"])));
+            Assert.Equal((200000d, 0d), t2[Nhom1]);
+            Assert.Equal((150000d, 0d), t2[nhom2]);
             Dong(cua);
         }
 
