@@ -42,7 +42,7 @@ namespace AudioBook.Tests
             pod.CoverWidth = "200";
             pod.AddCover = true;
             pod.GenerateChapterNumbers = true;
-            pod.Lyrics = "Kapitel 1" + Environment.NewLine + "Kapitel 2";
+            pod.Lyrics = "[00:00.00] Kapitel 1" + Environment.NewLine + "[01:00.00] Kapitel 2";
             pod.ChapterFilesCollection.MultipleFilesCollection.Add(new SOLMERENCollection { Id = 1, IsSelected = true, Name = "Verhaftung", Value = Path.Combine("cd1", "01.m4a"), HasImage = true, Image = Path.Combine(_dir, "k1.png") });
             pod.ChapterFilesCollection.MultipleFilesCollection.Add(new SOLMERENCollection { Id = 2, IsSelected = false, Name = "Gespräch", Value = Path.Combine("cd1", "02.m4a"), HasImage = false, Image = "" });
             return pod;
@@ -65,7 +65,7 @@ namespace AudioBook.Tests
                 new[] { read.BookName, read.AlbumName, read.Artist, read.BookYear, read.Comment, read.Copyright, read.SourcesPath, read.FileName, read.CoverPathFile, read.CoverHeight, read.CoverWidth });
             Assert.True(read.AddCover && read.GenerateChapterNumbers && read.IsAudioBook);
             Assert.Equal(Path.Combine(_dir, "Prozess"), read.FullFileNameWithoutExtension);
-            Assert.Equal("Kapitel 1" + Environment.NewLine + "Kapitel 2", read.Lyrics);
+            Assert.Equal("[00:00.00] Kapitel 1" + Environment.NewLine + "[01:00.00] Kapitel 2", read.Lyrics);
             Assert.True(read.ValidProjectSettings);
             Assert.Equal(SOLMERENSettings.AACencModes.cbr, read.AACencMode);
             Assert.Equal(96000, read.AACencBitrate);

@@ -39,6 +39,10 @@ namespace AudioBook.Tests
             Assert.Equal(Path.Combine(@"C:\Books\cd1", "01.m4a"), SOLMERENPath.Combine(@"C:\Books\cd1", @"cd1\01.m4a"));
             Assert.Equal(Path.Combine(@"C:\Books", "01.m4a"), SOLMERENPath.Combine(@"C:\Books", @".\01.m4a"));
             Assert.Equal(string.Empty, SOLMERENPath.Combine(null, "01.m4a"));
+            // the common folder is a whole folder name; a network share keeps its leading \\
+            Assert.Equal(Path.Combine(@"C:\Audio\mycd1", @"cd1\01.m4a"), SOLMERENPath.Combine(@"C:\Audio\mycd1", @"cd1\01.m4a"));
+            Assert.Equal(Path.Combine("C:/Audio/cd1", "01.m4a"), SOLMERENPath.Combine("C:/Audio/cd1", @"cd1\01.m4a"));
+            Assert.Equal(Path.Combine(@"\\srv\books", "01.m4a"), SOLMERENPath.Combine(@"\\srv\books", "01.m4a"));
         }
 
         [Theory]
@@ -69,6 +73,8 @@ namespace AudioBook.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "SOLMEREN.de-DE." + Guid.NewGuid().ToString("N") + ".lng");
             File.WriteAllText(file, "; Sprachdatei" + Environment.NewLine + "[de-DE]" + Environment.NewLine + "MENU_FILE_OPEN=Öffnen" + Environment.NewLine + "W_ABORT=Abbrechen ; Kommentar" + Environment.NewLine, Encoding.Default);
+            string second = file + ".2";
+            File.WriteAllText(second, "[de-DE] ; Deutsch" + Environment.NewLine + "W_ABORT = Abbruch" + Environment.NewLine, Encoding.Default);
 
             try
             {
@@ -80,10 +86,17 @@ namespace AudioBook.Tests
                 Assert.Equal("Status", german["W_STATUS", "Status"]);
                 Assert.Equal("Open", new SOLMERENLocalization("de-DE", file + ".missing")["MENU_FILE_OPEN", "Open"]);
                 Assert.Equal("Open", new SOLMERENLocalization("en-US", "")["MENU_FILE_OPEN", "Open"]);
+                // a comment after the section name, blanks around '='
+                Assert.Equal("Abbruch", new SOLMERENLocalization("de-DE", second)["W_ABORT", "Abort"]);
+                // reading another file replaces the lines read before
+                SOLMERENFiles lng = new SOLMERENFiles(file);
+                Assert.True(lng.ReadFile(second));
+                Assert.Equal(("Abbruch", ""), (lng["de-DE", "W_ABORT"], lng["de-DE", "MENU_FILE_OPEN"]));
             }
             finally
             {
                 File.Delete(file);
+                File.Delete(second);
             }
         }
 
