@@ -256,6 +256,11 @@ namespace Capacitor.Tests
 					Champ<CheckBox>(f2, "checkMarkBox").Checked = true;
 					Champ<RadioButton>(f2, "PackH").Checked = true;
 					vu.Add(PN());
+					// The unit toggle converts the dimensions and leaves the part number.
+					Champ<Button>(f2, "Convert_unite").PerformClick();
+					vu.Add(PN() + " " + Texte(f2, "LengthBox"));
+					Champ<Button>(f2, "Convert_unite").PerformClick();
+					vu.Add(PN() + " " + Texte(f2, "LengthBox"));
 					// Typed text that matches no entry leaves no selection: the box returns to its first entry.
 					config.SelectedIndex = -1;
 					Assert.Equal(0, config.SelectedIndex);
@@ -275,6 +280,8 @@ namespace Capacitor.Tests
 				"102DEF4R7CS No Military Equivalent",
 				"501ABC4R7CT CDR124R7ECSR",
 				"501ABC4R7BTLE CDR124R7EBSR",
+				"501ABC4R7BTLE CDR124R7EBSR 0.055",	// 1.4 mm in inch
+				"501ABC4R7BTLE CDR124R7EBSR 1.400",
 				"501ABC4R7ASLE CDR114R7EASR",
 				"501ABC4R7ASHLE CDR114R7EASR",
 				"102DEF4R7CS No Military Equivalent" }, vu);
