@@ -201,6 +201,17 @@ public class SchedulerTests
     }
 
     [Fact]
+    public void InsertResource_SwapsTwoWorkersAndLeavesASingleOne()
+    {
+        Project project = Load(1, 1);
+        FoodSource Source(params int[] resourceOrder) => new FoodSource(new LinkedList<EncodedActivity>(project.Activities.Select(a =>
+            new EncodedActivity(a, new LinkedList<Resource>(resourceOrder.Select(id => project.Resources[id - 1]))))));
+
+        Assert.Single(Operators.InsertResource(Source(1, 2)).ActivitiesPriority, a => a.ResourcesPriority.First!.Value.Id == 2);
+        Assert.All(Operators.InsertResource(Source(1)).ActivitiesPriority, a => Assert.Equal(1, a.ResourcesPriority.Single().Id));
+    }
+
+    [Fact]
     public void RouletteWheel_PicksInProportionToFitness()
     {
         var wheel = new RouletteWheel<string>(new[] { "a", "never", "b" }, x => x == "a" ? 1 : x == "b" ? 3 : 0);
