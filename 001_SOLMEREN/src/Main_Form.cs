@@ -239,12 +239,12 @@ namespace SOLMEREN
         private DataTable ThongTinCauHinh()
         {
             SOLMEREN.KetNoi.Class_KetNoi p = new KetNoi.Class_KetNoi();
-              int num = 1;
-            string[] strArray = new string[num];
-            object[] objArray = new object[num];
-            strArray[0] = "@ID";
-            objArray[0] = File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper();
-            DataSet d = p.T_opendataset_store("sp_CauHinh_TheoID", strArray, objArray, num);
+              int n = 1;
+            string[] ten = new string[n];
+            object[] gt = new object[n];
+            ten[0] = "@ID";
+            gt[0] = File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper();
+            DataSet d = p.T_opendataset_store("sp_CauHinh_TheoID", ten, gt, n);
             return d != null ? d.Tables[0] : new DataTable();
         }
         private void load_nhapSi()
@@ -487,13 +487,13 @@ namespace SOLMEREN
                     // The sales screen expects NhapSi_Class to be filled with the login date's
                     // saved rows before the form is built, so this store call must stay ahead of
                     // the constructor.
-                    int num = 1;
-                    string[] strArray = new string[num];
-                    object[] objArray = new object[num];
+                    int n = 1;
+                    string[] ten = new string[n];
+                    object[] gt = new object[n];
                     SOLMEREN.GiaoDich.NhapSi_Class nhapSi = new GiaoDich.NhapSi_Class();
-                    strArray[0] = "@Ngay";
-                    objArray[0] = File.Get_CauHinh.Ngay_DN;
-                    nhapSi.get_store("sp_NhapSiDaLuu_TheoNgay", strArray, objArray, num);
+                    ten[0] = "@Ngay";
+                    gt[0] = File.Get_CauHinh.Ngay_DN;
+                    nhapSi.get_store("sp_NhapSiDaLuu_TheoNgay", ten, gt, n);
                     SOLMEREN.GiaoDich.NhapSi_Forms nhapSiForm = new GiaoDich.NhapSi_Forms();
                     nhapSiForm.Dock = DockStyle.Fill;
                     c.SelectedTabPage.Controls.Add(nhapSiForm);

@@ -70,11 +70,11 @@ namespace SOLMEREN.BaoCao
             {
                 // The filter stores a date as whole days since 1900-01-01, so 2 January 1900
                 // becomes 1; the range is inclusive at both ends.
-                int num = (int)(Convert.ToDateTime(txtngay.Text) - new DateTime(1900, 1, 1)).TotalDays;
-                int num2 = (int)(Convert.ToDateTime(txtngay2.Text) - new DateTime(1900, 1, 1)).TotalDays;
+                int tungay_num = (int)(Convert.ToDateTime(txtngay.Text) - new DateTime(1900, 1, 1)).TotalDays;
+                int denngay_num = (int)(Convert.ToDateTime(txtngay2.Text) - new DateTime(1900, 1, 1)).TotalDays;
                 // No space precedes "AND", so the base query must keep its trailing space for this
                 // clause to parse.
-                query += "AND Date_Num_Final_UpDate >= " + num.ToString() + " AND Date_Num_Final_UpDate <= " + num2.ToString() + "";
+                query += "AND Date_Num_Final_UpDate >= " + tungay_num.ToString() + " AND Date_Num_Final_UpDate <= " + denngay_num.ToString() + "";
                 if (check_ten_thuonglai.Checked == true && Look_tenkh.EditValue != null)
                 {
                     // The trader ID is upper-cased and single quotes are doubled before it is
