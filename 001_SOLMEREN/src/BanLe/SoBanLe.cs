@@ -14,59 +14,59 @@ namespace SOLMEREN.BanLe
 
         private void link_kh_Click(global::System.Object sender, global::System.EventArgs e)
         {
-            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            dataTable.Columns.Add("Tbl_KhachHang_Name");
-            dataTable.Columns.Add("ID_KhachHang");
-            dataTable.Columns.Add("Toa");
-            dataTable.Columns.Add("TongTien", typeof(global::System.Double));
-            dataTable.Columns.Add("TienMat", typeof(global::System.Double));
-            dataTable.Columns.Add("ID");
-            global::System.Data.DataRow dataRow = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
-            string text = dataRow["ID_KhachHang"].ToString().ToUpper();
-            string text2 = dataRow["Tbl_KhachHang_Name"].ToString().ToUpper();
+            global::System.Data.DataTable ds_toa = new global::System.Data.DataTable();
+            ds_toa.Columns.Add("Tbl_KhachHang_Name");
+            ds_toa.Columns.Add("ID_KhachHang");
+            ds_toa.Columns.Add("Toa");
+            ds_toa.Columns.Add("TongTien", typeof(global::System.Double));
+            ds_toa.Columns.Add("TienMat", typeof(global::System.Double));
+            ds_toa.Columns.Add("ID");
+            global::System.Data.DataRow dr_chualuu = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
+            string id_kh = dr_chualuu["ID_KhachHang"].ToString().ToUpper();
+            string ten_kh = dr_chualuu["Tbl_KhachHang_Name"].ToString().ToUpper();
             // GiaTruoc is formatted with the current culture's ToString when it is put into the
             // Select filter below. Under a culture that uses a comma as the decimal separator, a
             // fractional price would break the expression.
-            double num = double.Parse(dataRow["GiaTruoc"].ToString());
-            string text3 = dataRow["ID_NCC_Truoc"].ToString().ToUpper();
-            string text4 = dataRow["ID_Hang"].ToString().ToUpper();
+            double gia_cu = double.Parse(dr_chualuu["GiaTruoc"].ToString());
+            string id_ncc = dr_chualuu["ID_NCC_Truoc"].ToString().ToUpper();
+            string id_hang = dr_chualuu["ID_Hang"].ToString().ToUpper();
             // Detail lines are matched by the row's previous trader, fish type and price. Their
             // invoices are then kept only if they belong to this customer and their Toa is not
             // 'XXX'.
-            foreach (object obj in DuLieu.List_NhapLe_ChiTiet.Tables[0].Select("ID_NCC = '" + text3.ToUpper() + "' and ID_Hang = '" + text4.ToUpper() + "' and Gia = " + num.ToString()))
+            foreach (object chitiet in DuLieu.List_NhapLe_ChiTiet.Tables[0].Select("ID_NCC = '" + id_ncc.ToUpper() + "' and ID_Hang = '" + id_hang.ToUpper() + "' and Gia = " + gia_cu.ToString()))
             {
-                global::System.Data.DataRow dataRow2 = (obj as global::System.Data.DataRow);
-                global::System.Data.DataView dataView = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
-                dataView.RowFilter = "ID = '" + dataRow2["ID_HD"].ToString().ToUpper() + "' and Toa <>'XXX'";
-                global::System.Data.DataTable dataTable2 = dataView.ToTable();
-                if (dataTable2.Rows.Count > 0 && dataTable2.Rows[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == text.ToUpper())
+                global::System.Data.DataRow dr_chitiet = (chitiet as global::System.Data.DataRow);
+                global::System.Data.DataView dv_hoadon = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
+                dv_hoadon.RowFilter = "ID = '" + dr_chitiet["ID_HD"].ToString().ToUpper() + "' and Toa <>'XXX'";
+                global::System.Data.DataTable hd = dv_hoadon.ToTable();
+                if (hd.Rows.Count > 0 && hd.Rows[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == id_kh.ToUpper())
                 {
                     // Several detail lines can point at the same invoice, so each invoice ID is
                     // added to the list only once.
-                    global::System.Data.DataRow[] array = dataTable.Select(string.Concat(new global::System.String[]
+                    global::System.Data.DataRow[] ds_toa_trung = ds_toa.Select(string.Concat(new global::System.String[]
                     {
                         "ID_KhachHang = '",
-                        text.ToUpper(),
+                        id_kh.ToUpper(),
                         "' and ID = '",
-                        dataTable2.Rows[0]["ID"].ToString().ToUpper(),
+                        hd.Rows[0]["ID"].ToString().ToUpper(),
                         "' and Toa <>'XXX'"
                     }));
-                    if (array.Length == 0)
+                    if (ds_toa_trung.Length == 0)
                     {
-                        global::System.Data.DataRow dataRow3 = dataTable.NewRow();
-                        dataRow3["Tbl_KhachHang_Name"] = dataTable2.Rows[0]["Tbl_KhachHang_Name"].ToString();
-                        dataRow3["ID_KhachHang"] = text;
-                        dataRow3["Toa"] = dataTable2.Rows[0]["Toa"].ToString().ToUpper();
-                        dataRow3["TongTien"] = double.Parse(dataTable2.Rows[0]["TongTien"].ToString());
-                        dataRow3["TienMat"] = double.Parse(dataTable2.Rows[0]["TienMat"].ToString());
-                        dataRow3["ID"] = dataTable2.Rows[0]["ID"].ToString().ToUpper();
-                        dataTable.Rows.Add(dataRow3);
+                        global::System.Data.DataRow dr_toa = ds_toa.NewRow();
+                        dr_toa["Tbl_KhachHang_Name"] = hd.Rows[0]["Tbl_KhachHang_Name"].ToString();
+                        dr_toa["ID_KhachHang"] = id_kh;
+                        dr_toa["Toa"] = hd.Rows[0]["Toa"].ToString().ToUpper();
+                        dr_toa["TongTien"] = double.Parse(hd.Rows[0]["TongTien"].ToString());
+                        dr_toa["TienMat"] = double.Parse(hd.Rows[0]["TienMat"].ToString());
+                        dr_toa["ID"] = hd.Rows[0]["ID"].ToString().ToUpper();
+                        ds_toa.Rows.Add(dr_toa);
                     }
                 }
             }
             this._Sua_KH = new global::SOLMEREN.BanLe.Sua_KH();
-            this._Sua_KH.dtr_ds_toa = dataTable;
-            this._Sua_KH.Text = text2;
+            this._Sua_KH.dtr_ds_toa = ds_toa;
+            this._Sua_KH.Text = ten_kh;
             this._Sua_KH.FormClosed += this._Sua_KH_FormClosed;
             // The dialog is modal. Its FormClosed handler reloads the ledger, so any edits it made
             // are shown afterwards.
@@ -81,47 +81,47 @@ namespace SOLMEREN.BanLe
 
         private void link_tongluong_Click(global::System.Object sender, global::System.EventArgs e)
         {
-            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            dataTable.Columns.Add("CA");
-            dataTable.Columns.Add("SL", typeof(global::System.Single));
-            dataTable.Columns.Add("ID");
-            dataTable.Columns.Add("ID_HD");
-            global::System.Data.DataRow dataRow = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
-            string text = dataRow["ID_KhachHang"].ToString();
-            double num = double.Parse(dataRow["GiaTruoc"].ToString());
-            string text2 = dataRow["ID_NCC_Truoc"].ToString().ToUpper();
-            string text3 = dataRow["ID_Hang"].ToString().ToUpper();
+            global::System.Data.DataTable ds_chitiet = new global::System.Data.DataTable();
+            ds_chitiet.Columns.Add("CA");
+            ds_chitiet.Columns.Add("SL", typeof(global::System.Single));
+            ds_chitiet.Columns.Add("ID");
+            ds_chitiet.Columns.Add("ID_HD");
+            global::System.Data.DataRow dr_chualuu = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
+            string id_kh = dr_chualuu["ID_KhachHang"].ToString();
+            double gia_cu = double.Parse(dr_chualuu["GiaTruoc"].ToString());
+            string id_ncc = dr_chualuu["ID_NCC_Truoc"].ToString().ToUpper();
+            string id_hang = dr_chualuu["ID_Hang"].ToString().ToUpper();
             // Unlike the customer dialog, this collects one row per detail line, so every weighing
             // of this fish for the customer can be edited separately.
-            foreach (object obj in DuLieu.List_NhapLe_ChiTiet.Tables[0].Select("ID_NCC = '" + text2 + "' and ID_Hang = '" + text3 + "' and Gia = " + num.ToString()))
+            foreach (object chitiet in DuLieu.List_NhapLe_ChiTiet.Tables[0].Select("ID_NCC = '" + id_ncc + "' and ID_Hang = '" + id_hang + "' and Gia = " + gia_cu.ToString()))
             {
-                global::System.Data.DataRow dataRow2 = (obj as global::System.Data.DataRow);
-                global::System.Data.DataView dataView = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
-                dataView.RowFilter = "ID = '" + dataRow2["ID_HD"].ToString() + "' and Toa <> 'XXX'";
-                global::System.Data.DataTable dataTable2 = dataView.ToTable();
-                if (dataTable2.Rows.Count > 0)
+                global::System.Data.DataRow dr_chitiet = (chitiet as global::System.Data.DataRow);
+                global::System.Data.DataView dv_hoadon = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
+                dv_hoadon.RowFilter = "ID = '" + dr_chitiet["ID_HD"].ToString() + "' and Toa <> 'XXX'";
+                global::System.Data.DataTable hd = dv_hoadon.ToTable();
+                if (hd.Rows.Count > 0)
                 {
-                    string text4 = dataTable2.Rows[0]["Tbl_KhachHang_ID"].ToString();
-                    if (text4.ToUpper() == text.ToUpper())
+                    string id_kh_hd = hd.Rows[0]["Tbl_KhachHang_ID"].ToString();
+                    if (id_kh_hd.ToUpper() == id_kh.ToUpper())
                     {
-                        global::System.Data.DataRow dataRow3 = dataTable.NewRow();
-                        dataRow3["CA"] = dataRow2["Tbl_Hang_Name"].ToString();
-                        dataRow3["SL"] = dataRow2["SL"].ToString();
-                        dataRow3["ID"] = dataRow2["ID"].ToString().ToUpper();
-                        dataRow3["ID_HD"] = dataRow2["ID_HD"].ToString().ToUpper();
-                        dataTable.Rows.Add(dataRow3);
+                        global::System.Data.DataRow dr_moi = ds_chitiet.NewRow();
+                        dr_moi["CA"] = dr_chitiet["Tbl_Hang_Name"].ToString();
+                        dr_moi["SL"] = dr_chitiet["SL"].ToString();
+                        dr_moi["ID"] = dr_chitiet["ID"].ToString().ToUpper();
+                        dr_moi["ID_HD"] = dr_chitiet["ID_HD"].ToString().ToUpper();
+                        ds_chitiet.Rows.Add(dr_moi);
                     }
                 }
             }
             this._Sua_tongLuong = new global::SOLMEREN.BanLe.Sua_tongLuong();
-            this._Sua_tongLuong.dtr_ds_chitiet = dataTable;
-            this._Sua_tongLuong.idkh = text;
+            this._Sua_tongLuong.dtr_ds_chitiet = ds_chitiet;
+            this._Sua_tongLuong.idkh = id_kh;
             // The total before editing is passed in with one decimal place. Example: 12.45 is
             // shown as "12.5" (in a culture that uses '.' as the decimal separator).
-            this._Sua_tongLuong.tongluongtruoc = string.Format("{0:N1}", float.Parse(dataRow["SL"].ToString()));
+            this._Sua_tongLuong.tongluongtruoc = string.Format("{0:N1}", float.Parse(dr_chualuu["SL"].ToString()));
             // The caption starts with Before and After both showing the current total. The dialog
             // is expected to change the After value.
-            this._Sua_tongLuong.Text = "Tổng Lượng : Trước " + string.Format("{0:N1}", float.Parse(dataRow["SL"].ToString())) + " | Sau " + string.Format("{0:N1}", float.Parse(dataRow["SL"].ToString()));
+            this._Sua_tongLuong.Text = "Tổng Lượng : Trước " + string.Format("{0:N1}", float.Parse(dr_chualuu["SL"].ToString())) + " | Sau " + string.Format("{0:N1}", float.Parse(dr_chualuu["SL"].ToString()));
             this._Sua_tongLuong.FormClosed += this._Sua_tongLuong_FormClosed;
             this._Sua_tongLuong.ShowDialog();
             this._Sua_tongLuong.Dispose();
@@ -147,309 +147,309 @@ namespace SOLMEREN.BanLe
             }
             if (fieldName == "Gia")
             {
-                global::System.Data.DataRow dataRow = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
-                global::System.Data.DataRowView dataRowView = this.look_loaica_chualuu.GetDataSourceRowByKeyValue(dataRow["Tbl_Hang_Name"].ToString()) as global::System.Data.DataRowView;
-                string text = dataRowView["ID"].ToString().ToUpper();
-                global::System.Data.DataRowView dataRowView2 = this.look_thuonglai_chualuu.GetDataSourceRowByKeyValue(dataRow["Tbl_NCC_Name"].ToString()) as global::System.Data.DataRowView;
-                string text2 = dataRowView2["ID"].ToString().ToUpper();
-                string text3 = dataRow["Tbl_KhachHang_Name"].ToString();
-                double num = double.Parse(dataRow["GiaTruoc"].ToString());
+                global::System.Data.DataRow dr_chualuu = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
+                global::System.Data.DataRowView drv_loaica = this.look_loaica_chualuu.GetDataSourceRowByKeyValue(dr_chualuu["Tbl_Hang_Name"].ToString()) as global::System.Data.DataRowView;
+                string id_hang = drv_loaica["ID"].ToString().ToUpper();
+                global::System.Data.DataRowView drv_thuonglai = this.look_thuonglai_chualuu.GetDataSourceRowByKeyValue(dr_chualuu["Tbl_NCC_Name"].ToString()) as global::System.Data.DataRowView;
+                string id_ncc = drv_thuonglai["ID"].ToString().ToUpper();
+                string ten_kh = dr_chualuu["Tbl_KhachHang_Name"].ToString();
+                double gia_cu = double.Parse(dr_chualuu["GiaTruoc"].ToString());
                 // The new price goes into the grid row before ThanhTien is derived from it.
                 // Example: SL 12.5 at Gia 80000 gives ThanhTien 1000000.
-                dataRow[e.Column.FieldName] = e.Value;
+                dr_chualuu[e.Column.FieldName] = e.Value;
                 // SL and Gia are reparsed from their string form with the current culture, so a
                 // value that does not round-trip through ToString throws here.
-                decimal d = decimal.Parse(dataRow["SL"].ToString()) * decimal.Parse(dataRow["Gia"].ToString());
-                dataRow["ThanhTien"] = d;
+                decimal thanhtien = decimal.Parse(dr_chualuu["SL"].ToString()) * decimal.Parse(dr_chualuu["Gia"].ToString());
+                dr_chualuu["ThanhTien"] = thanhtien;
                 DuLieu.Le_chuaLuu.AcceptChanges();
                 // Detail lines are found by the pre-edit trader, fish type and GiaTruoc, not by
                 // the new price, so every line of this customer sold at the old price under that
                 // trader and fish type is repriced. A row whose Gia was already changed this session still matches
                 // only while GiaTruoc keeps the old value.
-                global::System.Data.DataRow[] array = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select(string.Concat(new global::System.String[]
+                global::System.Data.DataRow[] ds_chitiet = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select(string.Concat(new global::System.String[]
                 {
                     "ID_NCC = '",
-                    text2,
+                    id_ncc,
                     "' and ID_Hang = '",
-                    text,
+                    id_hang,
                     "' and Gia = ",
-                    num.ToString()
+                    gia_cu.ToString()
                 }));
-                int num2 = 0;
-                while (num2 < array.Length)
+                int i = 0;
+                while (i < ds_chitiet.Length)
                 {
-                    global::System.Data.DataView dataView = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
-                    dataView.RowFilter = "ID = '" + array[num2]["ID_HD"].ToString() + "'";
-                    global::System.Data.DataTable dataTable = dataView.ToTable();
+                    global::System.Data.DataView dv_hoadon = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
+                    dv_hoadon.RowFilter = "ID = '" + ds_chitiet[i]["ID_HD"].ToString() + "'";
+                    global::System.Data.DataTable hd = dv_hoadon.ToTable();
                     // Only detail lines whose invoice header still exists are rewritten. Lines
                     // pointing at a missing header keep the old price in memory and on disk.
-                    if (dataTable.Rows.Count > 0 && dataTable.Rows[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dataRow["ID_KhachHang"].ToString().ToUpper())
+                    if (hd.Rows.Count > 0 && hd.Rows[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dr_chualuu["ID_KhachHang"].ToString().ToUpper())
                     {
-                        array[num2]["Gia"] = e.Value;
-                        decimal d2 = decimal.Parse(array[num2]["SL"].ToString()) * decimal.Parse(array[num2]["Gia"].ToString());
-                        array[num2]["ThanhTien"] = d2;
+                        ds_chitiet[i]["Gia"] = e.Value;
+                        decimal thanhtien_chitiet = decimal.Parse(ds_chitiet[i]["SL"].ToString()) * decimal.Parse(ds_chitiet[i]["Gia"].ToString());
+                        ds_chitiet[i]["ThanhTien"] = thanhtien_chitiet;
                         DuLieu.List_NhapLe_ChiTiet.Tables[0].AcceptChanges();
                         // Each detail node is removed by ID and then appended again with the new
                         // values. If the process stops between the delete and the Save, that line
                         // is gone from the file.
-                        this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, array[num2]["ID"].ToString().ToUpper());
-                        global::System.Xml.XmlDocument xmlDocument = new global::System.Xml.XmlDocument();
-                        xmlDocument.Load(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
-                        global::System.Xml.XmlNode documentElement = xmlDocument.DocumentElement;
-                        global::System.Xml.XmlElement xmlElement = xmlDocument.CreateElement("Table");
-                        global::System.Xml.XmlElement xmlElement2 = xmlDocument.CreateElement("ID");
-                        global::System.Xml.XmlElement xmlElement3 = xmlDocument.CreateElement("ID_Hang");
-                        global::System.Xml.XmlElement xmlElement4 = xmlDocument.CreateElement("ID_NCC");
-                        global::System.Xml.XmlElement xmlElement5 = xmlDocument.CreateElement("SL");
-                        global::System.Xml.XmlElement xmlElement6 = xmlDocument.CreateElement("Gia");
-                        global::System.Xml.XmlElement xmlElement7 = xmlDocument.CreateElement("ThanhTien");
-                        global::System.Xml.XmlElement xmlElement8 = xmlDocument.CreateElement("Tbl_NCC_Name");
-                        global::System.Xml.XmlElement xmlElement9 = xmlDocument.CreateElement("Tbl_Hang_Name");
-                        global::System.Xml.XmlElement xmlElement10 = xmlDocument.CreateElement("STT_Them");
-                        global::System.Xml.XmlElement xmlElement11 = xmlDocument.CreateElement("ID_HD");
-                        xmlElement2.InnerText = array[num2]["ID"].ToString();
-                        xmlElement3.InnerText = array[num2]["ID_Hang"].ToString();
-                        xmlElement4.InnerText = array[num2]["ID_NCC"].ToString();
-                        xmlElement5.InnerText = array[num2]["SL"].ToString();
-                        xmlElement6.InnerText = array[num2]["Gia"].ToString();
-                        xmlElement7.InnerText = array[num2]["ThanhTien"].ToString();
-                        xmlElement8.InnerText = array[num2]["Tbl_NCC_Name"].ToString();
-                        xmlElement9.InnerText = array[num2]["Tbl_Hang_Name"].ToString();
-                        xmlElement10.InnerText = array[num2]["STT_Them"].ToString();
-                        xmlElement11.InnerText = array[num2]["ID_HD"].ToString();
-                        xmlElement.AppendChild(xmlElement2);
-                        xmlElement.AppendChild(xmlElement3);
-                        xmlElement.AppendChild(xmlElement4);
-                        xmlElement.AppendChild(xmlElement5);
-                        xmlElement.AppendChild(xmlElement6);
-                        xmlElement.AppendChild(xmlElement7);
-                        xmlElement.AppendChild(xmlElement8);
-                        xmlElement.AppendChild(xmlElement9);
-                        xmlElement.AppendChild(xmlElement10);
-                        xmlElement.AppendChild(xmlElement11);
-                        documentElement.AppendChild(xmlElement);
-                        xmlDocument.Save(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
+                        this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, ds_chitiet[i]["ID"].ToString().ToUpper());
+                        global::System.Xml.XmlDocument xml_chitiet = new global::System.Xml.XmlDocument();
+                        xml_chitiet.Load(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
+                        global::System.Xml.XmlNode goc_chitiet = xml_chitiet.DocumentElement;
+                        global::System.Xml.XmlElement xml_table = xml_chitiet.CreateElement("Table");
+                        global::System.Xml.XmlElement xml_id = xml_chitiet.CreateElement("ID");
+                        global::System.Xml.XmlElement xml_id_hang = xml_chitiet.CreateElement("ID_Hang");
+                        global::System.Xml.XmlElement xml_id_ncc = xml_chitiet.CreateElement("ID_NCC");
+                        global::System.Xml.XmlElement xml_sl = xml_chitiet.CreateElement("SL");
+                        global::System.Xml.XmlElement xml_gia = xml_chitiet.CreateElement("Gia");
+                        global::System.Xml.XmlElement xml_thanhtien = xml_chitiet.CreateElement("ThanhTien");
+                        global::System.Xml.XmlElement xml_tbl_ncc_name = xml_chitiet.CreateElement("Tbl_NCC_Name");
+                        global::System.Xml.XmlElement xml_tbl_hang_name = xml_chitiet.CreateElement("Tbl_Hang_Name");
+                        global::System.Xml.XmlElement xml_stt_them = xml_chitiet.CreateElement("STT_Them");
+                        global::System.Xml.XmlElement xml_id_hd = xml_chitiet.CreateElement("ID_HD");
+                        xml_id.InnerText = ds_chitiet[i]["ID"].ToString();
+                        xml_id_hang.InnerText = ds_chitiet[i]["ID_Hang"].ToString();
+                        xml_id_ncc.InnerText = ds_chitiet[i]["ID_NCC"].ToString();
+                        xml_sl.InnerText = ds_chitiet[i]["SL"].ToString();
+                        xml_gia.InnerText = ds_chitiet[i]["Gia"].ToString();
+                        xml_thanhtien.InnerText = ds_chitiet[i]["ThanhTien"].ToString();
+                        xml_tbl_ncc_name.InnerText = ds_chitiet[i]["Tbl_NCC_Name"].ToString();
+                        xml_tbl_hang_name.InnerText = ds_chitiet[i]["Tbl_Hang_Name"].ToString();
+                        xml_stt_them.InnerText = ds_chitiet[i]["STT_Them"].ToString();
+                        xml_id_hd.InnerText = ds_chitiet[i]["ID_HD"].ToString();
+                        xml_table.AppendChild(xml_id);
+                        xml_table.AppendChild(xml_id_hang);
+                        xml_table.AppendChild(xml_id_ncc);
+                        xml_table.AppendChild(xml_sl);
+                        xml_table.AppendChild(xml_gia);
+                        xml_table.AppendChild(xml_thanhtien);
+                        xml_table.AppendChild(xml_tbl_ncc_name);
+                        xml_table.AppendChild(xml_tbl_hang_name);
+                        xml_table.AppendChild(xml_stt_them);
+                        xml_table.AppendChild(xml_id_hd);
+                        goc_chitiet.AppendChild(xml_table);
+                        xml_chitiet.Save(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
                         // The header's TongTien is recomputed from every detail line of the same
                         // invoice, not just this customer's group. Example: lines of 1000000 and
                         // 250000 give 1250000.
-                        global::System.Data.DataRow[] array2 = DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + array[num2]["ID_HD"].ToString() + "'");
-                        global::System.Data.DataView dataView2 = new global::System.Data.DataView(DuLieu.List_NhapLe_ChiTiet.Tables[0]);
-                        dataView2.RowFilter = "ID_HD = '" + array2[0]["ID"].ToString() + "'";
-                        global::System.Data.DataTable dataTable2 = dataView2.ToTable();
+                        global::System.Data.DataRow[] ds_hoadon = DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + ds_chitiet[i]["ID_HD"].ToString() + "'");
+                        global::System.Data.DataView dv_chitiet_hd = new global::System.Data.DataView(DuLieu.List_NhapLe_ChiTiet.Tables[0]);
+                        dv_chitiet_hd.RowFilter = "ID_HD = '" + ds_hoadon[0]["ID"].ToString() + "'";
+                        global::System.Data.DataTable chitiet_hd = dv_chitiet_hd.ToTable();
                         // Compute returns DBNull when no rows match. That would fail the decimal
                         // parse below, but the detail row just updated always belongs to this
                         // invoice.
-                        object obj = dataTable2.Compute("Sum(ThanhTien)", "");
-                        decimal d3 = decimal.Parse(obj.ToString());
-                        array2[0]["TongTien"] = d3;
+                        object sum_thanhtien = chitiet_hd.Compute("Sum(ThanhTien)", "");
+                        decimal tong_tien = decimal.Parse(sum_thanhtien.ToString());
+                        ds_hoadon[0]["TongTien"] = tong_tien;
                         // The header node is replaced the same way: it is deleted and then
                         // re-appended with the new total.
-                        this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile, array2[0]["ID"].ToString());
-                        global::System.Xml.XmlDocument xmlDocument2 = new global::System.Xml.XmlDocument();
-                        xmlDocument2.Load(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile);
-                        global::System.Xml.XmlNode documentElement2 = xmlDocument2.DocumentElement;
-                        global::System.Xml.XmlElement xmlElement12 = xmlDocument2.CreateElement("Table");
-                        global::System.Xml.XmlElement xmlElement13 = xmlDocument2.CreateElement("ID");
-                        global::System.Xml.XmlElement xmlElement14 = xmlDocument2.CreateElement("KyTu");
-                        global::System.Xml.XmlElement xmlElement15 = xmlDocument2.CreateElement("SoHD");
-                        global::System.Xml.XmlElement xmlElement16 = xmlDocument2.CreateElement("Tbl_KhachHang_ID");
-                        global::System.Xml.XmlElement xmlElement17 = xmlDocument2.CreateElement("Tbl_KhachHang_Name");
-                        global::System.Xml.XmlElement xmlElement18 = xmlDocument2.CreateElement("TienMat");
-                        global::System.Xml.XmlElement xmlElement19 = xmlDocument2.CreateElement("ID_NCC");
-                        global::System.Xml.XmlElement xmlElement20 = xmlDocument2.CreateElement("Tbl_NCC_Name");
-                        global::System.Xml.XmlElement xmlElement21 = xmlDocument2.CreateElement("Toa");
-                        global::System.Xml.XmlElement xmlElement22 = xmlDocument2.CreateElement("TongTien");
+                        this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile, ds_hoadon[0]["ID"].ToString());
+                        global::System.Xml.XmlDocument xml_hoadon = new global::System.Xml.XmlDocument();
+                        xml_hoadon.Load(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile);
+                        global::System.Xml.XmlNode goc_hoadon = xml_hoadon.DocumentElement;
+                        global::System.Xml.XmlElement xml_hd_table = xml_hoadon.CreateElement("Table");
+                        global::System.Xml.XmlElement xml_hd_id = xml_hoadon.CreateElement("ID");
+                        global::System.Xml.XmlElement xml_hd_kytu = xml_hoadon.CreateElement("KyTu");
+                        global::System.Xml.XmlElement xml_hd_sohd = xml_hoadon.CreateElement("SoHD");
+                        global::System.Xml.XmlElement xml_hd_tbl_khachhang_id = xml_hoadon.CreateElement("Tbl_KhachHang_ID");
+                        global::System.Xml.XmlElement xml_hd_tbl_khachhang_name = xml_hoadon.CreateElement("Tbl_KhachHang_Name");
+                        global::System.Xml.XmlElement xml_hd_tienmat = xml_hoadon.CreateElement("TienMat");
+                        global::System.Xml.XmlElement xml_hd_id_ncc = xml_hoadon.CreateElement("ID_NCC");
+                        global::System.Xml.XmlElement xml_hd_tbl_ncc_name = xml_hoadon.CreateElement("Tbl_NCC_Name");
+                        global::System.Xml.XmlElement xml_hd_toa = xml_hoadon.CreateElement("Toa");
+                        global::System.Xml.XmlElement xml_hd_tongtien = xml_hoadon.CreateElement("TongTien");
                         // The header fields are copied from the filtered snapshot. Only TongTien
                         // and TienMat take the recomputed value.
-                        xmlElement13.InnerText = dataTable.Rows[0]["ID"].ToString();
-                        xmlElement14.InnerText = dataTable.Rows[0]["KyTu"].ToString();
-                        xmlElement15.InnerText = dataTable.Rows[0]["SoHD"].ToString();
-                        xmlElement16.InnerText = dataTable.Rows[0]["Tbl_KhachHang_ID"].ToString();
-                        xmlElement17.InnerText = dataTable.Rows[0]["Tbl_KhachHang_Name"].ToString();
+                        xml_hd_id.InnerText = hd.Rows[0]["ID"].ToString();
+                        xml_hd_kytu.InnerText = hd.Rows[0]["KyTu"].ToString();
+                        xml_hd_sohd.InnerText = hd.Rows[0]["SoHD"].ToString();
+                        xml_hd_tbl_khachhang_id.InnerText = hd.Rows[0]["Tbl_KhachHang_ID"].ToString();
+                        xml_hd_tbl_khachhang_name.InnerText = hd.Rows[0]["Tbl_KhachHang_Name"].ToString();
                         // TienMat equals the total only when the invoice has no customer ID. Any
                         // invoice with a customer gets TienMat "0".
-                        xmlElement18.InnerText = ((xmlElement16.InnerText.Trim() == "") ? d3.ToString() : "0");
-                        xmlElement19.InnerText = dataTable.Rows[0]["ID_NCC"].ToString();
-                        xmlElement20.InnerText = dataTable.Rows[0]["Tbl_NCC_Name"].ToString();
-                        xmlElement21.InnerText = dataTable.Rows[0]["Toa"].ToString();
-                        xmlElement22.InnerText = d3.ToString();
-                        xmlElement12.AppendChild(xmlElement13);
-                        xmlElement12.AppendChild(xmlElement14);
-                        xmlElement12.AppendChild(xmlElement15);
-                        xmlElement12.AppendChild(xmlElement16);
-                        xmlElement12.AppendChild(xmlElement17);
-                        xmlElement12.AppendChild(xmlElement18);
-                        xmlElement12.AppendChild(xmlElement19);
-                        xmlElement12.AppendChild(xmlElement20);
-                        xmlElement12.AppendChild(xmlElement21);
-                        xmlElement12.AppendChild(xmlElement22);
-                        documentElement2.AppendChild(xmlElement12);
-                        xmlDocument2.Save(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile);
+                        xml_hd_tienmat.InnerText = ((xml_hd_tbl_khachhang_id.InnerText.Trim() == "") ? tong_tien.ToString() : "0");
+                        xml_hd_id_ncc.InnerText = hd.Rows[0]["ID_NCC"].ToString();
+                        xml_hd_tbl_ncc_name.InnerText = hd.Rows[0]["Tbl_NCC_Name"].ToString();
+                        xml_hd_toa.InnerText = hd.Rows[0]["Toa"].ToString();
+                        xml_hd_tongtien.InnerText = tong_tien.ToString();
+                        xml_hd_table.AppendChild(xml_hd_id);
+                        xml_hd_table.AppendChild(xml_hd_kytu);
+                        xml_hd_table.AppendChild(xml_hd_sohd);
+                        xml_hd_table.AppendChild(xml_hd_tbl_khachhang_id);
+                        xml_hd_table.AppendChild(xml_hd_tbl_khachhang_name);
+                        xml_hd_table.AppendChild(xml_hd_tienmat);
+                        xml_hd_table.AppendChild(xml_hd_id_ncc);
+                        xml_hd_table.AppendChild(xml_hd_tbl_ncc_name);
+                        xml_hd_table.AppendChild(xml_hd_toa);
+                        xml_hd_table.AppendChild(xml_hd_tongtien);
+                        goc_hoadon.AppendChild(xml_hd_table);
+                        xml_hoadon.Save(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile);
                     }
-                    num2++;
+                    i++;
                 }
                 return;
             }
             if (fieldName == "Tbl_Hang_Name")
             {
-                global::System.Data.DataRow dataRow2 = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
-                string text4 = dataRow2["Tbl_KhachHang_Name"].ToString();
-                global::System.Data.DataRowView dataRowView3 = this.look_loaica_chualuu.GetDataSourceRowByKeyValue(dataRow2["Tbl_Hang_Name"].ToString()) as global::System.Data.DataRowView;
-                string text5 = dataRowView3["ID"].ToString().ToUpper();
-                string text6 = dataRowView3["Name"].ToString().ToUpper();
-                string text7 = dataRow2["ID_Hang_Truoc"].ToString();
-                global::System.Data.DataRowView dataRowView4 = this.look_thuonglai_chualuu.GetDataSourceRowByKeyValue(dataRow2["Tbl_NCC_Name"].ToString()) as global::System.Data.DataRowView;
-                string text8 = dataRowView4["ID"].ToString().ToUpper();
-                double num3 = double.Parse(dataRow2["GiaTruoc"].ToString());
+                global::System.Data.DataRow dr_chualuu_ca = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
+                string ten_kh_ca = dr_chualuu_ca["Tbl_KhachHang_Name"].ToString();
+                global::System.Data.DataRowView drv_loaica_ca = this.look_loaica_chualuu.GetDataSourceRowByKeyValue(dr_chualuu_ca["Tbl_Hang_Name"].ToString()) as global::System.Data.DataRowView;
+                string id_hang_moi_ca = drv_loaica_ca["ID"].ToString().ToUpper();
+                string ten_hang_moi_ca = drv_loaica_ca["Name"].ToString().ToUpper();
+                string id_hang_cu_ca = dr_chualuu_ca["ID_Hang_Truoc"].ToString();
+                global::System.Data.DataRowView drv_thuonglai_ca = this.look_thuonglai_chualuu.GetDataSourceRowByKeyValue(dr_chualuu_ca["Tbl_NCC_Name"].ToString()) as global::System.Data.DataRowView;
+                string id_ncc_ca = drv_thuonglai_ca["ID"].ToString().ToUpper();
+                double gia_cu_ca = double.Parse(dr_chualuu_ca["GiaTruoc"].ToString());
                 // The stored name comes from the fish lookup and is upper-cased, so the grid cell
                 // shows the catalogue name in upper case.
-                dataRow2[e.Column.FieldName] = text6;
-                dataRow2["ID_Hang"] = text5;
-                dataRow2["ID_Hang_Truoc"] = text5;
+                dr_chualuu_ca[e.Column.FieldName] = ten_hang_moi_ca;
+                dr_chualuu_ca["ID_Hang"] = id_hang_moi_ca;
+                dr_chualuu_ca["ID_Hang_Truoc"] = id_hang_moi_ca;
                 DuLieu.Le_chuaLuu.AcceptChanges();
                 // The old fish ID comes from ID_Hang_Truoc, but the trader ID comes from the
                 // lookup on the row's current trader name.
-                global::System.Data.DataRow[] array3 = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select(string.Concat(new global::System.String[]
+                global::System.Data.DataRow[] ds_chitiet_ca = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select(string.Concat(new global::System.String[]
                 {
                     "ID_NCC = '",
-                    text8,
+                    id_ncc_ca,
                     "' and ID_Hang = '",
-                    text7,
+                    id_hang_cu_ca,
                     "' and Gia = ",
-                    num3.ToString()
+                    gia_cu_ca.ToString()
                 }));
-                int num4 = 0;
-                while (num4 < array3.Length)
+                int j = 0;
+                while (j < ds_chitiet_ca.Length)
                 {
-                    global::System.Data.DataView dataView3 = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
-                    dataView3.RowFilter = "ID = '" + array3[num4]["ID_HD"].ToString() + "'";
-                    dataView3.ToTable();
+                    global::System.Data.DataView dv_hoadon_ca = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
+                    dv_hoadon_ca.RowFilter = "ID = '" + ds_chitiet_ca[j]["ID_HD"].ToString() + "'";
+                    dv_hoadon_ca.ToTable();
                     // The ToTable result above is discarded; the view itself is tested.
-                    if (dataView3.Count > 0 && dataView3[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dataRow2["ID_KhachHang"].ToString().ToUpper())
+                    if (dv_hoadon_ca.Count > 0 && dv_hoadon_ca[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dr_chualuu_ca["ID_KhachHang"].ToString().ToUpper())
                     {
                         // The fish name and ID_Hang change. ThanhTien on the detail line stays as
                         // it was, so no invoice total is recomputed in this branch.
-                        array3[num4]["Tbl_Hang_Name"] = text6;
-                        array3[num4]["ID_Hang"] = text5;
+                        ds_chitiet_ca[j]["Tbl_Hang_Name"] = ten_hang_moi_ca;
+                        ds_chitiet_ca[j]["ID_Hang"] = id_hang_moi_ca;
                         DuLieu.List_NhapLe_ChiTiet.Tables[0].AcceptChanges();
-                        this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, array3[num4]["ID"].ToString().ToUpper());
-                        global::System.Xml.XmlDocument xmlDocument3 = new global::System.Xml.XmlDocument();
-                        xmlDocument3.Load(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
-                        global::System.Xml.XmlNode documentElement3 = xmlDocument3.DocumentElement;
-                        global::System.Xml.XmlElement xmlElement23 = xmlDocument3.CreateElement("Table");
-                        global::System.Xml.XmlElement xmlElement24 = xmlDocument3.CreateElement("ID");
-                        global::System.Xml.XmlElement xmlElement25 = xmlDocument3.CreateElement("ID_Hang");
-                        global::System.Xml.XmlElement xmlElement26 = xmlDocument3.CreateElement("ID_NCC");
-                        global::System.Xml.XmlElement xmlElement27 = xmlDocument3.CreateElement("SL");
-                        global::System.Xml.XmlElement xmlElement28 = xmlDocument3.CreateElement("Gia");
-                        global::System.Xml.XmlElement xmlElement29 = xmlDocument3.CreateElement("ThanhTien");
-                        global::System.Xml.XmlElement xmlElement30 = xmlDocument3.CreateElement("Tbl_NCC_Name");
-                        global::System.Xml.XmlElement xmlElement31 = xmlDocument3.CreateElement("Tbl_Hang_Name");
-                        global::System.Xml.XmlElement xmlElement32 = xmlDocument3.CreateElement("STT_Them");
-                        global::System.Xml.XmlElement xmlElement33 = xmlDocument3.CreateElement("ID_HD");
-                        xmlElement24.InnerText = array3[num4]["ID"].ToString();
-                        xmlElement25.InnerText = array3[num4]["ID_Hang"].ToString();
-                        xmlElement26.InnerText = array3[num4]["ID_NCC"].ToString();
-                        xmlElement27.InnerText = array3[num4]["SL"].ToString();
-                        xmlElement28.InnerText = array3[num4]["Gia"].ToString();
-                        xmlElement29.InnerText = array3[num4]["ThanhTien"].ToString();
-                        xmlElement30.InnerText = array3[num4]["Tbl_NCC_Name"].ToString();
-                        xmlElement31.InnerText = array3[num4]["Tbl_Hang_Name"].ToString();
-                        xmlElement32.InnerText = array3[num4]["STT_Them"].ToString();
-                        xmlElement33.InnerText = array3[num4]["ID_HD"].ToString();
-                        xmlElement23.AppendChild(xmlElement24);
-                        xmlElement23.AppendChild(xmlElement25);
-                        xmlElement23.AppendChild(xmlElement26);
-                        xmlElement23.AppendChild(xmlElement27);
-                        xmlElement23.AppendChild(xmlElement28);
-                        xmlElement23.AppendChild(xmlElement29);
-                        xmlElement23.AppendChild(xmlElement30);
-                        xmlElement23.AppendChild(xmlElement31);
-                        xmlElement23.AppendChild(xmlElement32);
-                        xmlElement23.AppendChild(xmlElement33);
-                        documentElement3.AppendChild(xmlElement23);
-                        xmlDocument3.Save(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
+                        this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, ds_chitiet_ca[j]["ID"].ToString().ToUpper());
+                        global::System.Xml.XmlDocument xml_chitiet_ca = new global::System.Xml.XmlDocument();
+                        xml_chitiet_ca.Load(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
+                        global::System.Xml.XmlNode goc_chitiet_ca = xml_chitiet_ca.DocumentElement;
+                        global::System.Xml.XmlElement xml_table_ca = xml_chitiet_ca.CreateElement("Table");
+                        global::System.Xml.XmlElement xml_id_ca = xml_chitiet_ca.CreateElement("ID");
+                        global::System.Xml.XmlElement xml_id_hang_ca = xml_chitiet_ca.CreateElement("ID_Hang");
+                        global::System.Xml.XmlElement xml_id_ncc_ca = xml_chitiet_ca.CreateElement("ID_NCC");
+                        global::System.Xml.XmlElement xml_sl_ca = xml_chitiet_ca.CreateElement("SL");
+                        global::System.Xml.XmlElement xml_gia_ca = xml_chitiet_ca.CreateElement("Gia");
+                        global::System.Xml.XmlElement xml_thanhtien_ca = xml_chitiet_ca.CreateElement("ThanhTien");
+                        global::System.Xml.XmlElement xml_tbl_ncc_name_ca = xml_chitiet_ca.CreateElement("Tbl_NCC_Name");
+                        global::System.Xml.XmlElement xml_tbl_hang_name_ca = xml_chitiet_ca.CreateElement("Tbl_Hang_Name");
+                        global::System.Xml.XmlElement xml_stt_them_ca = xml_chitiet_ca.CreateElement("STT_Them");
+                        global::System.Xml.XmlElement xml_id_hd_ca = xml_chitiet_ca.CreateElement("ID_HD");
+                        xml_id_ca.InnerText = ds_chitiet_ca[j]["ID"].ToString();
+                        xml_id_hang_ca.InnerText = ds_chitiet_ca[j]["ID_Hang"].ToString();
+                        xml_id_ncc_ca.InnerText = ds_chitiet_ca[j]["ID_NCC"].ToString();
+                        xml_sl_ca.InnerText = ds_chitiet_ca[j]["SL"].ToString();
+                        xml_gia_ca.InnerText = ds_chitiet_ca[j]["Gia"].ToString();
+                        xml_thanhtien_ca.InnerText = ds_chitiet_ca[j]["ThanhTien"].ToString();
+                        xml_tbl_ncc_name_ca.InnerText = ds_chitiet_ca[j]["Tbl_NCC_Name"].ToString();
+                        xml_tbl_hang_name_ca.InnerText = ds_chitiet_ca[j]["Tbl_Hang_Name"].ToString();
+                        xml_stt_them_ca.InnerText = ds_chitiet_ca[j]["STT_Them"].ToString();
+                        xml_id_hd_ca.InnerText = ds_chitiet_ca[j]["ID_HD"].ToString();
+                        xml_table_ca.AppendChild(xml_id_ca);
+                        xml_table_ca.AppendChild(xml_id_hang_ca);
+                        xml_table_ca.AppendChild(xml_id_ncc_ca);
+                        xml_table_ca.AppendChild(xml_sl_ca);
+                        xml_table_ca.AppendChild(xml_gia_ca);
+                        xml_table_ca.AppendChild(xml_thanhtien_ca);
+                        xml_table_ca.AppendChild(xml_tbl_ncc_name_ca);
+                        xml_table_ca.AppendChild(xml_tbl_hang_name_ca);
+                        xml_table_ca.AppendChild(xml_stt_them_ca);
+                        xml_table_ca.AppendChild(xml_id_hd_ca);
+                        goc_chitiet_ca.AppendChild(xml_table_ca);
+                        xml_chitiet_ca.Save(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
                     }
-                    num4++;
+                    j++;
                 }
                 return;
             }
             if (fieldName == "Tbl_NCC_Name")
             {
-                global::System.Data.DataRow dataRow3 = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
-                string text9 = dataRow3["Tbl_KhachHang_Name"].ToString();
-                global::System.Data.DataRowView dataRowView5 = this.look_loaica_chualuu.GetDataSourceRowByKeyValue(dataRow3["Tbl_Hang_Name"].ToString()) as global::System.Data.DataRowView;
-                string text10 = dataRow3["ID_Hang_Truoc"].ToString();
-                string text11 = dataRow3["ID_NCC_Truoc"].ToString();
-                global::System.Data.DataRowView dataRowView6 = this.look_thuonglai_chualuu.GetDataSourceRowByKeyValue(dataRow3["Tbl_NCC_Name"].ToString()) as global::System.Data.DataRowView;
-                string text12 = dataRowView6["ID"].ToString().ToUpper();
-                string text13 = dataRowView6["Name"].ToString().ToUpper();
-                double num5 = double.Parse(dataRow3["GiaTruoc"].ToString());
-                dataRow3[e.Column.FieldName] = text13;
+                global::System.Data.DataRow dr_chualuu_tl = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
+                string ten_kh_tl = dr_chualuu_tl["Tbl_KhachHang_Name"].ToString();
+                global::System.Data.DataRowView drv_loaica_tl = this.look_loaica_chualuu.GetDataSourceRowByKeyValue(dr_chualuu_tl["Tbl_Hang_Name"].ToString()) as global::System.Data.DataRowView;
+                string id_hang_cu_tl = dr_chualuu_tl["ID_Hang_Truoc"].ToString();
+                string id_ncc_cu_tl = dr_chualuu_tl["ID_NCC_Truoc"].ToString();
+                global::System.Data.DataRowView drv_thuonglai_tl = this.look_thuonglai_chualuu.GetDataSourceRowByKeyValue(dr_chualuu_tl["Tbl_NCC_Name"].ToString()) as global::System.Data.DataRowView;
+                string id_ncc_moi_tl = drv_thuonglai_tl["ID"].ToString().ToUpper();
+                string ten_ncc_moi_tl = drv_thuonglai_tl["Name"].ToString().ToUpper();
+                double gia_cu_tl = double.Parse(dr_chualuu_tl["GiaTruoc"].ToString());
+                dr_chualuu_tl[e.Column.FieldName] = ten_ncc_moi_tl;
                 DuLieu.Le_chuaLuu.AcceptChanges();
                 // Lines are matched on the trader and fish as they were before the edit, using
                 // ID_NCC_Truoc and ID_Hang_Truoc, plus the old price.
-                global::System.Data.DataRow[] array4 = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select(string.Concat(new global::System.String[]
+                global::System.Data.DataRow[] ds_chitiet_tl = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select(string.Concat(new global::System.String[]
                 {
                     "ID_NCC = '",
-                    text11,
+                    id_ncc_cu_tl,
                     "' and ID_Hang = '",
-                    text10,
+                    id_hang_cu_tl,
                     "' and Gia = ",
-                    num5.ToString()
+                    gia_cu_tl.ToString()
                 }));
-                int num6 = 0;
-                while (num6 < array4.Length)
+                int k = 0;
+                while (k < ds_chitiet_tl.Length)
                 {
-                    global::System.Data.DataView dataView4 = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
-                    dataView4.RowFilter = "ID = '" + array4[num6]["ID_HD"].ToString() + "'";
-                    global::System.Data.DataTable dataTable3 = dataView4.ToTable();
-                    if (dataTable3.Rows.Count > 0 && dataTable3.Rows[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dataRow3["ID_KhachHang"].ToString().ToUpper())
+                    global::System.Data.DataView dv_hoadon_tl = new global::System.Data.DataView(DuLieu.List_NhapLe_HoaDon.Tables[0]);
+                    dv_hoadon_tl.RowFilter = "ID = '" + ds_chitiet_tl[k]["ID_HD"].ToString() + "'";
+                    global::System.Data.DataTable hd_tl = dv_hoadon_tl.ToTable();
+                    if (hd_tl.Rows.Count > 0 && hd_tl.Rows[0]["Tbl_KhachHang_ID"].ToString().ToUpper() == dr_chualuu_tl["ID_KhachHang"].ToString().ToUpper())
                     {
                         // The trader name and ID are both rewritten on each matching detail line.
                         // Totals are unaffected, so only the detail file is rewritten.
-                        array4[num6]["Tbl_NCC_Name"] = text13;
-                        array4[num6]["ID_NCC"] = text12;
+                        ds_chitiet_tl[k]["Tbl_NCC_Name"] = ten_ncc_moi_tl;
+                        ds_chitiet_tl[k]["ID_NCC"] = id_ncc_moi_tl;
                         DuLieu.List_NhapLe_ChiTiet.Tables[0].AcceptChanges();
-                        this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, array4[num6]["ID"].ToString().ToUpper());
-                        global::System.Xml.XmlDocument xmlDocument4 = new global::System.Xml.XmlDocument();
-                        xmlDocument4.Load(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
-                        global::System.Xml.XmlNode documentElement4 = xmlDocument4.DocumentElement;
-                        global::System.Xml.XmlElement xmlElement34 = xmlDocument4.CreateElement("Table");
-                        global::System.Xml.XmlElement xmlElement35 = xmlDocument4.CreateElement("ID");
-                        global::System.Xml.XmlElement xmlElement36 = xmlDocument4.CreateElement("ID_Hang");
-                        global::System.Xml.XmlElement xmlElement37 = xmlDocument4.CreateElement("ID_NCC");
-                        global::System.Xml.XmlElement xmlElement38 = xmlDocument4.CreateElement("SL");
-                        global::System.Xml.XmlElement xmlElement39 = xmlDocument4.CreateElement("Gia");
-                        global::System.Xml.XmlElement xmlElement40 = xmlDocument4.CreateElement("ThanhTien");
-                        global::System.Xml.XmlElement xmlElement41 = xmlDocument4.CreateElement("Tbl_NCC_Name");
-                        global::System.Xml.XmlElement xmlElement42 = xmlDocument4.CreateElement("Tbl_Hang_Name");
-                        global::System.Xml.XmlElement xmlElement43 = xmlDocument4.CreateElement("STT_Them");
-                        global::System.Xml.XmlElement xmlElement44 = xmlDocument4.CreateElement("ID_HD");
-                        xmlElement35.InnerText = array4[num6]["ID"].ToString();
-                        xmlElement36.InnerText = array4[num6]["ID_Hang"].ToString();
-                        xmlElement37.InnerText = array4[num6]["ID_NCC"].ToString();
-                        xmlElement38.InnerText = array4[num6]["SL"].ToString();
-                        xmlElement39.InnerText = array4[num6]["Gia"].ToString();
-                        xmlElement40.InnerText = array4[num6]["ThanhTien"].ToString();
-                        xmlElement41.InnerText = array4[num6]["Tbl_NCC_Name"].ToString();
-                        xmlElement42.InnerText = array4[num6]["Tbl_Hang_Name"].ToString();
-                        xmlElement43.InnerText = array4[num6]["STT_Them"].ToString();
-                        xmlElement44.InnerText = array4[num6]["ID_HD"].ToString();
-                        xmlElement34.AppendChild(xmlElement35);
-                        xmlElement34.AppendChild(xmlElement36);
-                        xmlElement34.AppendChild(xmlElement37);
-                        xmlElement34.AppendChild(xmlElement38);
-                        xmlElement34.AppendChild(xmlElement39);
-                        xmlElement34.AppendChild(xmlElement40);
-                        xmlElement34.AppendChild(xmlElement41);
-                        xmlElement34.AppendChild(xmlElement42);
-                        xmlElement34.AppendChild(xmlElement43);
-                        xmlElement34.AppendChild(xmlElement44);
-                        documentElement4.AppendChild(xmlElement34);
-                        xmlDocument4.Save(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
+                        this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, ds_chitiet_tl[k]["ID"].ToString().ToUpper());
+                        global::System.Xml.XmlDocument xml_chitiet_tl = new global::System.Xml.XmlDocument();
+                        xml_chitiet_tl.Load(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
+                        global::System.Xml.XmlNode goc_chitiet_tl = xml_chitiet_tl.DocumentElement;
+                        global::System.Xml.XmlElement xml_table_tl = xml_chitiet_tl.CreateElement("Table");
+                        global::System.Xml.XmlElement xml_id_tl = xml_chitiet_tl.CreateElement("ID");
+                        global::System.Xml.XmlElement xml_id_hang_tl = xml_chitiet_tl.CreateElement("ID_Hang");
+                        global::System.Xml.XmlElement xml_id_ncc_tl = xml_chitiet_tl.CreateElement("ID_NCC");
+                        global::System.Xml.XmlElement xml_sl_tl = xml_chitiet_tl.CreateElement("SL");
+                        global::System.Xml.XmlElement xml_gia_tl = xml_chitiet_tl.CreateElement("Gia");
+                        global::System.Xml.XmlElement xml_thanhtien_tl = xml_chitiet_tl.CreateElement("ThanhTien");
+                        global::System.Xml.XmlElement xml_tbl_ncc_name_tl = xml_chitiet_tl.CreateElement("Tbl_NCC_Name");
+                        global::System.Xml.XmlElement xml_tbl_hang_name_tl = xml_chitiet_tl.CreateElement("Tbl_Hang_Name");
+                        global::System.Xml.XmlElement xml_stt_them_tl = xml_chitiet_tl.CreateElement("STT_Them");
+                        global::System.Xml.XmlElement xml_id_hd_tl = xml_chitiet_tl.CreateElement("ID_HD");
+                        xml_id_tl.InnerText = ds_chitiet_tl[k]["ID"].ToString();
+                        xml_id_hang_tl.InnerText = ds_chitiet_tl[k]["ID_Hang"].ToString();
+                        xml_id_ncc_tl.InnerText = ds_chitiet_tl[k]["ID_NCC"].ToString();
+                        xml_sl_tl.InnerText = ds_chitiet_tl[k]["SL"].ToString();
+                        xml_gia_tl.InnerText = ds_chitiet_tl[k]["Gia"].ToString();
+                        xml_thanhtien_tl.InnerText = ds_chitiet_tl[k]["ThanhTien"].ToString();
+                        xml_tbl_ncc_name_tl.InnerText = ds_chitiet_tl[k]["Tbl_NCC_Name"].ToString();
+                        xml_tbl_hang_name_tl.InnerText = ds_chitiet_tl[k]["Tbl_Hang_Name"].ToString();
+                        xml_stt_them_tl.InnerText = ds_chitiet_tl[k]["STT_Them"].ToString();
+                        xml_id_hd_tl.InnerText = ds_chitiet_tl[k]["ID_HD"].ToString();
+                        xml_table_tl.AppendChild(xml_id_tl);
+                        xml_table_tl.AppendChild(xml_id_hang_tl);
+                        xml_table_tl.AppendChild(xml_id_ncc_tl);
+                        xml_table_tl.AppendChild(xml_sl_tl);
+                        xml_table_tl.AppendChild(xml_gia_tl);
+                        xml_table_tl.AppendChild(xml_thanhtien_tl);
+                        xml_table_tl.AppendChild(xml_tbl_ncc_name_tl);
+                        xml_table_tl.AppendChild(xml_tbl_hang_name_tl);
+                        xml_table_tl.AppendChild(xml_stt_them_tl);
+                        xml_table_tl.AppendChild(xml_id_hd_tl);
+                        goc_chitiet_tl.AppendChild(xml_table_tl);
+                        xml_chitiet_tl.Save(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet);
                     }
-                    num6++;
+                    k++;
                 }
             }
         }
@@ -471,7 +471,7 @@ namespace SOLMEREN.BanLe
 
         public void data()
         {
-            global::System.Data.DataView dataView = new global::System.Data.DataView(DuLieu.Le_chuaLuu);
+            global::System.Data.DataView dv_chualuu = new global::System.Data.DataView(DuLieu.Le_chuaLuu);
             DuLieu.Le_chuaLuu.AcceptChanges();
             this.look_loaica_chualuu.DataSource = DuLieu.List_Hang.Tables[0];
             this.look_thuonglai_chualuu.DataSource = DuLieu.List_NCC.Tables[0];
@@ -494,17 +494,17 @@ namespace SOLMEREN.BanLe
         {
             if (DuLieu.Le_chuaLuu.Rows.Count > 0)
             {
-                string text = DuLieu.Le_chuaLuu.Rows[0][filename].ToString();
+                string nhom_hientai = DuLieu.Le_chuaLuu.Rows[0][filename].ToString();
                 // The first row always gets its label, because there is no earlier row to compare
                 // it with.
-                DuLieu.Le_chuaLuu.Rows[0][colum] = text;
+                DuLieu.Le_chuaLuu.Rows[0][colum] = nhom_hientai;
                 DuLieu.Le_chuaLuu.AcceptChanges();
                 for (int i = 1; i < DuLieu.Le_chuaLuu.Rows.Count; i++)
                 {
-                    if (text != DuLieu.Le_chuaLuu.Rows[i][filename].ToString())
+                    if (nhom_hientai != DuLieu.Le_chuaLuu.Rows[i][filename].ToString())
                     {
-                        text = DuLieu.Le_chuaLuu.Rows[i][filename].ToString();
-                        DuLieu.Le_chuaLuu.Rows[i][colum] = text;
+                        nhom_hientai = DuLieu.Le_chuaLuu.Rows[i][filename].ToString();
+                        DuLieu.Le_chuaLuu.Rows[i][colum] = nhom_hientai;
                         DuLieu.Le_chuaLuu.AcceptChanges();
                     }
                 }
@@ -513,9 +513,9 @@ namespace SOLMEREN.BanLe
 
         protected override bool ProcessCmdKey(ref global::System.Windows.Forms.Message msg, global::System.Windows.Forms.Keys keyData)
         {
-            global::System.Windows.Forms.Keys keys = keyData;
+            global::System.Windows.Forms.Keys phim = keyData;
             // Escape closes the form. The key is still passed to the base class afterwards.
-            if (keys == global::System.Windows.Forms.Keys.Escape)
+            if (phim == global::System.Windows.Forms.Keys.Escape)
             {
                 base.Close();
             }
@@ -526,80 +526,80 @@ namespace SOLMEREN.BanLe
         {
             if (global::System.Windows.Forms.MessageBox.Show("Bạn có chắc chắn muốn xóa không (Y/N) ", "CẢNH BÁO", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::System.Windows.Forms.MessageBoxIcon.Question) == global::System.Windows.Forms.DialogResult.Yes)
             {
-                global::System.Data.DataRow dataRow = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
-                string text = this.gv_chualuu.GetFocusedRowCellValue("ID").ToString().Trim()
+                global::System.Data.DataRow dr_chualuu = this.gv_chualuu.GetDataRow(this.gv_chualuu.FocusedRowHandle);
+                string id_chitiet = this.gv_chualuu.GetFocusedRowCellValue("ID").ToString().Trim()
                     .ToUpper();
-                string text2 = dataRow["Tbl_NCC_Name"].ToString();
-                string text3 = dataRow["ID_Hang"].ToString();
-                string text4 = dataRow["SL"].ToString();
-                string text5 = dataRow["Gia"].ToString();
+                string ten_ncc = dr_chualuu["Tbl_NCC_Name"].ToString();
+                string id_hang = dr_chualuu["ID_Hang"].ToString();
+                string sl = dr_chualuu["SL"].ToString();
+                string gia = dr_chualuu["Gia"].ToString();
                 // The line is located by the grid row's ID. If no detail row has that ID, nothing
                 // is deleted.
-                global::System.Data.DataRow[] array = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select("ID = '" + text + "'");
-                if (array.Length == 0)
+                global::System.Data.DataRow[] ds_chitiet = DuLieu.List_NhapLe_ChiTiet.Tables[0].Select("ID = '" + id_chitiet + "'");
+                if (ds_chitiet.Length == 0)
                 {
                     return;
                 }
                 // The invoice ID is read before the node is deleted and the tables are reloaded,
                 // because after the reload the detail row no longer exists.
-                string text6 = array[0]["ID_HD"].ToString().ToUpper();
-                this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, text);
+                string id_hd = ds_chitiet[0]["ID_HD"].ToString().ToUpper();
+                this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class.__xmlfile_chitiet, id_chitiet);
                 // The reload from XML means the header select below sees the file state, not stale
                 // memory.
                 this._NhapLe_Class.load_xml_kytu();
                 this._NhapLe_Class.load_xml_hoadon();
                 this._NhapLe_Class.load_xml_hoadon_chitiet();
                 this.gv_chualuu.RefreshData();
-                global::System.Data.DataRow[] array2 = DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + text6 + "'");
-                global::System.Data.DataView dataView = new global::System.Data.DataView(DuLieu.List_NhapLe_ChiTiet.Tables[0]);
-                dataView.RowFilter = "ID_HD = '" + array2[0]["ID"].ToString() + "'";
-                global::System.Data.DataTable dataTable = dataView.ToTable();
+                global::System.Data.DataRow[] ds_hoadon = DuLieu.List_NhapLe_HoaDon.Tables[0].Select("ID = '" + id_hd + "'");
+                global::System.Data.DataView dv_chitiet_hd = new global::System.Data.DataView(DuLieu.List_NhapLe_ChiTiet.Tables[0]);
+                dv_chitiet_hd.RowFilter = "ID_HD = '" + ds_hoadon[0]["ID"].ToString() + "'";
+                global::System.Data.DataTable chitiet_hd = dv_chitiet_hd.ToTable();
                 // The header node is always removed. It is written back only if the invoice still
                 // has detail lines, so deleting the last line also removes its invoice.
-                this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile, array2[0]["ID"].ToString());
-                if (dataTable.Rows.Count > 0)
+                this._Xml_control.delete_xml_node(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile, ds_hoadon[0]["ID"].ToString());
+                if (chitiet_hd.Rows.Count > 0)
                 {
-                    object obj = dataTable.Compute("Sum(ThanhTien)", "");
-                    decimal d = decimal.Parse(obj.ToString());
-                    array2[0]["TongTien"] = d;
-                    global::System.Xml.XmlDocument xmlDocument = new global::System.Xml.XmlDocument();
-                    xmlDocument.Load(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile);
-                    global::System.Xml.XmlNode documentElement = xmlDocument.DocumentElement;
-                    global::System.Xml.XmlElement xmlElement = xmlDocument.CreateElement("Table");
-                    global::System.Xml.XmlElement xmlElement2 = xmlDocument.CreateElement("ID");
-                    global::System.Xml.XmlElement xmlElement3 = xmlDocument.CreateElement("KyTu");
-                    global::System.Xml.XmlElement xmlElement4 = xmlDocument.CreateElement("SoHD");
-                    global::System.Xml.XmlElement xmlElement5 = xmlDocument.CreateElement("Tbl_KhachHang_ID");
-                    global::System.Xml.XmlElement xmlElement6 = xmlDocument.CreateElement("Tbl_KhachHang_Name");
-                    global::System.Xml.XmlElement xmlElement7 = xmlDocument.CreateElement("TienMat");
-                    global::System.Xml.XmlElement xmlElement8 = xmlDocument.CreateElement("ID_NCC");
-                    global::System.Xml.XmlElement xmlElement9 = xmlDocument.CreateElement("Tbl_NCC_Name");
-                    global::System.Xml.XmlElement xmlElement10 = xmlDocument.CreateElement("Toa");
-                    global::System.Xml.XmlElement xmlElement11 = xmlDocument.CreateElement("TongTien");
-                    xmlElement2.InnerText = array2[0]["ID"].ToString();
-                    xmlElement3.InnerText = array2[0]["KyTu"].ToString();
-                    xmlElement4.InnerText = array2[0]["SoHD"].ToString();
-                    xmlElement5.InnerText = array2[0]["Tbl_KhachHang_ID"].ToString();
-                    xmlElement6.InnerText = array2[0]["Tbl_KhachHang_Name"].ToString();
+                    object sum_thanhtien = chitiet_hd.Compute("Sum(ThanhTien)", "");
+                    decimal tong_tien = decimal.Parse(sum_thanhtien.ToString());
+                    ds_hoadon[0]["TongTien"] = tong_tien;
+                    global::System.Xml.XmlDocument xml_hoadon = new global::System.Xml.XmlDocument();
+                    xml_hoadon.Load(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile);
+                    global::System.Xml.XmlNode goc_hoadon = xml_hoadon.DocumentElement;
+                    global::System.Xml.XmlElement xml_hd_table = xml_hoadon.CreateElement("Table");
+                    global::System.Xml.XmlElement xml_hd_id = xml_hoadon.CreateElement("ID");
+                    global::System.Xml.XmlElement xml_hd_kytu = xml_hoadon.CreateElement("KyTu");
+                    global::System.Xml.XmlElement xml_hd_sohd = xml_hoadon.CreateElement("SoHD");
+                    global::System.Xml.XmlElement xml_hd_tbl_khachhang_id = xml_hoadon.CreateElement("Tbl_KhachHang_ID");
+                    global::System.Xml.XmlElement xml_hd_tbl_khachhang_name = xml_hoadon.CreateElement("Tbl_KhachHang_Name");
+                    global::System.Xml.XmlElement xml_hd_tienmat = xml_hoadon.CreateElement("TienMat");
+                    global::System.Xml.XmlElement xml_hd_id_ncc = xml_hoadon.CreateElement("ID_NCC");
+                    global::System.Xml.XmlElement xml_hd_tbl_ncc_name = xml_hoadon.CreateElement("Tbl_NCC_Name");
+                    global::System.Xml.XmlElement xml_hd_toa = xml_hoadon.CreateElement("Toa");
+                    global::System.Xml.XmlElement xml_hd_tongtien = xml_hoadon.CreateElement("TongTien");
+                    xml_hd_id.InnerText = ds_hoadon[0]["ID"].ToString();
+                    xml_hd_kytu.InnerText = ds_hoadon[0]["KyTu"].ToString();
+                    xml_hd_sohd.InnerText = ds_hoadon[0]["SoHD"].ToString();
+                    xml_hd_tbl_khachhang_id.InnerText = ds_hoadon[0]["Tbl_KhachHang_ID"].ToString();
+                    xml_hd_tbl_khachhang_name.InnerText = ds_hoadon[0]["Tbl_KhachHang_Name"].ToString();
                     // As in the price edit, TienMat holds the total only for invoices without a
                     // customer ID.
-                    xmlElement7.InnerText = ((xmlElement5.InnerText.Trim() == "") ? d.ToString() : "0");
-                    xmlElement8.InnerText = array2[0]["ID_NCC"].ToString();
-                    xmlElement9.InnerText = array2[0]["Tbl_NCC_Name"].ToString();
-                    xmlElement10.InnerText = array2[0]["Toa"].ToString();
-                    xmlElement11.InnerText = d.ToString();
-                    xmlElement.AppendChild(xmlElement2);
-                    xmlElement.AppendChild(xmlElement3);
-                    xmlElement.AppendChild(xmlElement4);
-                    xmlElement.AppendChild(xmlElement5);
-                    xmlElement.AppendChild(xmlElement6);
-                    xmlElement.AppendChild(xmlElement7);
-                    xmlElement.AppendChild(xmlElement8);
-                    xmlElement.AppendChild(xmlElement9);
-                    xmlElement.AppendChild(xmlElement10);
-                    xmlElement.AppendChild(xmlElement11);
-                    documentElement.AppendChild(xmlElement);
-                    xmlDocument.Save(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile);
+                    xml_hd_tienmat.InnerText = ((xml_hd_tbl_khachhang_id.InnerText.Trim() == "") ? tong_tien.ToString() : "0");
+                    xml_hd_id_ncc.InnerText = ds_hoadon[0]["ID_NCC"].ToString();
+                    xml_hd_tbl_ncc_name.InnerText = ds_hoadon[0]["Tbl_NCC_Name"].ToString();
+                    xml_hd_toa.InnerText = ds_hoadon[0]["Toa"].ToString();
+                    xml_hd_tongtien.InnerText = tong_tien.ToString();
+                    xml_hd_table.AppendChild(xml_hd_id);
+                    xml_hd_table.AppendChild(xml_hd_kytu);
+                    xml_hd_table.AppendChild(xml_hd_sohd);
+                    xml_hd_table.AppendChild(xml_hd_tbl_khachhang_id);
+                    xml_hd_table.AppendChild(xml_hd_tbl_khachhang_name);
+                    xml_hd_table.AppendChild(xml_hd_tienmat);
+                    xml_hd_table.AppendChild(xml_hd_id_ncc);
+                    xml_hd_table.AppendChild(xml_hd_tbl_ncc_name);
+                    xml_hd_table.AppendChild(xml_hd_toa);
+                    xml_hd_table.AppendChild(xml_hd_tongtien);
+                    goc_hoadon.AppendChild(xml_hd_table);
+                    xml_hoadon.Save(global::SOLMEREN.BanLe.NhapLe_Class._xmlfile);
                 }
                 // A fresh instance is created so that tailai reloads from the files just written.
                 this._NhapLe_Class = new global::SOLMEREN.BanLe.NhapLe_Class();
@@ -618,7 +618,7 @@ namespace SOLMEREN.BanLe
 
         private void InitializeComponent()
         {
-            global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::SOLMEREN.BanLe.SoBanLe));
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(global::SOLMEREN.BanLe.SoBanLe));
             this.gc_chualuu = new global::DevExpress.XtraGrid.GridControl();
             this.gv_chualuu = new global::DevExpress.XtraGrid.Views.Grid.GridView();
             this.clum_kh = new global::DevExpress.XtraGrid.Columns.GridColumn();
@@ -936,7 +936,7 @@ namespace SOLMEREN.BanLe
             this.repositoryItemXoa.Appearance.TextOptions.HAlignment = global::DevExpress.Utils.HorzAlignment.Center;
             this.repositoryItemXoa.AutoHeight = false;
             this.repositoryItemXoa.Caption = "X";
-            this.repositoryItemXoa.Image= (global::System.Drawing.Image)componentResourceManager.GetObject("repositoryItemXoa.Image");
+            this.repositoryItemXoa.Image= (global::System.Drawing.Image)resources.GetObject("repositoryItemXoa.Image");
             this.repositoryItemXoa.ImageAlignment = global::DevExpress.Utils.HorzAlignment.Center;
             this.repositoryItemXoa.Name = "repositoryItemXoa";
             this.repositoryItemXoa.Click += this.repositoryItemXoa_Click;
@@ -1024,7 +1024,7 @@ namespace SOLMEREN.BanLe
             base.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             base.ClientSize = new global::System.Drawing.Size(2292, 1064);
             base.Controls.Add(this.gc_chualuu);
-            base.Icon = (global::System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
+            base.Icon = (global::System.Drawing.Icon)resources.GetObject("$this.Icon");
             base.Margin = new global::System.Windows.Forms.Padding(6);
             base.Name = "SoBanLe";
             base.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
