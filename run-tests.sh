@@ -9,7 +9,7 @@ for p in $(find . -name '*.csproj' -not -path '*/bin/*' -not -path '*/obj/*' | s
   echo "== build $p"
   dotnet build "$p" -c Release -nologo -v q -clp:ErrorsOnly || { echo "BUILD FAILED: $p"; failed=$((failed+1)); }
 done
-if [ -x 001_SOLMEREN/Erp/db/start-db.sh ]; then 001_SOLMEREN/Erp/db/start-db.sh || failed=$((failed+1)); fi
+if [ -x Erp/db/start-db.sh ]; then Erp/db/start-db.sh || failed=$((failed+1)); fi
 mkdir -p .run
 for dll in tests/*.Tests/bin/Release/net48/*.Tests.dll; do
   [ -f "$dll" ] || continue

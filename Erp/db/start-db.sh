@@ -10,7 +10,7 @@
 set -euo pipefail
 
 DB_DIR=$(cd "$(dirname "$0")" && pwd)
-ROOT=$(cd "$DB_DIR/../../.." && pwd)
+ROOT=$(cd "$DB_DIR/../.." && pwd)
 RUN=${ERP_DB_RUN:-$ROOT/.run/erp-db}
 DB_NAME=SOLMEREN          # the database, login and port that Data.dat holds
 DB_NAMES="$DB_NAME fish"  # fish: the database that HỆ THỐNG "---" and BÁN HÀNG 2's Btn_T write into Data.dat

@@ -1,4 +1,4 @@
--- Tables and procedures of the ERP's menu screens (001_SOLMEREN/src: uc_DanhSach and the screens built on it, LamToa,
+-- Tables and procedures of the ERP's menu screens (src: uc_DanhSach and the screens built on it, LamToa,
 -- the Toa lists, the five container-debt screens and the TraNo forms they host, Phân Quyền, Đổi mật khẩu, Telegram,
 -- Kết chuyển), loaded after 001_*.sql and 010_erp_core.sql, on the tables of 010.
 -- The screens call them through Class_KetNoi.T_opendataset_store with named parameters (@X matched to p_X); the
