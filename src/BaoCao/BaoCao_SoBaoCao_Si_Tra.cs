@@ -277,7 +277,6 @@ namespace SOLMEREN.BaoCao
                 _BaoCao_SoBaoCao_Si_Tra_Edit = new BaoCao_SoBaoCao_Si_Tra_Edit();
                 _BaoCao_SoBaoCao_Si_Tra_Edit.FormClosed += new FormClosedEventHandler(_BaoCao_SoBaoCao_Si_Tra_Edit_FormClosed);
                 _BaoCao_SoBaoCao_Si_Tra_Edit.ShowDialog();
-                _BaoCao_SoBaoCao_Si_Tra_Edit.FormClosed -= new FormClosedEventHandler(_BaoCao_SoBaoCao_Si_Tra_Edit_FormClosed);
                 _BaoCao_SoBaoCao_Si_Tra_Edit.Dispose();
             }
         }

@@ -57,12 +57,11 @@ namespace SOLMEREN.KetNoi
             {
                 // After ShowDialog returns, FormClosed has already fired, so Cancel exits the
                 // process before the check below.
-                Error_Form frm = new Error_Form();
-                _Error_Form = frm;
+                _Error_Form = new Error_Form();
                 _Error_Form.error_text = sql;
                 _Error_Form.FormClosed += new System.Windows.Forms.FormClosedEventHandler(_Error_Form_FormClosed);
                 _Error_Form.ShowDialog();
-                if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
+                if (_Error_Form.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     // Each retry opens a new dialog, so repeated failures nest recursion until
                     // success or Cancel.
@@ -78,7 +77,7 @@ namespace SOLMEREN.KetNoi
 
         private void _Error_Form_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (((Error_Form)sender).DialogResult == DialogResult.Cancel)
+            if (_Error_Form.DialogResult == DialogResult.Cancel)
             {
                 Environment.Exit(1);
             }
