@@ -2355,7 +2355,7 @@ namespace SOLMEREN
 					data_tab[1] = data[tab_ind[i]][1][0] - F;
 					while((j < data_tab.Length-1) && (data_tab[j] < 0) ) // La dernière fréquence sera forcemment supérierue à la fréquence F car au moins 1 Mhz d'écart avec ce qui est à l'origine
 					{ // Boucle pour récuperer data tel que data[j-1] < data[F]  et data[j] > data[F]
-						data_tab[j+1] = data[tab_ind[i]][j][0]-F;
+						data_tab[j+1] = data[tab_ind[i]][j+1][0]-F;
 						j++;
 					} // Apres cette boucle data[j-1] < data[F]  et data[j] > data[F] avec j-1 >=0 car reste toujours la première valeur
 					
@@ -2393,7 +2393,7 @@ namespace SOLMEREN
 					data_tab[1] =  Math.Abs(data[tab_ind[i]][1][0] - F);
 					while(j < data_tab.Length-1 && data_tab[j-1] >= data_tab[j]) // La dernière fréquence sera tjs celle qui bouclera la while
 					{ // Boucle pour récuperer data tel que data[j-1] < data[F]  et data[j] > data[F]
-						data_tab[j+1] =  Math.Abs(data[tab_ind[i]][j][0]-F);
+						data_tab[j+1] =  Math.Abs(data[tab_ind[i]][j+1][0]-F);
 						j++;
 					} // Apres cette boucle data[j-1] < data[F]  et data[j] > data[F]
 					
