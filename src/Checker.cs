@@ -12,9 +12,9 @@ public static class Checker
         {
             foreach (Activity prec in scheduledActivity.Predecessors)
             {
-                // First throws if a predecessor is missing from the schedule; a predecessor must
+                // A predecessor missing from the schedule fails the check; a predecessor must
                 // finish no later than this activity starts.
-                if (schedule.Scheduled.First(x => x.Id == prec.Id).CompletionTime > scheduledActivity.StartingTime)
+                if ((schedule.Scheduled.FirstOrDefault(x => x.Id == prec.Id)?.CompletionTime ?? int.MaxValue) > scheduledActivity.StartingTime)
                 {
                     return false;
                 }

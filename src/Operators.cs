@@ -66,8 +66,8 @@ public static class Operators
     {
         Random num = new Random();
 
-        // Only the outer list is copied; the activities inside are shared, so the resource reorder
-        // below also changes the original food source.
+        // The outer list is copied here, and the chosen activity with its resource list below, so
+        // the resource reorder leaves the original food source as it was.
         LinkedList<EncodedActivity> act = new LinkedList<EncodedActivity>(foodSource.ActivitiesPriority);
 
         int activity = num.Next(foodSource.ActivitiesPriority.Count - 2);
@@ -77,6 +77,7 @@ public static class Operators
             node = node?.Next;
         }
 
+        node!.Value = new EncodedActivity(node.Value, new LinkedList<Resource>(node.Value.ResourcesPriority));
         LinkedListNode<Resource>? outNode = node?.Value.ResourcesPriority.First;
 
         var resourceOut = num.Next(node!.Value.ResourcesPriority.Count);

@@ -7,9 +7,9 @@ namespace SOLMEREN;
 public class Schedule
 {
     /// <summary>
-    /// Makespan is taken from the last activity added, which assumes it also finishes last.
+    /// Makespan is the latest completion time of the scheduled activities.
     /// </summary>
-    public int? Makespan { get => this.Scheduled?.Last?.Value.CompletionTime; }
+    public int? Makespan { get => this.Scheduled?.Max(x => (int?)x.CompletionTime); }
 
     /// <summary>
     /// Smaller makespan gives higher fitness, e.g. makespan 9 gives 0.1; no schedule gives 0.
@@ -50,7 +50,7 @@ public class Schedule
         // We can iterate over the schedule activities backwards
         LinkedListNode<ScheduledActivity> curr = this.Scheduled.Last!;
         int predecessorsFoundCount = 0;
-        while (predecessorsFoundCount < activity.Predecessors.Count)
+        while (curr != null && predecessorsFoundCount < activity.Predecessors.Count)
         {
             if (activity.Predecessors.Contains(curr.Value))
             {

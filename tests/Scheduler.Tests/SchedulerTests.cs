@@ -209,6 +209,27 @@ public class SchedulerTests
 
         Assert.Single(Operators.InsertResource(Source(1, 2)).ActivitiesPriority, a => a.ResourcesPriority.First!.Value.Id == 2);
         Assert.All(Operators.InsertResource(Source(1)).ActivitiesPriority, a => Assert.Equal(1, a.ResourcesPriority.Single().Id));
+        // the source it starts from keeps its own order
+        FoodSource parent = Source(1, 2);
+        Operators.InsertResource(parent);
+        Assert.All(parent.ActivitiesPriority, a => Assert.Equal(new[] { 1, 2 }, a.ResourcesPriority.Select(r => r.Id)));
+    }
+
+    [Fact]
+    public void Schedule_MakespanIsTheLatestEnd_AnUnplacedPredecessorIsPassedOver()
+    {
+        Resource[] workers = Load(1, 1).Resources.ToArray();
+        EncodedActivity Job(int id, int duration, int skill, params Activity[] predecessors) =>
+            new EncodedActivity(new Activity(id, duration, new int[0], predecessors.ToList()) { SkillRequirements = workers[0].Skills.Select((_, i) => i == 0 ? skill : 0).ToArray() },
+                new LinkedList<Resource>(workers));
+        EncodedActivity start = Job(1, 0, 0), longOne = Job(2, 5, 0, start), shortOne = Job(3, 1, 0, start);
+        // nobody has 99 workers of the first skill, so activity 4 finds no slot; 5 comes after it
+        EncodedActivity unplaced = Job(4, 1, 99, start), after = Job(5, 2, 0, unplaced);
+
+        Assert.Equal(5, new Schedule(new LinkedList<EncodedActivity>(new[] { start, longOne, shortOne })).Makespan);
+        Schedule schedule = new Schedule(new LinkedList<EncodedActivity>(new[] { start, unplaced, after }));
+        Assert.Equal(new[] { 1, 5 }, schedule.Scheduled.Select(x => x.Id));
+        Assert.False(Checker.Check(schedule));
     }
 
     [Fact]
