@@ -840,9 +840,9 @@ namespace SOLMEREN
                 string watchPageName = e.Link.Item.Tag.ToString();
                 string watchPageCaption = e.Link.Item.Caption;
 
-                // A user whose ID upper-cases to "ADMIN" always lands in the message branch. Every
-                // other user needs the "Xem" right on the Tag.
-                if (Pow.kiemtra(watchPageName, "Xem", File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()) && File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper() != "ADMIN")
+                // A user whose ID upper-cases to "ADMIN" opens every screen. Every other user
+                // needs the "Xem" right on the Tag.
+                if (Pow.kiemtra(watchPageName, "Xem", File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper()) || File.Get_CauHinh.Dt_Login.Rows[0]["ID"].ToString().ToUpper() == "ADMIN")
                 {
                     // CheckTabPage also selects an already open tab with this name, so a second
                     // click only switches to it and adds no duplicate.

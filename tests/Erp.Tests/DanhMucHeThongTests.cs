@@ -211,6 +211,15 @@ public class DanhMucHeThongTests
     }
 
     [Fact]
+    public void TaiKhoanAdmin_MoManHinhKhongCanQuyen()
+    {
+        Ghi("insert ignore into Tbl_NhanVien (ID, Name, MatKhau) values ('ADMIN', 'Admin', '1')");
+        VeQuanLy();     // Khóa reloads the accounts
+        try { DangNhap("admin"); Assert.IsType<SOLMEREN.DanhMuc.NCC.NCC_Forms>(Mo("Menu_NCC")); Assert.Empty(Hop); }
+        finally { VeQuanLy(); Ghi("delete from Tbl_NhanVien where ID = 'ADMIN'"); }
+    }
+
+    [Fact]
     public void ThongTinReport_TieuDeInLenReport()
     {
         var uc = (uc_DanhMuc)Mo("Menu_thongtinphieu"); DataRow r = uc.dt.Select("STT = 17")[0];
