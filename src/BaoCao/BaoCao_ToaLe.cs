@@ -312,14 +312,15 @@ namespace SOLMEREN.BaoCao
         {
         }
         /// <summary>
-        /// Ticks every slip. AcceptChanges marks the flags as unchanged, since they are never
-        /// saved.
+        /// Ticks every slip that the grid shows (khoa is null); locked slips stay unticked.
+        /// AcceptChanges marks the flags as unchanged, since they are never saved.
         /// </summary>
         public void chon()
         {
             for (int i = 0; i < DuLieu.ToaLe_Full.Tables[0].Rows.Count; i++)
             {
-                DuLieu.ToaLe_Full.Tables[0].Rows[i]["Select"] = true;
+                if (DuLieu.ToaLe_Full.Tables[0].Rows[i]["khoa"] == DBNull.Value)
+                    DuLieu.ToaLe_Full.Tables[0].Rows[i]["Select"] = true;
             }
             DuLieu.ToaLe_Full.Tables[0].AcceptChanges();
             gv_daluu.RefreshData();

@@ -389,6 +389,12 @@ namespace Erp.Tests
             Equal(50000m, no());
             chon(2); Appli.TraLoi = Co; Bam(s, "link_xoachitiet_Click");
             Equal(30000m, no());
+            string khoa = Le(C, LaiX, 0, 1);   // a locked invoice, not in the grid: Chọn tất cả leaves it
+            Sql("update Tbl_GIAODICH_LE set khoa = 1 where _ID_HD_LE = @p0", khoa);
+            s = Mo("Menu_BaoCao_ToaCa_Le"); Bam(s, "btn_all_Click");
+            NotEqual<object>(true, DL.ToaLe_Full.Tables[0].Select("_ID_HD_LE = '" + khoa + "'").Single()["Select"]);
+            Bam(s, "btn_none_Click");
+            Sql("delete from Tbl_CONGNO where ID_Nguon = @p0", khoa); Sql("delete from Tbl_GIAODICH_LE where _ID_HD_LE = @p0", khoa);
             Go(G(s), hd, "Select", true, "_ID_HD_LE"); Bam(s, "btn_del_Click");
             Equal(0m, no() + Q("select count(*) from Tbl_GIAODICH_LE where _ID_HD_LE = @p0", hd));
         });
