@@ -293,9 +293,8 @@ namespace SOLMEREN.GiaoDich
             }
             else
             {
-                // The prompt shows txtngay, while the day stored for each line is computed from
-                // txtngay2.
-                if (MessageBox.Show("Đang chọn ngày: [ " + txtngay.Text + " ]. Bạn có chắc chắn muốn lưu (Y/N)?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                // The prompt shows txtngay2, the day stored for each line below.
+                if (MessageBox.Show("Đang chọn ngày: [ " + txtngay2.Text + " ]. Bạn có chắc chắn muốn lưu (Y/N)?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     for (int i = 0; i < DuLieu.List_NhapSi_ChuaLuu.Tables[0].Rows.Count; i++)
                     {

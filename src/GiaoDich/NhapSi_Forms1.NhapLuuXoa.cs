@@ -160,9 +160,8 @@ namespace SOLMEREN.GiaoDich
             // An empty or missing unsaved table stops here with an error message, and nothing is
             // sent.
             if (DuLieu.List_NhapSi_ChuaLuu == null || DuLieu.List_NhapSi_ChuaLuu.Tables[0].Rows.Count == 0) { msgbox.dialog_OK_error("Không có dữ liệu để lưu."); return; }
-            // The prompt shows txtngay, while the day number stored below is computed from
-            // txtngay2.
-            if (MessageBox.Show("Đang chọn ngày: [ " + txtngay.Text + " ]. Bạn có chắc chắn muốn lưu (Y/N)?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            // The prompt shows txtngay2, from which the day number stored below is computed.
+            if (MessageBox.Show("Đang chọn ngày: [ " + txtngay2.Text + " ]. Bạn có chắc chắn muốn lưu (Y/N)?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
 
                 // Rows are sent one by one. If a call throws partway, the earlier rows are already

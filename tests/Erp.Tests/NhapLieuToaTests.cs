@@ -149,7 +149,9 @@ namespace Erp.Tests
                 Go(gvd, Dong(gvd, r => Convert.ToDecimal(r["SL"]) == 7), "Sot", "3");
                 Goi(Activator.CreateInstance(typeof(Main_Form).Assembly.GetType("SOLMEREN.GiaoDich.NhapSi_Class"), true), "load_null_data_chualuu"); Goi(man, "load_dulieu_chualuu");
             });
+            Do(() => Ch<DateTimePicker>(man, "txtngay").Value = Hom(-5));   // the question names the day the lines get
             Do(() => Goi(man, "save"));
+            Assert.Contains(hop, h => h.Contains("Đang chọn ngày: [ " + Do(() => Ch<DateTimePicker>(man, "txtngay2").Text) + " ]"));
             Assert.Contains(hop, h => h.Contains("Đã lưu"));
             Assert.Equal(new[] { 7m, 12.5m }, Cot("select SL from Tbl_GIAODICH where ID_KhachHang = @p0 and Date_Num_Final_UpDate = @p1 order by SL", Kh1, Ngay));
             Assert.Equal(12.5m * 40000 + 7 * 30000, Tien("select sum(Tien) from Tbl_CONGNO where ID_KhachHang = @p0 and NgayPhatSinhNo = @p1", Kh1, Ngay));
