@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Xml;
 
 
@@ -45,11 +46,7 @@ namespace SOLMEREN
                     break;
                 }
             }
-            try
-            {
-                doc.Save(_xmlfile);
-            }
-            catch { }
+            doc.Save(_xmlfile);
            
         }
 
@@ -60,18 +57,14 @@ namespace SOLMEREN
             doc.XmlResolver = null;
             doc.Load(_xmlfile);
             XmlNodeList Myelements = doc.SelectNodes(@"/NewDataSet/Table");
-            foreach (XmlNode element in Myelements)
+            foreach (XmlNode element in Myelements.Cast<XmlNode>().ToList())
             {
                 
                     element.RemoveAll();
                     doc.DocumentElement.RemoveChild(element);
                
             }
-            try
-            {
-                doc.Save(_xmlfile);
-            }
-            catch { }
+            doc.Save(_xmlfile);
         }
      }
 }
