@@ -454,6 +454,9 @@ namespace SOLMEREN
                         chapterOffset.button_ok.Content = _localization["W_OK", chapterOffset.button_ok.Content.ToString()];
                         chapterOffset.button_cancel.Content = _localization["W_CANCEL", chapterOffset.button_cancel.Content.ToString()];
                         chapterOffset.ShowDialog();
+                        if(!chapterOffset.Status){
+                            return false;
+                        }
 
                         _pod.Offset = chapterOffset.Offset*60;
                         _pod.NumberOfChapters = chapterOffset.Chapters;

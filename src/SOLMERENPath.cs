@@ -14,7 +14,7 @@ namespace SOLMEREN
             {
                 string trim_path1 = path1.Trim().TrimEnd('\\');
                 string trim_path2 = path2.Trim().Trim('\\');
-                if (trim_path2.TrimStart('.').StartsWith("\\"))
+                if (trim_path2.StartsWith(".\\"))
                 {
                     string trimmer = trim_path2.TrimStart('.');
                     trim_path2 = trimmer.TrimStart('\\');

@@ -38,6 +38,7 @@ namespace AudioBook.Tests
             Assert.Equal(Path.Combine(@"C:\Books", @"cd1\01.m4a"), SOLMERENPath.Combine(@" C:\Books\ ", @"cd1\01.m4a"));
             Assert.Equal(Path.Combine(@"C:\Books\cd1", "01.m4a"), SOLMERENPath.Combine(@"C:\Books\cd1", @"cd1\01.m4a"));
             Assert.Equal(Path.Combine(@"C:\Books", "01.m4a"), SOLMERENPath.Combine(@"C:\Books", @".\01.m4a"));
+            Assert.Equal(Path.Combine(@"C:\Books", @"..\01.m4a"), SOLMERENPath.Combine(@"C:\Books", @"..\01.m4a"));
             Assert.Equal(string.Empty, SOLMERENPath.Combine(null, "01.m4a"));
             // the common folder is a whole folder name; a network share keeps its leading \\
             Assert.Equal(Path.Combine(@"C:\Audio\mycd1", @"cd1\01.m4a"), SOLMERENPath.Combine(@"C:\Audio\mycd1", @"cd1\01.m4a"));
