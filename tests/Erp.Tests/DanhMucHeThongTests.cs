@@ -213,10 +213,10 @@ public class DanhMucHeThongTests
     [Fact]
     public void TaiKhoanAdmin_MoManHinhKhongCanQuyen()
     {
-        Ghi("insert ignore into Tbl_NhanVien (ID, Name, MatKhau) values ('ADMIN', 'Admin', '1')");
+        Ghi("insert ignore into Tbl_NhanVien (ID, Name, MatKhau) values (@a, @a, '1')", "ADMIN");     // as TaiKhoan, without its suffix
         VeQuanLy();     // Khóa reloads the accounts
         try { DangNhap("admin"); Assert.IsType<SOLMEREN.DanhMuc.NCC.NCC_Forms>(Mo("Menu_NCC")); Assert.Empty(Hop); }
-        finally { VeQuanLy(); Ghi("delete from Tbl_NhanVien where ID = 'ADMIN'"); }
+        finally { VeQuanLy(); Ghi("delete from Tbl_NhanVien where ID = @a", "ADMIN"); }
     }
 
     [Fact]
